@@ -246,7 +246,7 @@ public class Component_NGUI_InboxTab : MonoBehaviour
 
     private void OnFriendAccepted(GGFriendRequestModel i_friendRequestModel, Component_NGUI_FriendScrollItem i_scrollItem)
     {
-        GGServices.GetFriendService().RespondFriendRequest(i_friendRequestModel, BaseRequestState.Accept, 
+        GGServices.GetFriendService().RespondFriendRequest(i_friendRequestModel, (int)BaseRequestState.Accept, 
             i_requestKey =>
             {
                 GGAnalyticsHelper.SendFriendsEvent("accept_invitation", i_friendRequestModel.From.ServogramId, i_friendRequestModel.From.Tag);
@@ -258,7 +258,7 @@ public class Component_NGUI_InboxTab : MonoBehaviour
 
     private void OnFriendDeclined(GGFriendRequestModel i_friendRequestModel, Component_NGUI_FriendScrollItem i_scrollItem)
     {
-        GGServices.GetFriendService().RespondFriendRequest(i_friendRequestModel, BaseRequestState.Reject, 
+        GGServices.GetFriendService().RespondFriendRequest(i_friendRequestModel, (int)BaseRequestState.Reject, 
             i_requestKey =>
             {
                 GGAnalyticsHelper.SendFriendsEvent("reject_invitation", i_friendRequestModel.From.ServogramId, i_friendRequestModel.From.Tag);
@@ -283,7 +283,7 @@ public class Component_NGUI_InboxTab : MonoBehaviour
     
     private void OnFriendBlocked(GGFriendRequestModel i_friendRequestModel, Component_NGUI_FriendScrollItem i_scrollItem)
     {
-        GGServices.GetFriendService().RespondFriendRequest(i_friendRequestModel, BaseRequestState.Reject, 
+        GGServices.GetFriendService().RespondFriendRequest(i_friendRequestModel, (int)BaseRequestState.Reject, 
             i_requestKey =>
             {
                 GGAnalyticsHelper.SendFriendsEvent("block_invitation", i_friendRequestModel.From.ServogramId, i_friendRequestModel.From.Tag);

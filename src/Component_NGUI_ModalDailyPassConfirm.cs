@@ -1,6 +1,5 @@
 using UnityEngine;
 using BrataRen.MergeDragons;
-using GCore.UI;
 
 public class Component_NGUI_ModalDailyPassConfirm : MonoBehaviour
 {

@@ -1,6 +1,4 @@
 using BrataRen.MergeDragons;
-using BrataRen.MergeDragons.Shop;
-using GCore.UI;
 
 using UnityEngine;
 

@@ -1,7 +1,5 @@
-using GetConfig.Core;
 using BrataRen.Framework.Services.Database;
 using BrataRen.MergeDragons;
-using BrataRen.MergeDragons.GGServices;
 using System;
 using UnityEngine;
 

@@ -7,7 +7,7 @@ public class GGGiftModel
     public string GiftId;
     public string GiftRequestKey;
 
-    public GGGiftModel(string i_playerId, string i_giftId, string i_giftRequestKey)
+    public GGGiftModel(string i_playerId, string i_giftId, string i_giftRequestKey = null)
     {
         PlayerId = i_playerId;
         GiftId = i_giftId;

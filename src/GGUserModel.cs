@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Nakama;
 
-using BrataRen.MergeDragons.BrataRen.Friends.GGNakamaFriends.Payload;
+using static BrataRen.MergeDragons.BrataRen.Friends.GGNakamaFriends.Payload;
 
 public class GGUserModel
 {

@@ -16,7 +16,6 @@ using BrataRen.Framework.Services.GameBackend.Common;
 using BrataRen.Framework.Services.CRM;
 using BrataRen.Framework.Services.GameBackend;
 using BrataRen.Framework.Core.App;
-using BrataRen.Framework.Core.Widgets;
 using BrataRen.MergeDragons.Characters;
 using Fabric.Crashlytics;
 using Helpshift;

@@ -4,7 +4,6 @@ using System;
 using BrataRen.MergeDragons;
 using System.Collections.Generic;
 using I2.Loc;
-using BrataRen.MergeDragonsProto;
 using BrataRen.MergeDragons.BrataRen.Game.EventsKind2;
 using BrataRen.MergeDragons.BrataRen.Game.EventsKind2.GGUI;
 using BrataRen.MergeDragons.Components;
@@ -12,8 +11,8 @@ using BrataRen.MergeDragons.Components.GGCompetition;
 using BrataRen.MergeDragons.DragonBook;
 using BrataRen.MergeDragons.GGCompetition;
 using BrataRen.MergeDragons.GGProgressionRewards;
-using BrataRen.Survey.Modal;
 
+[RequireComponent(typeof(Component_ObjectInfoBar))]
 public class InLevel_UIEventHandler : Singleton<InLevel_UIEventHandler> {
 
     // Root Container Widgets
@@ -961,7 +960,7 @@ PrefabDB.GetPrefabAsync<GameObject>(eventAtlasName, atlasObj =>
 
 	  GGAnalyticsHelper.SendEventFunnelEvent(currentEvent.GetEventName(), "click");
 	  switch (currentEvent.GetEventState()) {
-	    case BrataRen.MergeDragons.GGEventDefinition.EventState.Countdown:
+	    case BrataRen.MergeDragons.GGEventDefinition.EventState.PreEvent:
         GGAnalyticsHelper.SendEventFunnelEvent(currentEvent.GetEventName(), "pre_event");
 	      ShowEventTeaser(currentEvent);
 	      break;

@@ -1,9 +1,6 @@
 using UnityEngine;
 using BrataRen.MergeDragons;
 using System.Collections.Generic;
-using BrataRen.MergeDragons.Amazon;
-using BrataRen.MergeDragons.Gameplay;
-using BrataRen.MergeDragons.DataModels.GlobalData.Managers;
 
 /// <summary>
 /// Parental gate dialog: the player must type a freshly generated four-digit code to flip

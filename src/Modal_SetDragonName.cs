@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using BrataRen.MergeDragons;
-using BrataRen.MergeDragons.DataModels.GlobalData.Managers;
 
 /// <summary>
 /// Rename dialog for an existing dragon; the callback receives the new name, or null when the

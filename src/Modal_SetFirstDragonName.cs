@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using BrataRen.MergeDragons;
-using BrataRen.MergeDragons.DataModels.GlobalData.Managers;
 
 /// <summary>
 /// Naming dialog for the first dragon, with celebration sound and fireworks and no callback.

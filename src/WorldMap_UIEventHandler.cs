@@ -5,15 +5,6 @@ using System;
 using BrataRen.MergeDragons;
 using BrataRen.MergeDragons.Components;
 using BrataRen.MergeDragons.Components.GGCompetition;
-using BrataRen.MergeDragons.Components.GGGifting;
-using BrataRen.MergeDragons.Components.GGMail;
-using BrataRen.MergeDragons.Components.GGMediaGallery;
-using BrataRen.MergeDragons.Components.GGPremiumCurrencyShop;
-using BrataRen.MergeDragons.Components.GGProfile;
-using BrataRen.MergeDragons.Components.GGProfileSearch;
-using BrataRen.MergeDragons.Components.GGQuests;
-using BrataRen.MergeDragons.Components.ModalMarketArrival;
-using BrataRen.MergeDragons.Model;
 using BrataRen.MergeDragons.Services.TimeService;
 
 /// <summary>
@@ -179,7 +170,7 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
         GGUserModel.Player myUser = friendMgr.GetMyUserModel();
         if (myUser == null)
         {
-            friendMgr.Authenticate();
+            friendMgr.Authenticate(success => { });
             GuiManager.ErrorMessage("Tried to show friend profile UI, but user model is null");
             GuiManager.ShowModal_1Button(string.Empty, ScriptLocalization.Script.Friend_Generic_Error, ScriptLocalization.Script.Button_Okay);
             return;
@@ -386,7 +377,7 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
 
             switch (ggEventDef.GetEventState())
             {
-                case GGEventDefinition.EventState.Countdown:
+                case GGEventDefinition.EventState.PreEvent:
                     GGAnalyticsHelper.SendEventFunnelEvent(ggEventDef.GetEventName(), "pre_event");
                     ShowEventTeaser(ggEventDef);
                     break;

@@ -22,7 +22,7 @@ namespace BrataRen.MergeDragons
         public string FriendSource;
         public int FriendRequestStatus;
 
-        public GGFriendRequestModel(GGUserModel i_from, GGUserModel i_to, string i_requestKey, string i_friendSource, int i_friendRequestStatus) : base(i_from, i_to, i_requestKey)
+        public GGFriendRequestModel(GGUserModel i_from, GGUserModel i_to, string i_requestKey, string i_friendSource = null, int i_friendRequestStatus = 2) : base(i_from, i_to, i_requestKey)
         {
             FriendSource = i_friendSource;
             FriendRequestStatus = i_friendRequestStatus;

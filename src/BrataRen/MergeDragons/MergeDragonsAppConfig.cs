@@ -1,9 +1,6 @@
 using System;
 using BrataRen.Framework.Context;
-using BrataRen.Framework.GameBackend;
-using BrataRen.Framework.Purchasing;
 using BrataRen.Framework.Services;
-using BrataRen.MergeDragons.Dailies.Quests;
 using BrataRen.MergeDragons.BrataRen.Game.EggBank;
 using BrataRen.MergeDragons.Tools.Timer;
 using UnityEngine;

@@ -1,6 +1,4 @@
 using System;
-using BrataRen.MergeDragons.Amazon;
-using BrataRen.MergeDragons.DataModels.GlobalData.Managers;
 using UnityEngine;
 
 namespace BrataRen.MergeDragons.Components

@@ -80,7 +80,7 @@ namespace BrataRen.MergeDragons.DragonBook
 
             view.SetStats(
                 dragonPower: DrawnObject.TotalDragonPower,
-                uniqueDragons: Monster.GetTotalDragonsDiscovered());
+                discovered: Monster.GetTotalDragonsDiscovered());
 
             // With no active tab, focus goes to the first discovered tab. Undiscovered and already
             // focused tabs are skipped because their state is not Unfocused.

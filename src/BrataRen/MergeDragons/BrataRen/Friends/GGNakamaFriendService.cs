@@ -6,15 +6,11 @@ using BrataRen.Framework.Services;
 using BrataRen.Framework.Common;
 using UnityEngine;
 using Newtonsoft.Json;
-using BrataRen.Framework.Services.Data;
 using BrataRen.Framework.Services.User;
-using BrataRen.Framework.Services.SocialNetwork.Generic;
 using BrataRen.Framework.Services.SocialNetwork.Facebook;
 using BrataRen.MergeDragons.BrataRen.Friends;
 using BrataRen.Framework.Services.GameBackend;
 using BrataRen.Framework.Services.SocialNetwork.GameBackend;
-using BrataRen.Framework.Services.Monetization;
-using BrataRen.Framework.Services.SocialNetwork.Monetization.GameBackend;
 
 namespace BrataRen.MergeDragons.BrataRen.Friends {
     /// <summary>
@@ -370,7 +366,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
                                 levelSyncObj != null && !levelSyncObj.IsEmpty() && monstersSyncObj != null && !monstersSyncObj.IsEmpty())
                             {
                                 GGFriendCamp friendCamp = new GGFriendCamp(new SaveData_Level(levelSyncObj), new SaveData_OwnedMonsters(monstersSyncObj));
-                                Game.Instance.LoadFriendCamp(i_user, friendCamp);
+                                global::Game.Instance.LoadFriendCamp(i_user, friendCamp);
                                 i_successCallback();
                             }
                             else if (splitData.dataBinary != null &&
@@ -379,7 +375,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
                                      levelBytes != null && monstersBytes != null)
                             {
                                 GGFriendCamp friendCamp = new GGFriendCamp(new SaveData_Level(new GGBinaryReader(levelBytes)), new SaveData_OwnedMonsters(new GGBinaryReader(monstersBytes)));
-								Game.Instance.LoadFriendCamp(i_user, friendCamp);
+								global::Game.Instance.LoadFriendCamp(i_user, friendCamp);
 								i_successCallback();
 							}
 							else
@@ -532,6 +528,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
             Dictionary<GGBaseRequestModel, string> users = new Dictionary<GGBaseRequestModel, string>();
             // Only the first ProcessedNotificationLimit (100) notifications are handled per fetch.
             foreach (var n in notifications.Take(ProcessedNotificationLimit)) {
+                if (_requests.Exists(r => r.RequestKey == n.Id)) continue;
                 GGBaseRequestModel request = null;
                 // The sender is looked up in the cached friend list. Unknown senders are collected
                 // and resolved in one batch lookup below, and any request whose sender cannot be
@@ -557,9 +554,8 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
                 if (request == null) {
                     continue;
                 }
-                // Requests are appended to the shared list on every fetch without removing
-                // duplicates, so the same notification id can appear more than once when it is
-                // fetched again.
+                // Requests are appended to the shared list; a notification fetched again is
+                // skipped above, so each id appears once.
                 _requests.Add(request);
                 if (sender == null) {
                     users[request] = n.SenderId;

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace BrataRen.Framework.Services.AssetBundles
+{
+    /// <summary>One bundle has finished loading; bundle is null when it failed.</summary>
+    public delegate void AssetBundleLoadedEvent(string bundleName, AssetBundle bundle);
+}

@@ -1,0 +1,9 @@
+namespace BrataRen.MergeDragons
+{
+    public enum EnumTimerStatus
+    {
+        RUNNING,
+        STOPPED,
+        EXPIRED
+    }
+}

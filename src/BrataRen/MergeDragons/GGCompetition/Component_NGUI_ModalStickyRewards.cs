@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace BrataRen.MergeDragons.GGCompetition
+{
+    /// <summary>
+    /// The competition's rewards modal (InLevel_UIEventHandler.CompetitionRewards). Nothing in src/
+    /// calls it yet.
+    /// </summary>
+    public class Component_NGUI_ModalStickyRewards : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// The celebration played when the first dragon appears; its art is not here, so it ends at once
+/// and hands over to what comes next (naming the dragon).
+/// </summary>
+public class Component_FirstDragonAnimation : MonoBehaviour
+{
+    public void Show(Action onFinished)
+    {
+        if (onFinished != null) onFinished();
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// The build menu of the uber shop. Its items are not in this fragment's data.
+/// </summary>
+public class Component_NGUI_BuildMenu : MonoBehaviour
+{
+    public static int BuildShopCount { get { return 0; } }
+
+    public static int BuildShopUnlockCount { get { return 0; } }
+
+    // The menu keeps nothing from one scene to the next.
+    public static void SceneChangeCleanup()
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows and hides a panel of the interface: showing turns the object on, hiding turns it off.
+/// </summary>
+public class Component_NGUI_UITransition : MonoBehaviour
+{
+    public void Show()
+    {
+        gameObject.SetActive(true);
+    }
+
+    /// <summary>The flag is the transition's sound, which nothing here plays.</summary>
+    public void Show(bool playSound)
+    {
+        Show();
+    }
+
+    public void Hide()
+    {
+        gameObject.SetActive(false);
+    }
+}

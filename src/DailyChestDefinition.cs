@@ -1,0 +1,8 @@
+/// <summary>The retention (daily) chests (boot load step).</summary>
+public static class DailyChestDefinition
+{
+    public static void LoadDailyChestDefinitions()
+    {
+        // Nothing is read: nothing here grants a daily chest.
+    }
+}

@@ -1,0 +1,8 @@
+/// <summary>The egg nest to chest map (boot load step).</summary>
+public static class EggNestChestMap
+{
+    public static void Load()
+    {
+        // Nothing is read: nothing here opens a nest chest.
+    }
+}

@@ -1,0 +1,8 @@
+/// <summary>The enemy definitions (boot load step).</summary>
+public static class EnemyDefinition
+{
+    public static void LoadEnemyDefs()
+    {
+        // Nothing is read: nothing here spawns an enemy.
+    }
+}

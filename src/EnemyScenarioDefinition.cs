@@ -1,0 +1,8 @@
+/// <summary>The enemy scenarios (boot load step).</summary>
+public static class EnemyScenarioDefinition
+{
+    public static void LoadEnemyScenarioDefs()
+    {
+        // Nothing is read: nothing here runs an enemy scenario.
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// The three boosters of score-puzzle levels.
+/// </summary>
+public enum GGBoosterType
+{
+    Shovel,
+    Bomb,
+    Swapper
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Colour of a floating info text.
+/// </summary>
+public enum InfoTextColorID
+{
+    White,
+    Green,
+}

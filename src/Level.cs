@@ -1,0 +1,134 @@
+using System.Collections;
+using System.Collections.Generic;
+using BrataRen.MergeDragons;
+using UnityEngine;
+
+/// <summary>
+/// The level being played: its sheet data and progress (Data), its state, and the score points
+/// of its board. The merge board itself is not in this fragment.
+/// </summary>
+public class Level
+{
+    public const float k_levelCompleteBannerSeconds = 2f;
+
+    public readonly string ID;
+    public readonly LevelData Data;
+    public LevelStateID State { get; private set; }
+    public int Points;
+    public bool RewardsSavedToFile;
+
+    /// <summary>Whoever pauses the level (an open modal, a cinematic) is listed here.</summary>
+    public readonly List<object> ActivePausers = new List<object>();
+
+    private Level(string id, LevelData data)
+    {
+        ID = id;
+        Data = data;
+        State = LevelStateID.Loading;
+    }
+
+    /// <summary>Makes the level with that ID the game's current level; null for an unknown ID.</summary>
+    public static Level Load(string levelID)
+    {
+        LevelData data;
+        if (!LevelDataManager.LevelData.TryGetValue(levelID, out data))
+        {
+            Debug.LogError("Level.Load: no level " + levelID + " in " + LevelDataManager.k_DataFileName);
+            return null;
+        }
+        var level = new Level(levelID, data);
+        SaveData_Level save = GGSaveLoad.LoadLevel(levelID);
+        if (save != null)
+        {
+            level.Points = save.m_points;
+        }
+        data.TryUpdateActiveGoalSetIfChainsExist();
+        Game.Instance.SetLevel(level);
+        return level;
+    }
+
+    /// <summary>The assets (e.g. "Levels/Land") whose bundles must be loaded before the level.</summary>
+    public static IEnumerable<string> GetRequiredAssetsForLevel(string levelID)
+    {
+        return LevelDataManager.LevelData[levelID].RequiredAssets;
+    }
+
+    public static void DeleteSaveFileAndBackup(string levelID)
+    {
+        GGSaveLoad.ClearLevelData(levelID);
+    }
+
+    /// <summary>The level is up on screen: play starts and the goal buttons show their goals.</summary>
+    public void LoadComplete_StartPlaying()
+    {
+        State = LevelStateID.Playing;
+        for (int i = 0; i < Data.ActiveStarGoals.Count; i++)
+        {
+            GoalManager.SetGoalButtonState(i, Data.ActiveStarGoals[i]);
+        }
+    }
+
+    /// <summary>Levels of this fragment have no start tip, so the goal bubble shows at once.</summary>
+    public bool ShowLevelStartTipAndStartMusic()
+    {
+        return false;
+    }
+
+    public bool ShouldSimulateLevel()
+    {
+        return State == LevelStateID.Playing && ActivePausers.Count == 0;
+    }
+
+    /// <summary>Runs each frame in a level; the board it would step is not in this fragment.</summary>
+    public void Update()
+    {
+    }
+
+    public void SetState(LevelStateID state)
+    {
+        State = state;
+        InLevel_UIEventHandler ui = Singleton<InLevel_UIEventHandler>.Instance;
+        switch (state)
+        {
+            case LevelStateID.Complete:
+                Data.Won = true;
+                LevelDataManager.ReTallyNumStarsEarned();
+                LevelUtils.EndLevel(this, EnumLevelEndStatus.WIN);
+                ui.HideNonLevelWinUI();
+                ui.Headline_LevelCompleteBanner.SetActive(true);
+                ui.StartCoroutine(BringHomeMenuAfterBanner());
+                break;
+            case LevelStateID.Defeat:
+                LevelUtils.EndLevel(this, EnumLevelEndStatus.DEFEAT);
+                // A lost level starts over on the next visit.
+                Game.Instance.DeleteCurrentLevel = !Data.IsAHomeArea;
+                ui.HideNonLevelWinUI();
+                ui.Headline_Defeat.SetActive(true);
+                break;
+            case LevelStateID.Resetting:
+                LevelUtils.EndLevel(this, EnumLevelEndStatus.RESET);
+                Game.Instance.DeleteCurrentLevel = true;
+                Game.Instance.LoadLevel(ID);
+                break;
+        }
+    }
+
+    private IEnumerator BringHomeMenuAfterBanner()
+    {
+        yield return new WaitForSeconds(k_levelCompleteBannerSeconds);
+        InLevel_UIEventHandler.SetUpBringHomeMenuState();
+    }
+
+    /// <summary>
+    /// The rewards are settled: a won level starts over on its next visit, and the player goes
+    /// to the camp, or to the world map when there is no camp yet.
+    /// </summary>
+    public void BringHomeMenuDone()
+    {
+        if (!Data.IsAHomeArea)
+        {
+            Game.Instance.DeleteCurrentLevel = true;
+        }
+        Game.Instance.Request_LoadHome(true);
+    }
+}

@@ -1,0 +1,8 @@
+/// <summary>The predefined loot bundles (boot load step).</summary>
+public static class LootListDefinition
+{
+    public static void LoadPredefinedBundles()
+    {
+        // Nothing is read: nothing here opens a predefined bundle.
+    }
+}

@@ -1,0 +1,8 @@
+/// <summary>The loot tables (boot load step).</summary>
+public static class LootTable
+{
+    public static void LoadLootTables()
+    {
+        // Nothing is read: level rewards here come from their own data.
+    }
+}

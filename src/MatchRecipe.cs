@@ -1,0 +1,13 @@
+/// <summary>The merge recipes (boot load steps 6 and 20).</summary>
+public static class MatchRecipe
+{
+    public static void LoadRecipes()
+    {
+        // Nothing is read: the merge board is not in this fragment, so no recipe is ever matched.
+    }
+
+    public static void CleanUp()
+    {
+        // Nothing was loaded to clean up.
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using BrataRen.MergeDragons;
+using UnityEngine;
+
+/// <summary>
+/// Offers a camp's timed bonus object for the time it has left. Nothing in this fragment makes
+/// one, so the offer only shows its time.
+/// </summary>
+public class Modal_TimedBonus : MonoBehaviour
+{
+    public Component_NGUI_UITransition m_transitioner;
+    public UILabel m_timeLeftLabel;
+
+    public void Show(GGAlarmClock alarmClock, float timeRemaining)
+    {
+        m_timeLeftLabel.text = GGEventDefinition.FormatTimeSpan(TimeSpan.FromSeconds(timeRemaining));
+        m_transitioner.Show();
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using GCore.UI;
+using UnityEngine;
+
+/// <summary>
+/// The game's prefabs by name, loaded through Resources. The prefab assets are not in this fragment:
+/// the engine stand-in gives a blank prefab, holding the component that the name stands for when
+/// src/ instantiates it for its behaviour.
+/// </summary>
+public static class PrefabDB
+{
+    // The bundles that ship inside the app; this fragment ships none.
+    public static List<string> CoreAssetBundleNames = new List<string>();
+
+    // The prefabs that src/ instantiates for their behaviour, by name: the component at the root.
+    private static readonly Dictionary<string, Type> s_prefabRoots = new Dictionary<string, Type>
+    {
+        { GuiManager.k_modalDialog1ButtonPrefab, typeof(Component_NGUI_ModalDialog1ButtonPlain) },
+        { "ModalDialogGeneric2Button", typeof(Component_NGUI_ModalDialog2ButtonPlain) },
+        { "LanguageSelectorItem", typeof(LanguageSelectorItem) },
+        { "NGUI_CRM_Offer_Menu_Item", typeof(Component_NGUI_CRMOfferMenu_Item) },
+    };
+
+    private static readonly Dictionary<string, GameObject> s_prefabs = new Dictionary<string, GameObject>();
+
+    public static GameObject GetPrefab(string prefabName)
+    {
+        GameObject prefab;
+        if (s_prefabs.TryGetValue(prefabName, out prefab))
+        {
+            return prefab;
+        }
+        Type rootType;
+        if (!s_prefabRoots.TryGetValue(prefabName, out rootType))
+        {
+            prefab = Resources.Load<GameObject>(prefabName);
+        }
+        else
+        {
+            prefab = ((Component)Resources.Load(prefabName, rootType)).gameObject;
+            var dialog = prefab.GetComponent<Component_NGUI_ModalDialog1ButtonPlain>();
+            if (dialog != null)
+            {
+                // A dialog prefab shows and hides its whole object, and closes on a tap outside it.
+                UnityEngine.Object.DestroyImmediate(dialog.m_uiTransitioner.gameObject);
+                dialog.m_uiTransitioner = prefab.AddComponent<Component_NGUI_UITransition>();
+                prefab.AddComponent<Component_NGUI_CloseWithExternalTap>();
+            }
+        }
+        s_prefabs[prefabName] = prefab;
+        return prefab;
+    }
+
+    /// <summary>
+    /// Loads an asset (a prefab, or art such as a sprite) and hands it to the callback; here it is
+    /// at hand at once.
+    /// </summary>
+    public static void GetPrefabAsync<T>(string assetName, Action<T> callback) where T : UnityEngine.Object
+    {
+        if (string.IsNullOrEmpty(assetName))
+        {
+            callback(null);
+        }
+        else if (typeof(T) == typeof(GameObject))
+        {
+            callback(GetPrefab(assetName) as T);
+        }
+        else
+        {
+            callback(Resources.Load<T>(assetName));
+        }
+    }
+}

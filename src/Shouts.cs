@@ -1,0 +1,8 @@
+/// <summary>The dragon shouts (boot load step).</summary>
+public static class Shouts
+{
+    public static void LoadShouts()
+    {
+        // Nothing is read: nothing here shows a shout.
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for LeanTween's LeanTweenType: the easing curves.
+public enum LeanTweenType
+{
+    linear,
+    easeInOutQuad,
+    easeOutBack
+}

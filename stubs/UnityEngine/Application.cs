@@ -1,0 +1,107 @@
+// Plain stand-in for the Unity engine: UnityEngine.Application (an Android player; data kept under the working folder).
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public static class Application
+    {
+        /// <summary>&lt;working folder&gt;/PersistentData, created on demand.</summary>
+        public static string persistentDataPath
+        {
+            get
+            {
+                string path = Path.Combine(Directory.GetCurrentDirectory(), "PersistentData");
+                Directory.CreateDirectory(path);
+                return path;
+            }
+        }
+
+        public static string dataPath => AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+
+        public static string streamingAssetsPath => Path.Combine(dataPath, "StreamingAssets");
+
+        public static string temporaryCachePath => Path.Combine(persistentDataPath, "Cache");
+
+        public static RuntimePlatform platform => RuntimePlatform.Android;
+
+        public static bool isEditor => false;
+
+        public static bool isPlaying => true;
+
+        public static bool isMobilePlatform => true;
+
+        public static string version => "1.0.0";
+
+        public static string identifier => "com.example.game";
+
+        public static string productName => "Game";
+
+        public static string unityVersion => "2019.4.0f1";
+
+        public static SystemLanguage systemLanguage => SystemLanguage.English;
+
+        public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
+
+        public static int targetFrameRate { get; set; } = 30;
+
+        public static bool runInBackground { get; set; }
+
+        public static void OpenURL(string url)
+        {
+            Console.Error.WriteLine("[Application] OpenURL " + url);
+        }
+
+        public static void Quit()
+        {
+            Console.Error.WriteLine("[Application] Quit");
+            EngineLoop.QuitRequested = true;
+        }
+    }
+
+    public enum RuntimePlatform
+    {
+        OSXEditor = 0,
+        OSXPlayer = 1,
+        WindowsPlayer = 2,
+        WindowsEditor = 7,
+        IPhonePlayer = 8,
+        Android = 11,
+        LinuxPlayer = 13,
+        LinuxEditor = 16,
+    }
+
+    public enum NetworkReachability
+    {
+        NotReachable = 0,
+        ReachableViaCarrierDataNetwork = 1,
+        ReachableViaLocalAreaNetwork = 2,
+    }
+
+    public enum SystemLanguage
+    {
+        English = 10,
+        French = 14,
+        German = 15,
+        Italian = 21,
+        Japanese = 22,
+        Korean = 23,
+        Portuguese = 28,
+        Russian = 30,
+        Spanish = 34,
+        ChineseSimplified = 40,
+        ChineseTraditional = 41,
+        Unknown = 42,
+    }
+
+    public static class SystemInfo
+    {
+        public static bool supportsGyroscope => false;
+
+        public static string deviceUniqueIdentifier => "00000000000000000000000000000001";
+
+        public static string deviceModel => "StandIn Device";
+
+        public static string operatingSystem => "Android OS 10";
+    }
+}

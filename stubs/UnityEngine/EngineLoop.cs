@@ -1,0 +1,536 @@
+// Plain stand-in for the Unity engine: the player loop (frames, messages, scene loads, destroy queue).
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+
+namespace UnityEngine
+{
+    /// <summary>
+    /// Drives the stand-in engine the way the Unity player does: one Step is one frame of a fixed
+    /// 1/30 s. The host (player) and tests call this; game code never does.
+    /// </summary>
+    public static class EngineLoop
+    {
+        private const int MaxRealWaitMilliseconds = 5000;
+        private const int IdleFramesNeeded = 2;
+        private const int BackgroundWaitMilliseconds = 500;
+
+        private static readonly List<GameObject> s_gameObjects = new List<GameObject>();
+        private static readonly List<(Object target, double time)> s_destroyQueue = new List<(Object, double)>();
+        private static readonly List<Invocation> s_invokes = new List<Invocation>();
+        private static string s_pendingScene;
+
+        /// <summary>The root components that each named scene holds (filled by the host).</summary>
+        public static Dictionary<string, Type[]> SceneContents { get; } = new Dictionary<string, Type[]>();
+
+        /// <summary>Raised after a scene load has created the scene's objects.</summary>
+        public static event Action<string> SceneLoaded;
+
+        /// <summary>Set when the game calls Application.Quit.</summary>
+        public static bool QuitRequested { get; internal set; }
+
+        /// <summary>The live GameObjects (active or not), in creation order.</summary>
+        public static IReadOnlyList<GameObject> AllGameObjects => s_gameObjects.Where(g => !g.m_destroyed && !g.IsAssetObject).ToList();
+
+        internal static string ActiveSceneName { get; private set; }
+
+        internal static bool IsSceneLoadPending => s_pendingScene != null;
+
+        /// <summary>Runs one frame.</summary>
+        public static void Step()
+        {
+            MainThreadContext.Install();
+            Time.Advance();
+            Input.NextFrame();
+            AsyncOperation.CompleteFinished(MaxRealWaitMilliseconds);
+
+            if (s_pendingScene != null)
+            {
+                string scene = s_pendingScene;
+                s_pendingScene = null;
+                LoadSceneNow(scene);
+            }
+
+            foreach (MonoBehaviour mb in LiveBehaviours())
+            {
+                if (!mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
+                {
+                    mb.m_started = true;
+                    if (Messages.Call(mb, "Start") is System.Collections.IEnumerator routine)
+                    {
+                        mb.StartCoroutine(routine);
+                    }
+                }
+            }
+            foreach (MonoBehaviour mb in LiveBehaviours())
+            {
+                if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
+                {
+                    Messages.Call(mb, "Update");
+                }
+            }
+            MainThreadContext.Instance.RunPending();
+            RunInvokes();
+            Coroutine.RunFrame(false);
+            foreach (MonoBehaviour mb in LiveBehaviours())
+            {
+                if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
+                {
+                    Messages.Call(mb, "LateUpdate");
+                }
+            }
+            Coroutine.RunFrame(true);
+            RunDestroyQueue();
+        }
+
+        /// <summary>Runs n frames.</summary>
+        public static void RunFrames(int n)
+        {
+            for (int i = 0; i < n; i++)
+            {
+                Step();
+            }
+        }
+
+        /// <summary>
+        /// Runs frames (at least one) until two frames in a row end with nothing waiting: no scene
+        /// load pending, no coroutine waiting on time, a condition or an operation (a coroutine that
+        /// keeps coming back to the same wait, a polling loop, does not count once it has looped:
+        /// after one round for a timed wait, after 30 frames for a frame wait), no pending Invoke,
+        /// no queued main-thread work, no web request and no async operation of the game in flight.
+        /// While only background work is pending it waits for it in real time before each further
+        /// frame (up to 0.5 s a frame, 5 s in all per call). Returns the number of frames run.
+        /// </summary>
+        public static int RunUntilIdle(int maxFrames = 600)
+        {
+            MainThreadContext.Install();
+            var clock = Stopwatch.StartNew();
+            int frames = 0;
+            int idleFrames = 0;
+            while (frames < maxFrames)
+            {
+                Step();
+                frames++;
+                if (IsFrameWorkPending())
+                {
+                    idleFrames = 0;
+                    continue;
+                }
+                if (MainThreadContext.Instance.HasBackgroundWork)
+                {
+                    idleFrames = 0;
+                    int left = MaxRealWaitMilliseconds - (int)clock.ElapsedMilliseconds;
+                    if (left <= 0)
+                    {
+                        break;
+                    }
+                    MainThreadContext.Instance.WaitForWork(Math.Min(left, BackgroundWaitMilliseconds));
+                    continue;
+                }
+                if (++idleFrames >= IdleFramesNeeded)
+                {
+                    break;
+                }
+            }
+            return frames;
+        }
+
+        private static bool IsFrameWorkPending()
+        {
+            return s_pendingScene != null
+                || Coroutine.AnyBusy()
+                || s_invokes.Any(i => i.repeat < 0f && !i.owner.m_destroyed)
+                || s_destroyQueue.Count > 0
+                || AsyncOperation.AnyInFlight
+                || MainThreadContext.Instance.HasQueuedWork;
+        }
+
+        /// <summary>Destroys every object and clears the stand-in's state (time, input, coroutines, queues, PlayerPrefs cache).</summary>
+        public static void Reset()
+        {
+            MainThreadContext.Install();
+            foreach (GameObject go in s_gameObjects.ToList())
+            {
+                if (!go.m_destroyed && go.transform.parent == null)
+                {
+                    DestroyNow(go);
+                }
+            }
+            s_gameObjects.Clear();
+            s_destroyQueue.Clear();
+            s_invokes.Clear();
+            s_pendingScene = null;
+            ActiveSceneName = null;
+            QuitRequested = false;
+            Coroutine.Clear();
+            MainThreadContext.Instance.Clear();
+            AsyncOperation.Clear();
+            AssetBundle.UnloadAllAssetBundles(true);
+            Time.Reset();
+            Input.Reset();
+            Random.InitState(Random.DefaultSeed);
+            PlayerPrefs.ClearCache();
+        }
+
+        /// <summary>Presses a key: down during the next frame, released (GetKeyUp) the frame after.</summary>
+        public static void PressKey(KeyCode key)
+        {
+            Input.Press(key);
+        }
+
+        /// <summary>Sends OnApplicationPause(paused) to the live behaviours.</summary>
+        public static void ApplicationPause(bool paused)
+        {
+            MainThreadContext.Install();
+            foreach (MonoBehaviour mb in LiveBehaviours().Where(m => m.m_awoken))
+            {
+                Messages.Call(mb, "OnApplicationPause", paused);
+            }
+        }
+
+        /// <summary>Sends OnApplicationQuit to the live behaviours.</summary>
+        public static void ApplicationQuit()
+        {
+            MainThreadContext.Install();
+            foreach (MonoBehaviour mb in LiveBehaviours().Where(m => m.m_awoken))
+            {
+                Messages.Call(mb, "OnApplicationQuit");
+            }
+            PlayerPrefs.Save();
+        }
+
+        // ---- registry ----
+
+        internal static void Register(GameObject go)
+        {
+            s_gameObjects.Add(go);
+        }
+
+        internal static void Unregister(GameObject go)
+        {
+            s_gameObjects.Remove(go);
+        }
+
+        private static List<MonoBehaviour> LiveBehaviours()
+        {
+            var list = new List<MonoBehaviour>();
+            foreach (GameObject go in s_gameObjects.ToList())
+            {
+                if (!go.m_destroyed && go.activeInHierarchy)
+                {
+                    list.AddRange(go.m_components.OfType<MonoBehaviour>());
+                }
+            }
+            return list;
+        }
+
+        internal static IEnumerable<Component> FindComponents(Type type, bool includeInactive)
+        {
+            foreach (GameObject go in s_gameObjects.ToList())
+            {
+                if (!go.m_destroyed && (includeInactive || go.activeInHierarchy))
+                {
+                    foreach (Component c in go.m_components.ToList())
+                    {
+                        if (!c.m_destroyed && type.IsInstanceOfType(c))
+                        {
+                            yield return c;
+                        }
+                    }
+                }
+            }
+        }
+
+        // ---- components and activation ----
+
+        internal static Component AddComponent(GameObject go, Type type, bool fillPlaceholders, int depth = 0)
+        {
+            if (Object.IsNull(go))
+            {
+                throw new InvalidOperationException("AddComponent on a destroyed GameObject");
+            }
+            if (!typeof(Component).IsAssignableFrom(type) || type.IsAbstract || type == typeof(Transform))
+            {
+                Debug.LogError("AddComponent: cannot add a component of type " + type);
+                return null;
+            }
+            foreach (RequireComponent require in type.GetCustomAttributes(typeof(RequireComponent), true))
+            {
+                foreach (Type required in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
+                {
+                    if (required != null && go.GetComponent(required) == null)
+                    {
+                        AddComponent(go, required, fillPlaceholders, depth);
+                    }
+                }
+            }
+            Component c = CreateComponent(go, type);
+            var placeholders = new List<GameObject>();
+            if (fillPlaceholders)
+            {
+                Placeholders.Fill(c, depth, placeholders);
+            }
+            if (depth == 0)
+            {
+                foreach (GameObject child in placeholders)
+                {
+                    RefreshActivation(child);
+                }
+                if (c is Behaviour b)
+                {
+                    RefreshBehaviour(b);
+                }
+            }
+            return c;
+        }
+
+        internal static Component CreateComponent(GameObject go, Type type)
+        {
+            var c = (Component)Activator.CreateInstance(type, true);
+            c.m_gameObject = go;
+            go.m_components.Add(c);
+            return c;
+        }
+
+        /// <summary>Sends Awake / OnEnable / OnDisable as the behaviour's active-and-enabled state asks.</summary>
+        internal static void RefreshBehaviour(Behaviour b)
+        {
+            if (!(b is MonoBehaviour mb) || mb.m_destroyed || mb.m_gameObject == null)
+            {
+                return;
+            }
+            if (!mb.m_awoken && mb.m_gameObject.activeInHierarchy)
+            {
+                mb.m_awoken = true;
+                Messages.Call(mb, "Awake");
+            }
+            bool active = mb.m_gameObject.activeInHierarchy;
+            bool shouldBeEnabled = active && mb.enabled && mb.m_awoken && !mb.m_destroyed;
+            if (shouldBeEnabled && !mb.m_onEnableSent)
+            {
+                mb.m_onEnableSent = true;
+                Messages.Call(mb, "OnEnable");
+            }
+            else if (!shouldBeEnabled && mb.m_onEnableSent)
+            {
+                mb.m_onEnableSent = false;
+                Messages.Call(mb, "OnDisable");
+            }
+            if (!active)
+            {
+                Coroutine.StopWhere(c => c.m_owner == mb);
+            }
+        }
+
+        /// <summary>Brings every behaviour under the object in line with its active state.</summary>
+        internal static void RefreshActivation(GameObject go)
+        {
+            if (Object.IsNull(go))
+            {
+                return;
+            }
+            foreach (Component c in go.m_components.ToList())
+            {
+                if (c is Behaviour b)
+                {
+                    RefreshBehaviour(b);
+                }
+            }
+            foreach (Transform child in go.transform.m_children.ToList())
+            {
+                RefreshActivation(child.m_gameObject);
+            }
+        }
+
+        // ---- destruction ----
+
+        internal static void QueueDestroy(Object obj, float delay)
+        {
+            s_destroyQueue.Add((obj, Time.s_time + delay));
+        }
+
+        private static void RunDestroyQueue()
+        {
+            var due = s_destroyQueue.Where(d => d.time <= Time.s_time + 1e-6).ToList();
+            s_destroyQueue.RemoveAll(d => d.time <= Time.s_time + 1e-6 || Object.IsNull(d.target));
+            foreach (var d in due)
+            {
+                if (!Object.IsNull(d.target))
+                {
+                    DestroyNow(d.target);
+                }
+            }
+        }
+
+        internal static void DestroyNow(Object obj)
+        {
+            if (obj is GameObject go)
+            {
+                var objects = new List<GameObject>();
+                Collect(go, objects);
+                var behaviours = objects.SelectMany(g => g.m_components.OfType<MonoBehaviour>()).ToList();
+                foreach (MonoBehaviour mb in behaviours.Where(m => m.m_onEnableSent))
+                {
+                    mb.m_onEnableSent = false;
+                    Messages.Call(mb, "OnDisable");
+                }
+                foreach (MonoBehaviour mb in behaviours.Where(m => m.m_awoken && !m.m_destroyed))
+                {
+                    Messages.Call(mb, "OnDestroy");
+                }
+                if (go.transform.m_parent != null)
+                {
+                    go.transform.m_parent.m_children.Remove(go.transform);
+                    go.transform.m_parent = null;
+                }
+                foreach (GameObject g in objects)
+                {
+                    foreach (Component c in g.m_components)
+                    {
+                        Forget(c);
+                    }
+                    g.m_destroyed = true;
+                    s_gameObjects.Remove(g);
+                }
+            }
+            else if (obj is Component c)
+            {
+                if (c is Transform)
+                {
+                    Debug.LogError("Destroying the transform component is not permitted; destroy the GameObject instead.");
+                    return;
+                }
+                if (c is MonoBehaviour mb)
+                {
+                    if (mb.m_onEnableSent)
+                    {
+                        mb.m_onEnableSent = false;
+                        Messages.Call(mb, "OnDisable");
+                    }
+                    if (mb.m_awoken && !mb.m_destroyed)
+                    {
+                        Messages.Call(mb, "OnDestroy");
+                    }
+                }
+                c.m_gameObject?.m_components.Remove(c);
+                Forget(c);
+            }
+            else
+            {
+                obj.m_destroyed = true;
+            }
+        }
+
+        private static void Collect(GameObject go, List<GameObject> into)
+        {
+            into.Add(go);
+            foreach (Transform child in go.transform.m_children)
+            {
+                Collect(child.m_gameObject, into);
+            }
+        }
+
+        private static void Forget(Component c)
+        {
+            c.m_destroyed = true;
+            if (c is MonoBehaviour mb)
+            {
+                Coroutine.StopWhere(r => r.m_owner == mb);
+                s_invokes.RemoveAll(i => i.owner == mb);
+            }
+        }
+
+        // ---- scenes ----
+
+        internal static void QueueSceneLoad(string name)
+        {
+            s_pendingScene = name;
+        }
+
+        internal static int SceneIndex(string name)
+        {
+            return SceneContents.Keys.ToList().IndexOf(name);
+        }
+
+        internal static string SceneName(int index)
+        {
+            return index >= 0 && index < SceneContents.Count ? SceneContents.Keys.ElementAt(index) : "";
+        }
+
+        internal static string CurrentSceneName => ActiveSceneName ?? SceneContents.Keys.FirstOrDefault() ?? "";
+
+        private static void LoadSceneNow(string name)
+        {
+            foreach (GameObject go in s_gameObjects.ToList())
+            {
+                if (!go.m_destroyed && go.transform.parent == null && !go.m_dontDestroyOnLoad)
+                {
+                    DestroyNow(go);
+                }
+            }
+            s_destroyQueue.RemoveAll(d => Object.IsNull(d.target));
+            ActiveSceneName = name;
+            Time.s_levelLoadTime = Time.s_time;
+            if (SceneContents.TryGetValue(name, out Type[] types))
+            {
+                foreach (Type type in types)
+                {
+                    new GameObject(type.Name).AddComponent(type);
+                }
+            }
+            SceneLoaded?.Invoke(name);
+            int index = SceneIndex(name);
+            foreach (MonoBehaviour mb in LiveBehaviours().Where(m => m.m_awoken))
+            {
+                Messages.Call(mb, "OnLevelWasLoaded", index);
+            }
+        }
+
+        // ---- Invoke ----
+
+        private sealed class Invocation
+        {
+            public MonoBehaviour owner;
+            public string method;
+            public double due;
+            public float repeat;
+        }
+
+        internal static void AddInvoke(MonoBehaviour owner, string method, float delay, float repeat)
+        {
+            s_invokes.Add(new Invocation { owner = owner, method = method, due = Time.s_time + delay, repeat = repeat });
+        }
+
+        internal static void CancelInvokes(MonoBehaviour owner, string method)
+        {
+            s_invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
+        }
+
+        internal static bool IsInvoking(MonoBehaviour owner, string method)
+        {
+            return s_invokes.Any(i => i.owner == owner && (method == null || i.method == method));
+        }
+
+        private static void RunInvokes()
+        {
+            foreach (Invocation inv in s_invokes.Where(i => i.due <= Time.s_time + 1e-6).ToList())
+            {
+                if (inv.owner.m_destroyed)
+                {
+                    s_invokes.Remove(inv);
+                    continue;
+                }
+                if (inv.repeat > 0f)
+                {
+                    inv.due += inv.repeat;
+                }
+                else
+                {
+                    s_invokes.Remove(inv);
+                }
+                Messages.Call(inv.owner, inv.method);
+            }
+        }
+    }
+}

@@ -1,0 +1,202 @@
+// Plain stand-in for the Unity engine: UnityEngine.Object (names, Destroy, Instantiate, Find, fake-null).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        private static int s_nextInstanceId = 1;
+
+        private string m_name = "";
+        private int m_instanceId = s_nextInstanceId++;
+        internal bool m_destroyed;
+
+        public string name
+        {
+            get { return GetObjectName(); }
+            set { SetObjectName(value); }
+        }
+
+        internal virtual string GetObjectName()
+        {
+            return m_name;
+        }
+
+        internal virtual void SetObjectName(string value)
+        {
+            m_name = value ?? "";
+        }
+
+        internal Object ShallowCopy()
+        {
+            var copy = (Object)MemberwiseClone();
+            copy.m_instanceId = s_nextInstanceId++;
+            return copy;
+        }
+
+        public int GetInstanceID()
+        {
+            return m_instanceId;
+        }
+
+        public override string ToString()
+        {
+            return IsNull(this) ? "null" : name + " (" + GetType().FullName + ")";
+        }
+
+        public override bool Equals(object other)
+        {
+            if (other is Object o)
+            {
+                return this == o;
+            }
+            return other == null && IsNull(this);
+        }
+
+        public override int GetHashCode()
+        {
+            return m_instanceId;
+        }
+
+        internal static bool IsNull(Object o)
+        {
+            return ReferenceEquals(o, null) || o.m_destroyed;
+        }
+
+        public static bool operator ==(Object x, Object y)
+        {
+            bool xNull = IsNull(x);
+            bool yNull = IsNull(y);
+            if (xNull || yNull)
+            {
+                return xNull && yNull;
+            }
+            return ReferenceEquals(x, y);
+        }
+
+        public static bool operator !=(Object x, Object y)
+        {
+            return !(x == y);
+        }
+
+        public static implicit operator bool(Object o)
+        {
+            return !IsNull(o);
+        }
+
+        // ---- destruction ----
+
+        public static void Destroy(Object obj)
+        {
+            Destroy(obj, 0f);
+        }
+
+        public static void Destroy(Object obj, float t)
+        {
+            if (IsNull(obj))
+            {
+                return;
+            }
+            EngineLoop.QueueDestroy(obj, t);
+        }
+
+        public static void DestroyImmediate(Object obj)
+        {
+            if (IsNull(obj))
+            {
+                return;
+            }
+            EngineLoop.DestroyNow(obj);
+        }
+
+        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+        {
+            DestroyImmediate(obj);
+        }
+
+        public static void DontDestroyOnLoad(Object target)
+        {
+            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
+            if (!IsNull(go))
+            {
+                go.transform.root.gameObject.m_dontDestroyOnLoad = true;
+            }
+        }
+
+        // ---- finding ----
+
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            return (T)FindObjectOfType(typeof(T));
+        }
+
+        public static Object FindObjectOfType(Type type)
+        {
+            return EngineLoop.FindComponents(type, false).FirstOrDefault();
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            return EngineLoop.FindComponents(typeof(T), false).Cast<T>().ToArray();
+        }
+
+        public static Object[] FindObjectsOfType(Type type)
+        {
+            return EngineLoop.FindComponents(type, false).ToArray();
+        }
+
+        // ---- instantiation ----
+
+        public static Object Instantiate(Object original)
+        {
+            return Cloner.Clone(original, null, false, null, null);
+        }
+
+        public static Object Instantiate(Object original, Transform parent)
+        {
+            return Cloner.Clone(original, parent, false, null, null);
+        }
+
+        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
+        {
+            return Cloner.Clone(original, parent, instantiateInWorldSpace, null, null);
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            return Cloner.Clone(original, null, true, position, rotation);
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
+        {
+            return Cloner.Clone(original, parent, true, position, rotation);
+        }
+
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return (T)Cloner.Clone(original, null, false, null, null);
+        }
+
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            return (T)Cloner.Clone(original, parent, false, null, null);
+        }
+
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
+        {
+            return (T)Cloner.Clone(original, parent, worldPositionStays, null, null);
+        }
+
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            return (T)Cloner.Clone(original, null, true, position, rotation);
+        }
+
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            return (T)Cloner.Clone(original, parent, true, position, rotation);
+        }
+    }
+}

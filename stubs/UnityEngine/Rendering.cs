@@ -1,0 +1,66 @@
+// Plain stand-in for the Unity engine: scene components with nothing to draw here (Camera, Renderer, SpriteRenderer, Collider, BoxCollider).
+namespace UnityEngine
+{
+    public class Camera : Behaviour
+    {
+        /// <summary>The enabled camera tagged MainCamera, as in Unity; the scene's camera is a placeholder made on first use.</summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (Camera camera in Object.FindObjectsOfType<Camera>())
+                {
+                    if (camera.enabled && camera.CompareTag("MainCamera"))
+                    {
+                        return camera;
+                    }
+                }
+                return new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+            }
+        }
+
+        public bool orthographic { get; set; } = true;
+
+        public float orthographicSize { get; set; } = 5f;
+
+        public float aspect => Screen.width / (float)Screen.height;
+    }
+
+    public class Renderer : Component
+    {
+        public bool enabled { get; set; } = true;
+
+        public int sortingOrder { get; set; }
+
+        public Material material { get; set; }
+
+        public Material sharedMaterial { get; set; }
+    }
+
+    public class SpriteRenderer : Renderer
+    {
+        public Sprite sprite { get; set; }
+
+        public Color color { get; set; } = Color.white;
+    }
+
+    public class Collider : Component
+    {
+        public bool enabled { get; set; } = true;
+    }
+
+    public class BoxCollider : Collider
+    {
+        public Vector3 size { get; set; } = Vector3.one;
+
+        public Vector3 center { get; set; }
+    }
+
+    public class ScriptableObject : Object
+    {
+        public static T CreateInstance<T>() where T : ScriptableObject, new()
+        {
+            return new T();
+        }
+    }
+}

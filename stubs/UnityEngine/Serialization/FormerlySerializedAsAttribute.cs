@@ -1,0 +1,16 @@
+// Plain stand-in for the Unity engine: UnityEngine.Serialization.FormerlySerializedAs (an old field name; no effect here).
+using System;
+
+namespace UnityEngine.Serialization
+{
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    public class FormerlySerializedAsAttribute : Attribute
+    {
+        public FormerlySerializedAsAttribute(string oldName)
+        {
+            this.oldName = oldName;
+        }
+
+        public string oldName { get; }
+    }
+}

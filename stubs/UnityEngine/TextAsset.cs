@@ -1,0 +1,40 @@
+// Plain stand-in for the Unity engine: UnityEngine.TextAsset (a text or binary file's content).
+using System.Text;
+
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        private readonly byte[] m_bytes;
+
+        public TextAsset() : this("")
+        {
+        }
+
+        public TextAsset(string text)
+        {
+            m_bytes = Encoding.UTF8.GetBytes(text ?? "");
+        }
+
+        internal TextAsset(byte[] bytes)
+        {
+            m_bytes = bytes;
+        }
+
+        public byte[] bytes => m_bytes;
+
+        public string text
+        {
+            get
+            {
+                int skip = m_bytes.Length >= 3 && m_bytes[0] == 0xEF && m_bytes[1] == 0xBB && m_bytes[2] == 0xBF ? 3 : 0;
+                return Encoding.UTF8.GetString(m_bytes, skip, m_bytes.Length - skip);
+            }
+        }
+
+        public override string ToString()
+        {
+            return text;
+        }
+    }
+}
