@@ -10,6 +10,12 @@ public class Component_NGUI_UberShop : MonoBehaviour
     public UILabel GemBalanceLabel;
     public UILabel ItemListLabel;
 
+    // The panel starts closed; the HUD opens it.
+    void Awake()
+    {
+        gameObject.SetActive(false);
+    }
+
     public void Show()
     {
         gameObject.SetActive(true);

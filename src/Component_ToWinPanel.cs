@@ -9,6 +9,12 @@ public class Component_ToWinPanel : MonoBehaviour
     public UILabel GoalCountLabel;
     public Component_NGUI_DrawnObjectIcon GoalIcon;
 
+    // The panel starts closed; the HUD opens it.
+    void Awake()
+    {
+        gameObject.SetActive(false);
+    }
+
     public void Show()
     {
         LevelData data = Game.Instance.CurrentLevel.Data;

@@ -59,11 +59,7 @@ public class Game : MonoBehaviour
 
     //====  Load Progress  fixed values
     public float m_loadProgress;
-    /// <summary>
-    /// 1/26 ≈ 0.0385. The divisor does not equal NUM_LOAD_SCRIPTS (38), so this increment does not
-    /// make the steps add up to exactly 1.
-    /// </summary>
-    public const float k_loadProgressInc = 0.038461538f;   // ==> 1f / NUM_LOAD_SCRIPTS
+    public const float k_loadProgressInc = 1f / NUM_LOAD_SCRIPTS;
     //====  Load Progress  fixed values
 
     public bool DeleteCurrentLevel;
@@ -269,7 +265,7 @@ public class Game : MonoBehaviour
             ParseConfigInt(settings, "progressionDupeDurationHome");
             ParseConfigInt(settings, "progressionDupeDurationEvent");
             ParseConfigBool(settings, MDConsts.LOOT_BOX_INFO_ENABLED_FIELD);
-            ParseConfigBool(settings, MDConsts.FRIENDS_NOTIFICATIONS_POLLING_INTERVAL_FIELD);
+            ParseConfigInt(settings, MDConsts.FRIENDS_NOTIFICATIONS_POLLING_INTERVAL_FIELD);
             ParseConfigBool(settings, MDConsts.FRIENDS_ENABLED_FIELD);
             ParseConfigString(settings, "friends_invite_url");
             ParseConfigInt(settings, "rv_chalice_cooldown");

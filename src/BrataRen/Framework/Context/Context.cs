@@ -136,7 +136,7 @@ namespace BrataRen.Framework.Context
 
         /// <summary>
         /// Data is stored only if the context already exists, so call CreateContext first. The
-        /// result is always false, whether or not the value was stored.
+        /// result tells whether the value was stored.
         /// </summary>
         public bool PutData(string i_contextKey, string i_dataKey, object i_dataValue, bool i_updateIfExists = false)
         {
@@ -145,7 +145,7 @@ namespace BrataRen.Framework.Context
             {
                 if (!string.IsNullOrEmpty(i_contextKey) && !string.IsNullOrEmpty(i_dataKey) && contextMap.ContainsKey(i_contextKey))
                 {
-                    contextMap[i_contextKey].Put(i_dataKey, i_dataValue, i_updateIfExists);
+                    result = contextMap[i_contextKey].Put(i_dataKey, i_dataValue, i_updateIfExists);
                 }
                 else
                 {

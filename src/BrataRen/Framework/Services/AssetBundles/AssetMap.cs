@@ -36,6 +36,7 @@ namespace BrataRen.Framework.Services.AssetBundles
 
             if (AssetBundleUtility.IsAssetBundleDownloadEnabled())
             {
+                _loadState = State.Loading;
                 LoadRemoteAssetMap();
             }
             else
