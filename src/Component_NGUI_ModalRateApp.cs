@@ -8,7 +8,6 @@ using UnityEngine;
 /// </summary>
 public class Component_NGUI_ModalRateApp : MonoBehaviour
 {
-    public Component_NGUI_UITransition m_transitioner;
     public UILabel m_header;
     public UILabel m_body;
     public UILabel m_rateNowButtonLabel;
@@ -30,7 +29,7 @@ public class Component_NGUI_ModalRateApp : MonoBehaviour
             m_showing = true;
             Game.NumModalsShowingOnWorldMap++;
         }
-        m_transitioner.Show();
+        gameObject.SetActive(true);
     }
 
     public void Event_RateNowClicked()
@@ -59,7 +58,7 @@ public class Component_NGUI_ModalRateApp : MonoBehaviour
             m_showing = false;
             Game.NumModalsShowingOnWorldMap--;
         }
-        m_transitioner.Hide();
+        gameObject.SetActive(false);
         WorldMap_UIEventHandler.Instance.UpdateRateButtonState();
     }
 }

@@ -258,7 +258,7 @@ public class Game : MonoBehaviour
         // value, and a value that does not parse is stored as false or 0.
         if (settings != null && settings.DataMap != null)
         {
-            ParseConfigBool(settings, "enableBabyDragonPackTwo");
+            ParseConfigBool(settings, "baby_dragon_pack_two_enabled");
             ParseConfigInt(settings, "autoSaveInterval");
             ParseConfigBool(settings, "asset_bundle_enabled");
             ParseConfigBool(settings, "minute_tracking_enabled");

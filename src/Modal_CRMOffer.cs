@@ -34,6 +34,11 @@ public class Modal_CRMOffer : MonoBehaviour
 
     private bool isOnShop;
 
+    // The popup's transition is on the popup itself (its prefab root): hiding it hides the popup.
+    private void Awake()
+    {
+    }
+
     /// <summary>
     /// Removes the listeners in case the object is destroyed while an offer is still shown, so the
     /// dispatcher keeps no callback to a destroyed component.

@@ -8,7 +8,6 @@ using UnityEngine;
 /// </summary>
 public class Modal_CloudSaveFound : MonoBehaviour
 {
-    public Component_NGUI_UITransition m_transitioner;
     public UILabel m_header;
     public UILabel m_subHeader;
     public UILabel m_cloudSaveInfo;
@@ -33,7 +32,7 @@ public class Modal_CloudSaveFound : MonoBehaviour
             m_showing = true;
             Game.NumModalsShowingOnWorldMap++;
         }
-        m_transitioner.Show();
+        gameObject.SetActive(true);
     }
 
     public void Event_RetrieveClicked()
@@ -55,6 +54,6 @@ public class Modal_CloudSaveFound : MonoBehaviour
             m_showing = false;
             Game.NumModalsShowingOnWorldMap--;
         }
-        m_transitioner.Hide();
+        gameObject.SetActive(false);
     }
 }

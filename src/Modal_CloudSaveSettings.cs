@@ -7,7 +7,6 @@ using UnityEngine;
 /// </summary>
 public class Modal_CloudSaveSettings : MonoBehaviour
 {
-    public Component_NGUI_UITransition m_transitioner;
     public UILabel m_header;
     public UILabel m_stateLabel;
 
@@ -24,7 +23,7 @@ public class Modal_CloudSaveSettings : MonoBehaviour
             m_showing = true;
             Game.NumModalsShowingOnWorldMap++;
         }
-        m_transitioner.Show();
+        gameObject.SetActive(true);
     }
 
     public void Event_CloseClicked()
@@ -34,6 +33,6 @@ public class Modal_CloudSaveSettings : MonoBehaviour
             m_showing = false;
             Game.NumModalsShowingOnWorldMap--;
         }
-        m_transitioner.Hide();
+        gameObject.SetActive(false);
     }
 }

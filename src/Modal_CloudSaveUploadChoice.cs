@@ -8,7 +8,6 @@ using UnityEngine;
 /// </summary>
 public class Modal_CloudSaveUploadChoice : MonoBehaviour
 {
-    public Component_NGUI_UITransition m_transitioner;
     public UILabel m_header;
     public UILabel m_subHeader;
     public UILabel m_uploadDetails;
@@ -35,7 +34,7 @@ public class Modal_CloudSaveUploadChoice : MonoBehaviour
             m_showing = true;
             Game.NumModalsShowingOnWorldMap++;
         }
-        m_transitioner.Show();
+        gameObject.SetActive(true);
     }
 
     public void Event_UploadClicked()
@@ -58,6 +57,6 @@ public class Modal_CloudSaveUploadChoice : MonoBehaviour
             m_showing = false;
             Game.NumModalsShowingOnWorldMap--;
         }
-        m_transitioner.Hide();
+        gameObject.SetActive(false);
     }
 }

@@ -8,12 +8,11 @@ using UnityEngine;
 /// </summary>
 public class Modal_TimedBonus : MonoBehaviour
 {
-    public Component_NGUI_UITransition m_transitioner;
     public UILabel m_timeLeftLabel;
 
     public void Show(GGAlarmClock alarmClock, float timeRemaining)
     {
         m_timeLeftLabel.text = GGEventDefinition.FormatTimeSpan(TimeSpan.FromSeconds(timeRemaining));
-        m_transitioner.Show();
+        gameObject.SetActive(true);
     }
 }

@@ -8,7 +8,6 @@ using UnityEngine;
 /// </summary>
 public class Modal_TimedBundle : MonoBehaviour
 {
-    public Component_NGUI_UITransition m_transitioner;
     public UILabel m_gemsLabel;
     public UILabel m_priceLabel;
     public UILabel m_timeLeftLabel;
@@ -21,17 +20,17 @@ public class Modal_TimedBundle : MonoBehaviour
         m_gemsLabel.text = bundleData.Pack.NumberOfGems.ToString();
         m_priceLabel.text = bundleData.Pack.LocalizedCost;
         m_timeLeftLabel.text = ScriptLocalization.Dialogs.OfferExpiresIn + " " + GGEventDefinition.FormatTimeSpan(bundleData.EndTimeUtc - DateTime.UtcNow);
-        m_transitioner.Show();
+        gameObject.SetActive(true);
     }
 
     public void Event_BuyClicked()
     {
-        m_transitioner.Hide();
+        gameObject.SetActive(false);
         Billing.Instance.TryMakePurchase(m_bundleData.Pack);
     }
 
     public void Event_CloseClicked()
     {
-        m_transitioner.Hide();
+        gameObject.SetActive(false);
     }
 }

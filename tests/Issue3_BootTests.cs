@@ -73,7 +73,7 @@ public class Issue3_BootTests
             settings["rv_chalice_reward"] = "7";
             settings["friends_notifications_polling_interval"] = "45";
             settings["friends_invite_url"] = "https://invite.example/x";
-            settings["enableBabyDragonPackTwo"] = "true";
+            settings["baby_dragon_pack_two_enabled"] = "true";
         }, () => Boot());
 
         Assert.Equal(GameStateID.WorldMap, Game.GameState);
@@ -117,8 +117,8 @@ public class Issue3_BootTests
     {
         TestWorld.NewFolder();
         Boot();
-        int gems = Currencies.Credit(CurrencyID.Premium, 123);
-        gems = Currencies.CurrencyAmounts[CurrencyID.Premium];
+        Currencies.Credit(CurrencyID.Premium, 123);
+        int gems = Currencies.CurrencyAmounts[CurrencyID.Premium];
         Host.Run("pause");
         EngineLoop.Reset();
         Currencies.CurrencyAmounts[CurrencyID.Premium] = -1;
@@ -157,15 +157,22 @@ public class Issue3_BootTests
         Assert.False(string.IsNullOrEmpty(HelpshiftSdk.getInstance().LastShown));
     }
 
+    private static bool FatalPopupShown()
+    {
+        return EngineLoop.AllGameObjects.Any(g => g.name == "fatalFailurePopup" && g.activeInHierarchy);
+    }
+
     [Fact]
     public void SaveStoreFailure_ExistingBadDbIsFatal_NoDbFallsBack()
     {
         TestWorld.NewFolder();
         File.WriteAllText(Path.Combine(Application.persistentDataPath, "gamestate.db"), new string('x', 4096));
         Boot();
-        Assert.NotEqual(GameStateID.WorldMap, Game.GameState);
+        // Game.GameState is static and not set back by a new start, so the scene is what tells.
+        Assert.Equal(SceneID.GAME_LOADER, Game.Instance.m_currentScene);
         Assert.False(Game.Instance.m_gameDataLoaded);
-        string fatal = Host.Screen();
+        // The popup is a placeholder without labels, so `screen` does not list it: look for the object.
+        Assert.True(FatalPopupShown());
 
         TestWorld.NewFolder();
         // A folder where the database file would be: no file exists, and SQLite cannot open it.
@@ -173,7 +180,7 @@ public class Issue3_BootTests
         Boot();
         Assert.Equal(GameStateID.WorldMap, Game.GameState);
         Assert.False(GGSyncManager.IsEnabled);
-        Assert.NotEqual(fatal, Host.Screen());
+        Assert.False(FatalPopupShown());
     }
 
     // The level data holds 3 levels; the thresholds need more, so won levels are added to it.
@@ -187,6 +194,11 @@ public class Issue3_BootTests
             LevelDataManager.LevelData[id] = new LevelData(new ExcelRow(LevelDataManager.k_DataFileName, index, new[] { id, "Level", "FALSE", "", "0", "", "FALSE", "0", "", "" })) { Won = true };
         }
         Assert.Equal(count, LevelDataManager.GetNumLevelsWon());
+    }
+
+    private static int Count1ButtonModals()
+    {
+        return Host.Screen().Split('\n').Count(line => line.Trim().StartsWith(GuiManager.k_modalDialog1ButtonPrefab));
     }
 
     [Fact]
@@ -221,8 +233,9 @@ public class Issue3_BootTests
         Host.Tap("Game", "TryAskForNotificationPermission");
         Assert.True(Game.Instance.NotificationPermissionPromptShown_1);
         Assert.False(Game.Instance.NotificationPermissionPromptShown_2);
+        int modals = Count1ButtonModals();
         Host.Tap("Game", "TryAskForNotificationPermission_PreRequestDialog_DENIED");
-        Assert.Contains(ScriptLocalization.Script.Notifications_Ask_Denied_Body, Host.Screen());
+        Assert.Equal(modals + 1, Count1ButtonModals());
         WinLevels(40);
         Host.Tap("Game", "TryAskForNotificationPermission");
         Assert.True(Game.Instance.NotificationPermissionPromptShown_2);

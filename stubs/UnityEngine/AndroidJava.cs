@@ -4,11 +4,11 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject : IDisposable
+    public class AndroidJavaObject
     {
         private readonly string m_name;
 
-        public AndroidJavaObject(string className, params object[] args)
+        internal AndroidJavaObject(string className)
         {
             m_name = className;
         }
@@ -26,10 +26,6 @@ namespace UnityEngine
         {
             Console.Error.WriteLine("[AndroidJava] " + m_name + "." + methodName + "(" + string.Join(", ", args.Select(a => a?.ToString() ?? "null")) + ")");
             return default(T);
-        }
-
-        public void Dispose()
-        {
         }
     }
 

@@ -21,31 +21,19 @@ namespace UnityEngine
 
         public static string streamingAssetsPath => Path.Combine(dataPath, "StreamingAssets");
 
-        public static string temporaryCachePath => Path.Combine(persistentDataPath, "Cache");
-
         public static RuntimePlatform platform => RuntimePlatform.Android;
 
         public static bool isEditor => false;
 
         public static bool isPlaying => true;
 
-        public static bool isMobilePlatform => true;
-
         public static string version => "1.0.0";
 
         public static string identifier => "com.example.game";
 
-        public static string productName => "Game";
-
-        public static string unityVersion => "2019.4.0f1";
-
-        public static SystemLanguage systemLanguage => SystemLanguage.English;
-
         public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
 
         public static int targetFrameRate { get; set; } = 30;
-
-        public static bool runInBackground { get; set; }
 
         public static void OpenURL(string url)
         {
@@ -54,8 +42,8 @@ namespace UnityEngine
 
         public static void Quit()
         {
+            // The host decides when the run ends; a quit asked by the game is logged.
             Console.Error.WriteLine("[Application] Quit");
-            EngineLoop.QuitRequested = true;
         }
     }
 
@@ -76,22 +64,6 @@ namespace UnityEngine
         NotReachable = 0,
         ReachableViaCarrierDataNetwork = 1,
         ReachableViaLocalAreaNetwork = 2,
-    }
-
-    public enum SystemLanguage
-    {
-        English = 10,
-        French = 14,
-        German = 15,
-        Italian = 21,
-        Japanese = 22,
-        Korean = 23,
-        Portuguese = 28,
-        Russian = 30,
-        Spanish = 34,
-        ChineseSimplified = 40,
-        ChineseTraditional = 41,
-        Unknown = 42,
     }
 
     public static class SystemInfo

@@ -66,27 +66,6 @@ namespace UnityEngine
             return bundle;
         }
 
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-        {
-            return Done(new AssetBundleCreateRequest { m_assetBundle = LoadFromFile(path) });
-        }
-
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)
-        {
-            return Done(new AssetBundleCreateRequest { m_assetBundle = LoadFromMemory(binary) });
-        }
-
-        private static T Done<T>(T op) where T : AsyncOperation
-        {
-            op.MarkDone();
-            return op;
-        }
-
-        public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles()
-        {
-            return s_loaded.ToList();
-        }
-
         public static void UnloadAllAssetBundles(bool unloadAllObjects)
         {
             foreach (AssetBundle bundle in s_loaded.ToList())
@@ -94,8 +73,6 @@ namespace UnityEngine
                 bundle.Unload(unloadAllObjects);
             }
         }
-
-        public bool isStreamedSceneAssetBundle => false;
 
         /// <summary>The asset's key: its exact name, or the one whose file name (without extension) matches, ignoring case.</summary>
         private string Key(string assetName)
@@ -123,17 +100,12 @@ namespace UnityEngine
             return m_assets.Keys.ToArray();
         }
 
-        public Object LoadAsset(string name)
-        {
-            return LoadAsset(name, typeof(Object));
-        }
-
         public T LoadAsset<T>(string name) where T : Object
         {
             return (T)LoadAsset(name, typeof(T));
         }
 
-        public Object LoadAsset(string name, Type type)
+        private Object LoadAsset(string name, Type type)
         {
             string key = Key(name);
             if (key == null)
@@ -148,20 +120,12 @@ namespace UnityEngine
             return Placeholders.Asset(type, assetName);
         }
 
-        public AssetBundleRequest LoadAssetAsync(string name)
-        {
-            return LoadAssetAsync(name, typeof(Object));
-        }
-
+        /// <summary>Loads at once; the request is already done.</summary>
         public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
         {
-            return LoadAssetAsync(name, typeof(T));
-        }
-
-        public AssetBundleRequest LoadAssetAsync(string name, Type type)
-        {
-            Object asset = LoadAsset(name, type);
-            return Done(new AssetBundleRequest { m_asset = asset, m_allAssets = asset == null ? new Object[0] : new[] { asset } });
+            var request = new AssetBundleRequest { m_asset = LoadAsset(name, typeof(T)) };
+            request.MarkDone();
+            return request;
         }
 
         public void Unload(bool unloadAllLoadedObjects)

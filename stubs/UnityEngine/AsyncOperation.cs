@@ -18,31 +18,8 @@ namespace UnityEngine
 
         private Task m_task;
         private int m_startFrame;
-        private Action<AsyncOperation> m_completed;
 
         public bool isDone { get; private set; }
-
-        public float progress => isDone ? 1f : 0f;
-
-        public int priority { get; set; }
-
-        public bool allowSceneActivation { get; set; } = true;
-
-        public event Action<AsyncOperation> completed
-        {
-            add
-            {
-                if (isDone)
-                {
-                    value(this);
-                }
-                else
-                {
-                    m_completed += value;
-                }
-            }
-            remove { m_completed -= value; }
-        }
 
         internal void MarkDone()
         {
@@ -52,7 +29,6 @@ namespace UnityEngine
             }
             isDone = true;
             OnDone();
-            m_completed?.Invoke(this);
         }
 
         internal virtual void OnDone()
@@ -113,17 +89,7 @@ namespace UnityEngine
     public class AssetBundleRequest : AsyncOperation
     {
         internal Object m_asset;
-        internal Object[] m_allAssets = new Object[0];
 
         public Object asset => m_asset;
-
-        public Object[] allAssets => m_allAssets;
-    }
-
-    public class AssetBundleCreateRequest : AsyncOperation
-    {
-        internal AssetBundle m_assetBundle;
-
-        public AssetBundle assetBundle => m_assetBundle;
     }
 }

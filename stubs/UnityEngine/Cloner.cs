@@ -8,7 +8,7 @@ namespace UnityEngine
 {
     internal static class Cloner
     {
-        internal static Object Clone(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
+        internal static Object Clone(Object original, Transform parent, Vector3? position, Quaternion? rotation)
         {
             if (Object.IsNull(original))
             {
@@ -36,10 +36,6 @@ namespace UnityEngine
             {
                 clone.transform.m_parent = parent;
                 parent.m_children.Add(clone.transform);
-                if (worldPositionStays && position == null)
-                {
-                    clone.transform.position = source.transform.position;
-                }
             }
             if (position != null)
             {
@@ -56,7 +52,6 @@ namespace UnityEngine
             {
                 m_activeSelf = source.m_activeSelf,
                 tag = source.tag,
-                layer = source.layer,
             };
             map[source] = clone;
             map[source.transform] = clone.transform;

@@ -5,7 +5,7 @@ using System.Globalization;
 namespace UnityEngine
 {
     [Serializable]
-    public struct Color : IEquatable<Color>
+    public struct Color
     {
         public float r;
         public float g;
@@ -25,30 +25,8 @@ namespace UnityEngine
         }
 
         public static Color white => new Color(1f, 1f, 1f, 1f);
-        public static Color black => new Color(0f, 0f, 0f, 1f);
-        public static Color red => new Color(1f, 0f, 0f, 1f);
-        public static Color green => new Color(0f, 1f, 0f, 1f);
         public static Color blue => new Color(0f, 0f, 1f, 1f);
-        public static Color yellow => new Color(1f, 0.921568632f, 0.0156862754f, 1f);
-        public static Color cyan => new Color(0f, 1f, 1f, 1f);
-        public static Color magenta => new Color(1f, 0f, 1f, 1f);
         public static Color gray => new Color(0.5f, 0.5f, 0.5f, 1f);
-        public static Color grey => new Color(0.5f, 0.5f, 0.5f, 1f);
-        public static Color clear => new Color(0f, 0f, 0f, 0f);
-
-        public static Color Lerp(Color a, Color b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
-        }
-
-        public static Color operator *(Color a, float f) => new Color(a.r * f, a.g * f, a.b * f, a.a * f);
-        public static bool operator ==(Color a, Color b) => a.Equals(b);
-        public static bool operator !=(Color a, Color b) => !a.Equals(b);
-
-        public bool Equals(Color other) => r.Equals(other.r) && g.Equals(other.g) && b.Equals(other.b) && a.Equals(other.a);
-        public override bool Equals(object other) => other is Color c && Equals(c);
-        public override int GetHashCode() => r.GetHashCode() ^ (g.GetHashCode() << 2) ^ (b.GetHashCode() >> 2) ^ (a.GetHashCode() >> 1);
 
         public override string ToString()
         {

@@ -1,7 +1,4 @@
 // Plain stand-in for the Unity engine: UnityEngine.Component (a part of a GameObject).
-using System;
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public class Component : Object
@@ -35,39 +32,14 @@ namespace UnityEngine
             }
         }
 
-        public bool CompareTag(string tag)
-        {
-            return m_gameObject.CompareTag(tag);
-        }
-
         public T GetComponent<T>()
         {
             return m_gameObject.GetComponent<T>();
         }
 
-        public Component GetComponent(Type type)
-        {
-            return m_gameObject.GetComponent(type);
-        }
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            return m_gameObject.TryGetComponent(out component);
-        }
-
         public T[] GetComponents<T>()
         {
             return m_gameObject.GetComponents<T>();
-        }
-
-        public Component[] GetComponents(Type type)
-        {
-            return m_gameObject.GetComponents(type);
-        }
-
-        public void GetComponents<T>(List<T> results)
-        {
-            m_gameObject.GetComponents(results);
         }
 
         public T GetComponentInChildren<T>()
@@ -80,11 +52,6 @@ namespace UnityEngine
             return m_gameObject.GetComponentInChildren<T>(includeInactive);
         }
 
-        public Component GetComponentInChildren(Type type)
-        {
-            return m_gameObject.GetComponentInChildren(type);
-        }
-
         public T[] GetComponentsInChildren<T>()
         {
             return m_gameObject.GetComponentsInChildren<T>();
@@ -95,19 +62,9 @@ namespace UnityEngine
             return m_gameObject.GetComponentsInChildren<T>(includeInactive);
         }
 
-        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-        {
-            m_gameObject.GetComponentsInChildren(includeInactive, results);
-        }
-
         public T GetComponentInParent<T>()
         {
             return m_gameObject.GetComponentInParent<T>();
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            return m_gameObject.GetComponentsInParent<T>(includeInactive);
         }
 
         public void SendMessage(string methodName)
@@ -118,21 +75,6 @@ namespace UnityEngine
         public void SendMessage(string methodName, object value)
         {
             m_gameObject.SendMessage(methodName, value);
-        }
-
-        public void SendMessage(string methodName, SendMessageOptions options)
-        {
-            m_gameObject.SendMessage(methodName, options);
-        }
-
-        public void SendMessage(string methodName, object value, SendMessageOptions options)
-        {
-            m_gameObject.SendMessage(methodName, value, options);
-        }
-
-        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            m_gameObject.BroadcastMessage(methodName, parameter, options);
         }
     }
 }

@@ -15,7 +15,6 @@ namespace UnityEngine
 
         internal readonly MonoBehaviour m_owner;
         internal readonly IEnumerator m_root;
-        internal readonly string m_methodName;
         private readonly Stack<IEnumerator> m_stack = new Stack<IEnumerator>();
         private object m_wait;
         private double m_resumeAt;
@@ -28,17 +27,16 @@ namespace UnityEngine
         private bool m_timedLoop;
         private readonly HashSet<(IEnumerator, int)> m_timedPoints = new HashSet<(IEnumerator, int)>();
 
-        private Coroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        private Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
             m_owner = owner;
             m_root = routine;
-            m_methodName = methodName;
             m_stack.Push(routine);
         }
 
         internal bool IsDone => m_done;
 
-        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, string methodName = null)
+        internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null)
             {
@@ -49,7 +47,7 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + (Object.IsNull(owner) ? "null" : owner.name) + "' is inactive!");
                 return null;
             }
-            var c = new Coroutine(owner, routine, methodName);
+            var c = new Coroutine(owner, routine);
             s_running.Add(c);
             c.m_lastStepFrame = Time.frameCount;
             c.Advance();

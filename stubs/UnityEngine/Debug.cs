@@ -18,29 +18,9 @@ namespace UnityEngine
             Write("[Log]", message);
         }
 
-        public static void Log(object message, Object context)
-        {
-            Write("[Log]", message);
-        }
-
-        public static void LogFormat(string format, params object[] args)
-        {
-            Write("[Log]", string.Format(format, args));
-        }
-
         public static void LogWarning(object message)
         {
             Write("[Warning]", message);
-        }
-
-        public static void LogWarning(object message, Object context)
-        {
-            Write("[Warning]", message);
-        }
-
-        public static void LogWarningFormat(string format, params object[] args)
-        {
-            Write("[Warning]", string.Format(format, args));
         }
 
         public static void LogError(object message)
@@ -48,25 +28,10 @@ namespace UnityEngine
             Write("[Error]", message);
         }
 
-        public static void LogError(object message, Object context)
-        {
-            Write("[Error]", message);
-        }
-
-        public static void LogErrorFormat(string format, params object[] args)
-        {
-            Write("[Error]", string.Format(format, args));
-        }
-
         public static void LogException(Exception exception)
         {
             string where = exception.StackTrace == null ? "" : " " + exception.StackTrace.Split('\n')[0].Trim();
             Write("[Exception]", exception.GetType().Name + ": " + exception.Message + where);
-        }
-
-        public static void LogException(Exception exception, Object context)
-        {
-            LogException(exception);
         }
 
         public static void Assert(bool condition)

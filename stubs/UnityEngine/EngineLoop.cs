@@ -17,8 +17,7 @@ namespace UnityEngine
         private const int BackgroundWaitMilliseconds = 500;
 
         private static readonly List<GameObject> s_gameObjects = new List<GameObject>();
-        private static readonly List<(Object target, double time)> s_destroyQueue = new List<(Object, double)>();
-        private static readonly List<Invocation> s_invokes = new List<Invocation>();
+        private static readonly List<Object> s_destroyQueue = new List<Object>();
         private static string s_pendingScene;
 
         /// <summary>The root components that each named scene holds (filled by the host).</summary>
@@ -26,9 +25,6 @@ namespace UnityEngine
 
         /// <summary>Raised after a scene load has created the scene's objects.</summary>
         public static event Action<string> SceneLoaded;
-
-        /// <summary>Set when the game calls Application.Quit.</summary>
-        public static bool QuitRequested { get; internal set; }
 
         /// <summary>The live GameObjects (active or not), in creation order.</summary>
         public static IReadOnlyList<GameObject> AllGameObjects => s_gameObjects.Where(g => !g.m_destroyed && !g.IsAssetObject).ToList();
@@ -71,7 +67,6 @@ namespace UnityEngine
                 }
             }
             MainThreadContext.Instance.RunPending();
-            RunInvokes();
             Coroutine.RunFrame(false);
             foreach (MonoBehaviour mb in LiveBehaviours())
             {
@@ -97,8 +92,8 @@ namespace UnityEngine
         /// Runs frames (at least one) until two frames in a row end with nothing waiting: no scene
         /// load pending, no coroutine waiting on time, a condition or an operation (a coroutine that
         /// keeps coming back to the same wait, a polling loop, does not count once it has looped:
-        /// after one round for a timed wait, after 30 frames for a frame wait), no pending Invoke,
-        /// no queued main-thread work, no web request and no async operation of the game in flight.
+        /// after one round for a timed wait, after 30 frames for a frame wait), no object waiting
+        /// to be destroyed, no queued main-thread work, no web request and no async operation of the game in flight.
         /// While only background work is pending it waits for it in real time before each further
         /// frame (up to 0.5 s a frame, 5 s in all per call). Returns the number of frames run.
         /// </summary>
@@ -140,13 +135,16 @@ namespace UnityEngine
         {
             return s_pendingScene != null
                 || Coroutine.AnyBusy()
-                || s_invokes.Any(i => i.repeat < 0f && !i.owner.m_destroyed)
                 || s_destroyQueue.Count > 0
                 || AsyncOperation.AnyInFlight
                 || MainThreadContext.Instance.HasQueuedWork;
         }
 
-        /// <summary>Destroys every object and clears the stand-in's state (time, input, coroutines, queues, PlayerPrefs cache).</summary>
+        /// <summary>
+        /// Destroys every object (OnDisable/OnDestroy are sent) and clears the stand-in's state: time,
+        /// input, coroutines, queues, loaded bundles, the PlayerPrefs cache, the random seed, and the
+        /// host's SceneContents and SceneLoaded handlers (a host sets them again when it boots).
+        /// </summary>
         public static void Reset()
         {
             MainThreadContext.Install();
@@ -159,10 +157,10 @@ namespace UnityEngine
             }
             s_gameObjects.Clear();
             s_destroyQueue.Clear();
-            s_invokes.Clear();
             s_pendingScene = null;
             ActiveSceneName = null;
-            QuitRequested = false;
+            SceneContents.Clear();
+            SceneLoaded = null;
             Coroutine.Clear();
             MainThreadContext.Instance.Clear();
             AsyncOperation.Clear();
@@ -257,12 +255,9 @@ namespace UnityEngine
             }
             foreach (RequireComponent require in type.GetCustomAttributes(typeof(RequireComponent), true))
             {
-                foreach (Type required in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
+                if (go.GetComponent(require.m_Type0) == null)
                 {
-                    if (required != null && go.GetComponent(required) == null)
-                    {
-                        AddComponent(go, required, fillPlaceholders, depth);
-                    }
+                    AddComponent(go, require.m_Type0, fillPlaceholders, depth);
                 }
             }
             Component c = CreateComponent(go, type);
@@ -345,20 +340,20 @@ namespace UnityEngine
 
         // ---- destruction ----
 
-        internal static void QueueDestroy(Object obj, float delay)
+        internal static void QueueDestroy(Object obj)
         {
-            s_destroyQueue.Add((obj, Time.s_time + delay));
+            s_destroyQueue.Add(obj);
         }
 
         private static void RunDestroyQueue()
         {
-            var due = s_destroyQueue.Where(d => d.time <= Time.s_time + 1e-6).ToList();
-            s_destroyQueue.RemoveAll(d => d.time <= Time.s_time + 1e-6 || Object.IsNull(d.target));
-            foreach (var d in due)
+            List<Object> due = s_destroyQueue.ToList();
+            s_destroyQueue.Clear();
+            foreach (Object target in due)
             {
-                if (!Object.IsNull(d.target))
+                if (!Object.IsNull(target))
                 {
-                    DestroyNow(d.target);
+                    DestroyNow(target);
                 }
             }
         }
@@ -437,7 +432,6 @@ namespace UnityEngine
             if (c is MonoBehaviour mb)
             {
                 Coroutine.StopWhere(r => r.m_owner == mb);
-                s_invokes.RemoveAll(i => i.owner == mb);
             }
         }
 
@@ -469,9 +463,8 @@ namespace UnityEngine
                     DestroyNow(go);
                 }
             }
-            s_destroyQueue.RemoveAll(d => Object.IsNull(d.target));
+            s_destroyQueue.RemoveAll(Object.IsNull);
             ActiveSceneName = name;
-            Time.s_levelLoadTime = Time.s_time;
             if (SceneContents.TryGetValue(name, out Type[] types))
             {
                 foreach (Type type in types)
@@ -484,52 +477,6 @@ namespace UnityEngine
             foreach (MonoBehaviour mb in LiveBehaviours().Where(m => m.m_awoken))
             {
                 Messages.Call(mb, "OnLevelWasLoaded", index);
-            }
-        }
-
-        // ---- Invoke ----
-
-        private sealed class Invocation
-        {
-            public MonoBehaviour owner;
-            public string method;
-            public double due;
-            public float repeat;
-        }
-
-        internal static void AddInvoke(MonoBehaviour owner, string method, float delay, float repeat)
-        {
-            s_invokes.Add(new Invocation { owner = owner, method = method, due = Time.s_time + delay, repeat = repeat });
-        }
-
-        internal static void CancelInvokes(MonoBehaviour owner, string method)
-        {
-            s_invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour owner, string method)
-        {
-            return s_invokes.Any(i => i.owner == owner && (method == null || i.method == method));
-        }
-
-        private static void RunInvokes()
-        {
-            foreach (Invocation inv in s_invokes.Where(i => i.due <= Time.s_time + 1e-6).ToList())
-            {
-                if (inv.owner.m_destroyed)
-                {
-                    s_invokes.Remove(inv);
-                    continue;
-                }
-                if (inv.repeat > 0f)
-                {
-                    inv.due += inv.repeat;
-                }
-                else
-                {
-                    s_invokes.Remove(inv);
-                }
-                Messages.Call(inv.owner, inv.method);
             }
         }
     }

@@ -13,20 +13,8 @@ namespace UnityEngine
         internal bool m_isAsset;
         private readonly Transform m_transform;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name) : this(name, false)
         {
-        }
-
-        public GameObject(string name, params Type[] components) : this(name, false)
-        {
-            foreach (Type type in components)
-            {
-                AddComponent(type);
-            }
         }
 
         internal GameObject(string name, bool isAsset)
@@ -48,10 +36,9 @@ namespace UnityEngine
 
         public string tag { get; set; } = "Untagged";
 
-        public int layer { get; set; }
-
         public bool activeSelf => m_activeSelf;
 
+        /// <summary>Active itself and all its parents (an asset, such as a loaded prefab, never is).</summary>
         public bool activeInHierarchy
         {
             get
@@ -72,7 +59,7 @@ namespace UnityEngine
             }
         }
 
-        internal bool IsAssetObject => m_transform.root.m_gameObject.m_isAsset;
+        internal bool IsAssetObject => m_transform.Root.m_gameObject.m_isAsset;
 
         public void SetActive(bool value)
         {
@@ -82,11 +69,6 @@ namespace UnityEngine
             }
             m_activeSelf = value;
             EngineLoop.RefreshActivation(this);
-        }
-
-        public bool CompareTag(string tag)
-        {
-            return this.tag == tag;
         }
 
         // ---- components ----
@@ -106,38 +88,14 @@ namespace UnityEngine
             return (T)(object)GetComponent(typeof(T));
         }
 
-        public Component GetComponent(Type type)
+        internal Component GetComponent(Type type)
         {
-            foreach (Component c in m_components)
-            {
-                if (type.IsInstanceOfType(c) && !c.m_destroyed)
-                {
-                    return c;
-                }
-            }
-            return null;
-        }
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
+            return m_components.FirstOrDefault(c => !c.m_destroyed && type.IsInstanceOfType(c));
         }
 
         public T[] GetComponents<T>()
         {
             return m_components.Where(c => !c.m_destroyed).OfType<T>().ToArray();
-        }
-
-        public Component[] GetComponents(Type type)
-        {
-            return m_components.Where(c => !c.m_destroyed && type.IsInstanceOfType(c)).ToArray();
-        }
-
-        public void GetComponents<T>(List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponents<T>());
         }
 
         public T GetComponentInChildren<T>()
@@ -147,17 +105,7 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>(bool includeInactive)
         {
-            return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
-        }
-
-        public Component GetComponentInChildren(Type type)
-        {
-            return GetComponentInChildren(type, false);
-        }
-
-        public Component GetComponentInChildren(Type type, bool includeInactive)
-        {
-            return InHierarchy(type, includeInactive).FirstOrDefault();
+            return InHierarchy(typeof(T), includeInactive).Cast<T>().FirstOrDefault();
         }
 
         public T[] GetComponentsInChildren<T>()
@@ -170,22 +118,12 @@ namespace UnityEngine
             return InHierarchy(typeof(T), includeInactive).Cast<T>().ToArray();
         }
 
-        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponentsInChildren<T>(includeInactive));
-        }
-
+        /// <summary>The first one on this object or a parent, active ones only, as in Unity.</summary>
         public T GetComponentInParent<T>()
-        {
-            return GetComponentInParent<T>(false);
-        }
-
-        public T GetComponentInParent<T>(bool includeInactive)
         {
             for (Transform t = m_transform; t != null; t = t.m_parent)
             {
-                if (includeInactive || t.m_gameObject.activeInHierarchy)
+                if (t.m_gameObject.activeInHierarchy)
                 {
                     T c = t.m_gameObject.GetComponent<T>();
                     if (c != null)
@@ -195,19 +133,6 @@ namespace UnityEngine
                 }
             }
             return default(T);
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            var list = new List<T>();
-            for (Transform t = m_transform; t != null; t = t.m_parent)
-            {
-                if (includeInactive || t.m_gameObject.activeInHierarchy)
-                {
-                    list.AddRange(t.m_gameObject.GetComponents<T>());
-                }
-            }
-            return list.ToArray();
         }
 
         private IEnumerable<Component> InHierarchy(Type type, bool includeInactive)
@@ -234,81 +159,40 @@ namespace UnityEngine
 
         // ---- messages ----
 
+        /// <summary>Calls the method of that name on every behaviour of the object; logs an error when none has it.</summary>
         public void SendMessage(string methodName)
         {
-            SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
+            SendMessage(methodName, null);
         }
 
         public void SendMessage(string methodName, object value)
-        {
-            SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-        }
-
-        public void SendMessage(string methodName, SendMessageOptions options)
-        {
-            SendMessage(methodName, null, options);
-        }
-
-        public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             bool received = false;
             foreach (MonoBehaviour mb in m_components.OfType<MonoBehaviour>().ToList())
             {
                 received |= Messages.SendWithValue(mb, methodName, value);
             }
-            if (!received && options == SendMessageOptions.RequireReceiver)
+            if (!received)
             {
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
             }
         }
 
-        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            foreach (MonoBehaviour mb in InHierarchy(typeof(MonoBehaviour), false).Cast<MonoBehaviour>())
-            {
-                Messages.SendWithValue(mb, methodName, parameter);
-            }
-        }
-
         // ---- finding ----
 
+        /// <summary>The first active object of that name (or path of names separated by '/').</summary>
         public static GameObject Find(string name)
         {
-            if (name.Contains("/"))
+            string[] parts = name.Split('/');
+            foreach (GameObject go in EngineLoop.AllGameObjects.Where(g => g.name == parts[0] && g.activeInHierarchy))
             {
-                string[] parts = name.Split('/');
-                foreach (GameObject root in EngineLoop.AllGameObjects.Where(g => g.transform.parent == null && g.activeInHierarchy && g.name == parts[0]))
+                Transform found = parts.Length == 1 ? go.transform : go.transform.Find(string.Join("/", parts.Skip(1)));
+                if (found != null && found.gameObject.activeInHierarchy)
                 {
-                    Transform t = root.transform.Find(string.Join("/", parts.Skip(1)));
-                    if (t != null && t.gameObject.activeInHierarchy)
-                    {
-                        return t.gameObject;
-                    }
+                    return found.gameObject;
                 }
-                return null;
             }
-            return EngineLoop.AllGameObjects.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+            return null;
         }
-
-        public static GameObject FindWithTag(string tag)
-        {
-            return FindGameObjectWithTag(tag);
-        }
-
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            return EngineLoop.AllGameObjects.FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            return EngineLoop.AllGameObjects.Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
-        }
-    }
-
-    public enum SendMessageOptions
-    {
-        RequireReceiver = 0,
-        DontRequireReceiver = 1,
     }
 }

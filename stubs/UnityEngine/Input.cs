@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: UnityEngine.Input (keys pressed through EngineLoop.PressKey; no mouse or touch).
+// Plain stand-in for the Unity engine: UnityEngine.Input (keys pressed through EngineLoop.PressKey).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -43,28 +43,5 @@ namespace UnityEngine
         {
             return s_up.Contains(key);
         }
-
-        public static bool anyKey => s_down.Count > 0;
-
-        public static bool anyKeyDown => s_down.Count > 0;
-
-        public static bool GetMouseButton(int button)
-        {
-            return false;
-        }
-
-        public static bool GetMouseButtonDown(int button)
-        {
-            return false;
-        }
-
-        public static bool GetMouseButtonUp(int button)
-        {
-            return false;
-        }
-
-        public static Vector3 mousePosition => Vector3.zero;
-
-        public static int touchCount => 0;
     }
 }

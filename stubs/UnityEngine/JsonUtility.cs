@@ -18,35 +18,11 @@ namespace UnityEngine
 
         public static T FromJson<T>(string json)
         {
-            return (T)FromJson(json, typeof(T));
-        }
-
-        public static object FromJson(string json, Type type)
-        {
             if (string.IsNullOrEmpty(json))
             {
-                return type.IsValueType ? Activator.CreateInstance(type) : null;
+                return default(T);
             }
-            return JsonConvert.DeserializeObject(json, type, s_settings);
-        }
-
-        public static void FromJsonOverwrite(string json, object objectToOverwrite)
-        {
-            JsonConvert.PopulateObject(json, objectToOverwrite, s_settings);
-        }
-
-        public static string ToJson(object obj)
-        {
-            return ToJson(obj, false);
-        }
-
-        public static string ToJson(object obj, bool prettyPrint)
-        {
-            if (obj == null)
-            {
-                return "";
-            }
-            return JsonConvert.SerializeObject(obj, prettyPrint ? Formatting.Indented : Formatting.None, s_settings);
+            return JsonConvert.DeserializeObject<T>(json, s_settings);
         }
 
         /// <summary>Unity's rule: the fields it serializes, and no properties.</summary>

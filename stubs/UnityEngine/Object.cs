@@ -36,11 +36,6 @@ namespace UnityEngine
             return copy;
         }
 
-        public int GetInstanceID()
-        {
-            return m_instanceId;
-        }
-
         public override string ToString()
         {
             return IsNull(this) ? "null" : name + " (" + GetType().FullName + ")";
@@ -88,18 +83,14 @@ namespace UnityEngine
 
         // ---- destruction ----
 
+        /// <summary>Destroys the object at the end of the frame.</summary>
         public static void Destroy(Object obj)
-        {
-            Destroy(obj, 0f);
-        }
-
-        public static void Destroy(Object obj, float t)
         {
             if (IsNull(obj))
             {
                 return;
             }
-            EngineLoop.QueueDestroy(obj, t);
+            EngineLoop.QueueDestroy(obj);
         }
 
         public static void DestroyImmediate(Object obj)
@@ -111,17 +102,12 @@ namespace UnityEngine
             EngineLoop.DestroyNow(obj);
         }
 
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-        {
-            DestroyImmediate(obj);
-        }
-
         public static void DontDestroyOnLoad(Object target)
         {
             GameObject go = target as GameObject ?? (target as Component)?.gameObject;
             if (!IsNull(go))
             {
-                go.transform.root.gameObject.m_dontDestroyOnLoad = true;
+                go.transform.Root.m_gameObject.m_dontDestroyOnLoad = true;
             }
         }
 
@@ -142,61 +128,21 @@ namespace UnityEngine
             return EngineLoop.FindComponents(typeof(T), false).Cast<T>().ToArray();
         }
 
-        public static Object[] FindObjectsOfType(Type type)
-        {
-            return EngineLoop.FindComponents(type, false).ToArray();
-        }
-
         // ---- instantiation ----
 
         public static Object Instantiate(Object original)
         {
-            return Cloner.Clone(original, null, false, null, null);
-        }
-
-        public static Object Instantiate(Object original, Transform parent)
-        {
-            return Cloner.Clone(original, parent, false, null, null);
-        }
-
-        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
-        {
-            return Cloner.Clone(original, parent, instantiateInWorldSpace, null, null);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            return Cloner.Clone(original, null, true, position, rotation);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
-        {
-            return Cloner.Clone(original, parent, true, position, rotation);
+            return Cloner.Clone(original, null, null, null);
         }
 
         public static T Instantiate<T>(T original) where T : Object
         {
-            return (T)Cloner.Clone(original, null, false, null, null);
-        }
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            return (T)Cloner.Clone(original, parent, false, null, null);
-        }
-
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
-        {
-            return (T)Cloner.Clone(original, parent, worldPositionStays, null, null);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            return (T)Cloner.Clone(original, null, true, position, rotation);
+            return (T)Cloner.Clone(original, null, null, null);
         }
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
-            return (T)Cloner.Clone(original, parent, true, position, rotation);
+            return (T)Cloner.Clone(original, parent, position, rotation);
         }
     }
 }

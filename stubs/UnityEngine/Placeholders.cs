@@ -12,7 +12,7 @@ namespace UnityEngine
     /// Unity would fill from them and that is still null gets a blank placeholder: a child
     /// GameObject named after the field (inactive for a GameObject field, active with a component of
     /// the field's type for a component field; depth-limited), blank art for a Sprite / Texture /
-    /// Material / AudioClip field, and an empty array or list for an array or list field.
+    /// AudioClip field, and an empty array or list for an array or list field.
     /// </summary>
     internal static class Placeholders
     {
@@ -41,7 +41,7 @@ namespace UnityEngine
 
         internal static bool IsArt(Type type)
         {
-            return typeof(Texture).IsAssignableFrom(type) || type == typeof(Sprite) || type == typeof(Material) || type == typeof(AudioClip);
+            return typeof(Texture).IsAssignableFrom(type) || type == typeof(Sprite) || type == typeof(AudioClip);
         }
 
         internal static void Fill(Component owner, int depth, List<GameObject> created)

@@ -5,14 +5,14 @@ using System.Globalization;
 namespace UnityEngine
 {
     [Serializable]
-    public struct Quaternion : IEquatable<Quaternion>
+    public struct Quaternion
     {
         public float x;
         public float y;
         public float z;
         public float w;
 
-        public Quaternion(float x, float y, float z, float w)
+        private Quaternion(float x, float y, float z, float w)
         {
             this.x = x;
             this.y = y;
@@ -22,7 +22,7 @@ namespace UnityEngine
 
         public static Quaternion identity => new Quaternion(0f, 0f, 0f, 1f);
 
-        public static Quaternion operator *(Quaternion a, Quaternion b)
+        internal static Quaternion Multiply(Quaternion a, Quaternion b)
         {
             return new Quaternion(
                 a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
@@ -31,20 +31,12 @@ namespace UnityEngine
                 a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
         }
 
-        public static bool operator ==(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w > 0.999999f;
-        public static bool operator !=(Quaternion a, Quaternion b) => !(a == b);
+        internal static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
 
-        public static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
-
-        public static Quaternion Euler(float x, float y, float z)
+        public static Quaternion Euler(Vector3 euler)
         {
-            Quaternion qx = Axis(x, 1f, 0f, 0f);
-            Quaternion qy = Axis(y, 0f, 1f, 0f);
-            Quaternion qz = Axis(z, 0f, 0f, 1f);
-            return qy * qx * qz;
+            return Multiply(Multiply(Axis(euler.y, 0f, 1f, 0f), Axis(euler.x, 1f, 0f, 0f)), Axis(euler.z, 0f, 0f, 1f));
         }
-
-        public static Quaternion Euler(Vector3 euler) => Euler(euler.x, euler.y, euler.z);
 
         private static Quaternion Axis(float degrees, float ax, float ay, float az)
         {
@@ -72,7 +64,6 @@ namespace UnityEngine
                 }
                 return new Vector3(Degrees(ex), Degrees(ey), Degrees(ez));
             }
-            set { this = Euler(value); }
         }
 
         private static float Degrees(double radians)
@@ -80,10 +71,6 @@ namespace UnityEngine
             double d = radians * 180.0 / Math.PI % 360.0;
             return (float)(d < 0 ? d + 360.0 : d);
         }
-
-        public bool Equals(Quaternion other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
-        public override bool Equals(object other) => other is Quaternion q && Equals(q);
-        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2) ^ (w.GetHashCode() >> 1);
 
         public override string ToString()
         {

@@ -7,7 +7,7 @@ namespace UnityEngine
 
         private static System.Random s_random = new System.Random(DefaultSeed);
 
-        public static void InitState(int seed)
+        internal static void InitState(int seed)
         {
             s_random = new System.Random(seed);
         }

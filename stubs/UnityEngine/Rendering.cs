@@ -10,7 +10,7 @@ namespace UnityEngine
             {
                 foreach (Camera camera in Object.FindObjectsOfType<Camera>())
                 {
-                    if (camera.enabled && camera.CompareTag("MainCamera"))
+                    if (camera.enabled && camera.tag == "MainCamera")
                     {
                         return camera;
                     }
@@ -28,20 +28,12 @@ namespace UnityEngine
 
     public class Renderer : Component
     {
-        public bool enabled { get; set; } = true;
-
         public int sortingOrder { get; set; }
-
-        public Material material { get; set; }
-
-        public Material sharedMaterial { get; set; }
     }
 
     public class SpriteRenderer : Renderer
     {
         public Sprite sprite { get; set; }
-
-        public Color color { get; set; } = Color.white;
     }
 
     public class Collider : Component
@@ -51,16 +43,5 @@ namespace UnityEngine
 
     public class BoxCollider : Collider
     {
-        public Vector3 size { get; set; } = Vector3.one;
-
-        public Vector3 center { get; set; }
-    }
-
-    public class ScriptableObject : Object
-    {
-        public static T CreateInstance<T>() where T : ScriptableObject, new()
-        {
-            return new T();
-        }
     }
 }

@@ -1,6 +1,5 @@
 // Plain stand-in for the Unity engine: UnityEngine.Resources (reads <folder of the binaries>/Resources/<path>.<ext>).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 
@@ -48,51 +47,12 @@ namespace UnityEngine
             return Placeholders.Asset(systemTypeInstance, name);
         }
 
+        /// <summary>Loads at once; the request is already done.</summary>
         public static ResourceRequest LoadAsync(string path)
         {
-            return LoadAsync(path, typeof(Object));
-        }
-
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object
-        {
-            return LoadAsync(path, typeof(T));
-        }
-
-        public static ResourceRequest LoadAsync(string path, Type type)
-        {
-            var request = new ResourceRequest { m_asset = Load(path, type) };
+            var request = new ResourceRequest { m_asset = Load(path, typeof(Object)) };
             request.MarkDone();
             return request;
-        }
-
-        public static T[] LoadAll<T>(string path) where T : Object
-        {
-            string folder = Path.Combine(Folder, path);
-            if (!Directory.Exists(folder) || !typeof(T).IsAssignableFrom(typeof(TextAsset)))
-            {
-                return new T[0];
-            }
-            var assets = new List<T>();
-            foreach (string file in Directory.GetFiles(folder).OrderBy(f => f, StringComparer.Ordinal))
-            {
-                if (Extensions.Contains(Path.GetExtension(file)))
-                {
-                    assets.Add((T)(Object)new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileNameWithoutExtension(file) });
-                }
-            }
-            return assets.ToArray();
-        }
-
-        public static void UnloadAsset(Object assetToUnload)
-        {
-            // Nothing is held for a loaded asset; nothing in the game observes unloading.
-        }
-
-        public static AsyncOperation UnloadUnusedAssets()
-        {
-            var op = new AsyncOperation();
-            op.MarkDone();
-            return op;
         }
     }
 }

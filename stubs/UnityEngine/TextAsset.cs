@@ -7,11 +7,7 @@ namespace UnityEngine
     {
         private readonly byte[] m_bytes;
 
-        public TextAsset() : this("")
-        {
-        }
-
-        public TextAsset(string text)
+        internal TextAsset(string text)
         {
             m_bytes = Encoding.UTF8.GetBytes(text ?? "");
         }

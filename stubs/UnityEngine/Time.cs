@@ -7,27 +7,16 @@ namespace UnityEngine
 
         internal static double s_time;
         internal static double s_unscaledTime;
-        internal static double s_levelLoadTime;
         private static int s_frameCount;
         private static float s_timeScale = 1f;
 
         public static float time => (float)s_time;
 
-        public static double timeAsDouble => s_time;
-
         public static float deltaTime => (float)(FrameStep * s_timeScale);
-
-        public static float unscaledDeltaTime => (float)FrameStep;
-
-        public static float smoothDeltaTime => deltaTime;
-
-        public static float fixedDeltaTime { get; set; } = 0.02f;
 
         public static float unscaledTime => (float)s_unscaledTime;
 
         public static float realtimeSinceStartup => (float)s_unscaledTime;
-
-        public static float timeSinceLevelLoad => (float)(s_time - s_levelLoadTime);
 
         public static int frameCount => s_frameCount;
 
@@ -48,7 +37,6 @@ namespace UnityEngine
         {
             s_time = 0;
             s_unscaledTime = 0;
-            s_levelLoadTime = 0;
             s_frameCount = 0;
             s_timeScale = 1f;
         }

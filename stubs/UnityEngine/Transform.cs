@@ -15,13 +15,26 @@ namespace UnityEngine
 
         public Quaternion localRotation { get; set; } = Quaternion.identity;
 
+        /// <summary>The parent's rotation and the local one; rotations do not turn positions here.</summary>
+        public Quaternion rotation
+        {
+            get { return m_parent == null ? localRotation : Quaternion.Multiply(m_parent.rotation, localRotation); }
+            set { localRotation = m_parent == null ? value : Quaternion.Multiply(Quaternion.Inverse(m_parent.rotation), value); }
+        }
+
+        public Vector3 eulerAngles
+        {
+            get { return rotation.eulerAngles; }
+            set { rotation = Quaternion.Euler(value); }
+        }
+
         public Transform parent
         {
             get { return m_parent; }
             set { SetParent(value); }
         }
 
-        public Transform root
+        internal Transform Root
         {
             get
             {
@@ -36,32 +49,13 @@ namespace UnityEngine
 
         public int childCount => m_children.Count;
 
-        public Vector3 lossyScale => m_parent == null ? localScale : Vector3.Scale(m_parent.lossyScale, localScale);
+        private Vector3 LossyScale => m_parent == null ? localScale : Vector3.Scale(m_parent.LossyScale, localScale);
 
-        // World placement: the parent's position plus the local offset scaled by the parent's scale
-        // (rotation is kept as a plain value and does not turn positions).
+        /// <summary>The parent's position plus the local offset scaled by the parent's scale.</summary>
         public Vector3 position
         {
-            get { return m_parent == null ? localPosition : m_parent.position + Vector3.Scale(m_parent.lossyScale, localPosition); }
-            set { localPosition = m_parent == null ? value : Divide(value - m_parent.position, m_parent.lossyScale); }
-        }
-
-        public Quaternion rotation
-        {
-            get { return m_parent == null ? localRotation : m_parent.rotation * localRotation; }
-            set { localRotation = m_parent == null ? value : Quaternion.Inverse(m_parent.rotation) * value; }
-        }
-
-        public Vector3 eulerAngles
-        {
-            get { return rotation.eulerAngles; }
-            set { rotation = Quaternion.Euler(value); }
-        }
-
-        public Vector3 localEulerAngles
-        {
-            get { return localRotation.eulerAngles; }
-            set { localRotation = Quaternion.Euler(value); }
+            get { return m_parent == null ? localPosition : m_parent.position + Vector3.Scale(m_parent.LossyScale, localPosition); }
+            set { localPosition = m_parent == null ? value : Divide(value - m_parent.position, m_parent.LossyScale); }
         }
 
         private static Vector3 Divide(Vector3 v, Vector3 s)
@@ -81,7 +75,7 @@ namespace UnityEngine
                 return;
             }
             Vector3 worldPosition = position;
-            Vector3 worldScale = lossyScale;
+            Vector3 worldScale = LossyScale;
             if (m_parent != null)
             {
                 m_parent.m_children.Remove(this);
@@ -94,7 +88,7 @@ namespace UnityEngine
             if (worldPositionStays)
             {
                 position = worldPosition;
-                localScale = m_parent == null ? worldScale : Divide(worldScale, m_parent.lossyScale);
+                localScale = m_parent == null ? worldScale : Divide(worldScale, m_parent.LossyScale);
             }
             EngineLoop.RefreshActivation(m_gameObject);
         }
@@ -104,44 +98,19 @@ namespace UnityEngine
             return m_children[index];
         }
 
+        /// <summary>A descendant by name, or by a path of names separated by '/'.</summary>
         public Transform Find(string n)
         {
             Transform current = this;
             foreach (string part in n.Split('/'))
             {
-                Transform next = null;
-                foreach (Transform child in current.m_children)
-                {
-                    if (child.name == part)
-                    {
-                        next = child;
-                        break;
-                    }
-                }
-                if (next == null)
+                current = current.m_children.Find(child => child.name == part);
+                if (current == null)
                 {
                     return null;
                 }
-                current = next;
             }
             return current;
-        }
-
-        public Transform FindChild(string n)
-        {
-            return Find(n);
-        }
-
-        public bool IsChildOf(Transform p)
-        {
-            for (Transform t = this; t != null; t = t.m_parent)
-            {
-                if (t == p)
-                {
-                    return true;
-                }
-            }
-            return false;
         }
 
         public void DetachChildren()
@@ -152,28 +121,13 @@ namespace UnityEngine
             }
         }
 
-        public int GetSiblingIndex()
-        {
-            return m_parent == null ? 0 : m_parent.m_children.IndexOf(this);
-        }
-
-        public void SetSiblingIndex(int index)
+        public void SetAsLastSibling()
         {
             if (m_parent != null)
             {
                 m_parent.m_children.Remove(this);
-                m_parent.m_children.Insert(Mathf.Clamp(index, 0, m_parent.m_children.Count), this);
+                m_parent.m_children.Add(this);
             }
-        }
-
-        public void SetAsFirstSibling()
-        {
-            SetSiblingIndex(0);
-        }
-
-        public void SetAsLastSibling()
-        {
-            SetSiblingIndex(int.MaxValue);
         }
 
         public IEnumerator GetEnumerator()

@@ -5,7 +5,7 @@ using System.Globalization;
 namespace UnityEngine
 {
     [Serializable]
-    public struct Vector3 : IEquatable<Vector3>
+    public struct Vector3
     {
         public float x;
         public float y;
@@ -28,53 +28,16 @@ namespace UnityEngine
         public static Vector3 zero => new Vector3(0f, 0f, 0f);
         public static Vector3 one => new Vector3(1f, 1f, 1f);
         public static Vector3 up => new Vector3(0f, 1f, 0f);
-        public static Vector3 down => new Vector3(0f, -1f, 0f);
-        public static Vector3 left => new Vector3(-1f, 0f, 0f);
-        public static Vector3 right => new Vector3(1f, 0f, 0f);
-        public static Vector3 forward => new Vector3(0f, 0f, 1f);
-        public static Vector3 back => new Vector3(0f, 0f, -1f);
-
-        public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
-        public float sqrMagnitude => x * x + y * y + z * z;
-        public Vector3 normalized
-        {
-            get
-            {
-                float m = magnitude;
-                return m > 1E-05f ? this / m : zero;
-            }
-        }
 
         public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
-        public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
-        public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
-        public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
-        }
-        public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
-        {
-            Vector3 d = target - current;
-            float m = d.magnitude;
-            return m <= maxDistanceDelta || m == 0f ? target : current + d / m * maxDistanceDelta;
-        }
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-        public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
+
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
         public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
-        public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
-        public static bool operator ==(Vector3 a, Vector3 b) => (a - b).sqrMagnitude < 9.99999944E-11f;
-        public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 
-        public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
-
-        public bool Equals(Vector3 other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z);
-        public override bool Equals(object other) => other is Vector3 v && Equals(v);
-        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
 
         public override string ToString()
         {

@@ -44,11 +44,8 @@ namespace UnityEngine
 
         public WaitForSecondsRealtime(float time)
         {
-            waitTime = time;
             m_until = Time.s_unscaledTime + time;
         }
-
-        public float waitTime { get; set; }
 
         public override bool keepWaiting => Time.s_unscaledTime + 1e-6 < m_until;
     }

@@ -59,6 +59,7 @@ namespace BrataRen.MergeDragons
                 if (Currencies.CanAfford(CurrencyID.Emblems, i_redeemedCodeData.Amount))
                 {
                     Currencies.Charge(CurrencyID.Emblems, i_redeemedCodeData.Amount, EnumEconSpendType.CODE_RETURN);
+                    GGSaveLoad.SavePlayerData(SaveData_PlayerData.GetSaveDataObject());
                     GGAnalyticsHelper.SendCRMCodeReturnEconSpendEvent(CurrencyID.Emblems, i_redeemedCodeData.Amount, i_redeemedCodeData.Code);
 
                     return true;
@@ -97,8 +98,7 @@ namespace BrataRen.MergeDragons
     }
 
     /// <summary>
-    /// Takes Gems back only when the player can pay all of it. Unlike the redeem handlers, no save
-    /// follows the charge.
+    /// Takes Gems back only when the player can pay all of it, and saves right after the charge.
     /// </summary>
     public class CRMServiceCurrencyGemReturnCodeImpl : ICRMServiceRedeemCodeImpl
     {
@@ -117,6 +117,7 @@ namespace BrataRen.MergeDragons
                 if (Currencies.CanAfford(CurrencyID.Premium, i_redeemedCodeData.Amount))
                 {
                     Currencies.Charge(CurrencyID.Premium, i_redeemedCodeData.Amount, EnumEconSpendType.CODE_RETURN);
+                    GGSaveLoad.SavePlayerData(SaveData_PlayerData.GetSaveDataObject());
                     GGAnalyticsHelper.SendCRMCodeReturnEconSpendEvent(CurrencyID.Premium, i_redeemedCodeData.Amount, i_redeemedCodeData.Code);
 
                     return true;
@@ -178,6 +179,7 @@ namespace BrataRen.MergeDragons
                 if (Currencies.CanAfford(CurrencyID.Stone, i_redeemedCodeData.Amount))
                 {
                     Currencies.Charge(CurrencyID.Stone, i_redeemedCodeData.Amount, EnumEconSpendType.CODE_RETURN);
+                    GGSaveLoad.SavePlayerData(SaveData_PlayerData.GetSaveDataObject());
                     GGAnalyticsHelper.SendCRMCodeReturnEconSpendEvent(CurrencyID.Stone, i_redeemedCodeData.Amount, i_redeemedCodeData.Code);
                     return true;
                 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using BrataRen.Framework.Services;
 using BrataRen.Framework.Services.User;
 using CloudSave;
-using GamePackages.Core;
 using UnityEngine;
 
 namespace BrataRen.MergeDragons
@@ -167,9 +166,10 @@ namespace BrataRen.MergeDragons
         // Writes what is pending locally, then sends the save to the cloud.
         public void OnApplicationPause()
         {
-            if (GGSyncManager.IsEnabled && GGSyncManager.Instance != null)
+            var store = GGSyncManager.Instance as GGSyncManagerSQLite;
+            if (GGSyncManager.IsEnabled && store != null)
             {
-                GGSyncManager.Instance.Flush(SyncType.Synchronous, (bool result) => { });
+                store.FlushAll();
             }
             if (isReady && !isSyncing && PendingMismatch == null && Game.IsLoaded)
             {

@@ -19,6 +19,9 @@ namespace BrataRen.MergeDragons
 
         private SqliteConnection _connection;
 
+        // Store commands run so far (each flush that sends something runs one).
+        private int _commandsExecuted;
+
         public static string DbPath
         {
             get { return Path.Combine(Application.persistentDataPath, DB_FILE_NAME); }
@@ -73,6 +76,7 @@ namespace BrataRen.MergeDragons
         // The store answers at once, so the callback always runs before this returns.
         protected override void ExecuteSyncCommand(ISyncCommand serverAction, Action<ResponseStatus, ErrorStatus> callback)
         {
+            _commandsExecuted++;
             try
             {
                 using (SqliteTransaction transaction = _connection.BeginTransaction())
@@ -155,6 +159,23 @@ namespace BrataRen.MergeDragons
                     command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
                 }
                 command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Writes everything queued, now. One synchronous flush stops after a wallet transaction
+        /// (EnableSingleWalletTransaction), so it is repeated until a flush sends nothing.
+        /// </summary>
+        public void FlushAll()
+        {
+            for (int guard = 0; guard < 1000; guard++)
+            {
+                int before = _commandsExecuted;
+                Flush(SyncType.Synchronous, (bool result) => { });
+                if (_commandsExecuted == before || !IsConnected())
+                {
+                    return;
+                }
             }
         }
 

@@ -1,6 +1,5 @@
 // Plain stand-in for the Unity engine: UnityEngine.Networking.UnityWebRequest (file:// reads the file, http:// goes through HttpClient).
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 
@@ -8,61 +7,31 @@ namespace UnityEngine.Networking
 {
     public class UnityWebRequest : IDisposable
     {
-        public enum Result
-        {
-            InProgress = 0,
-            Success = 1,
-            ConnectionError = 2,
-            ProtocolError = 3,
-            DataProcessingError = 4,
-        }
-
-        public const string kHttpVerbGET = "GET";
-
         private static readonly HttpClient s_client = new HttpClient();
 
-        private readonly Dictionary<string, string> m_headers = new Dictionary<string, string>();
+        private readonly string m_url;
         private UnityWebRequestAsyncOperation m_operation;
-        private (Result result, long code, byte[] data, string error) m_response;
+        private (bool networkError, bool httpError, byte[] data, string error) m_response;
 
-        public UnityWebRequest(string url, string method)
+        private UnityWebRequest(string url)
         {
-            this.url = url;
-            this.method = method;
+            m_url = url;
         }
 
         public static UnityWebRequest Get(string uri)
         {
-            return new UnityWebRequest(uri, kHttpVerbGET) { downloadHandler = new DownloadHandlerBuffer() };
+            return new UnityWebRequest(uri);
         }
 
-        public string url { get; set; }
-
-        public string method { get; set; }
-
-        /// <summary>Seconds; 0 means no limit of its own.</summary>
-        public int timeout { get; set; }
-
-        public DownloadHandler downloadHandler { get; set; }
-
-        public Result result { get; private set; } = Result.InProgress;
-
-        public long responseCode { get; private set; }
+        public DownloadHandler downloadHandler { get; } = new DownloadHandler();
 
         public string error { get; private set; }
 
-        public bool isDone => m_operation != null && m_operation.isDone;
+        public bool isNetworkError { get; private set; }
 
-        public bool isNetworkError => result == Result.ConnectionError;
+        public bool isHttpError { get; private set; }
 
-        public bool isHttpError => result == Result.ProtocolError;
-
-        public float downloadProgress => isDone ? 1f : 0f;
-
-        public void SetRequestHeader(string name, string value)
-        {
-            m_headers[name] = value;
-        }
+        public float downloadProgress => m_operation != null && m_operation.isDone ? 1f : 0f;
 
         /// <summary>Starts the request on a background task; it completes at the start of the next frame.</summary>
         public UnityWebRequestAsyncOperation SendWebRequest()
@@ -76,54 +45,37 @@ namespace UnityEngine.Networking
         {
             try
             {
-                var uri = new Uri(url, UriKind.RelativeOrAbsolute);
+                var uri = new Uri(m_url, UriKind.RelativeOrAbsolute);
                 if (!uri.IsAbsoluteUri || uri.IsFile)
                 {
-                    string path = uri.IsAbsoluteUri ? uri.LocalPath : url;
+                    string path = uri.IsAbsoluteUri ? uri.LocalPath : m_url;
                     m_response = File.Exists(path)
-                        ? (Result.Success, 200L, File.ReadAllBytes(path), null)
-                        : (Result.ConnectionError, 0L, null, "Cannot connect to destination host");
+                        ? (false, false, File.ReadAllBytes(path), null)
+                        : (true, false, null, "Cannot connect to destination host");
                     return;
                 }
-                using (var request = new HttpRequestMessage(new HttpMethod(method), uri))
+                using (HttpResponseMessage response = s_client.GetAsync(uri).GetAwaiter().GetResult())
                 {
-                    foreach (KeyValuePair<string, string> header in m_headers)
-                    {
-                        request.Headers.TryAddWithoutValidation(header.Key, header.Value);
-                    }
-                    var cancel = new System.Threading.CancellationTokenSource();
-                    if (timeout > 0)
-                    {
-                        cancel.CancelAfter(TimeSpan.FromSeconds(timeout));
-                    }
-                    using (HttpResponseMessage response = s_client.SendAsync(request, cancel.Token).GetAwaiter().GetResult())
-                    {
-                        byte[] data = response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
-                        int code = (int)response.StatusCode;
-                        m_response = code >= 400
-                            ? (Result.ProtocolError, code, data, "HTTP/1.1 " + code + " " + response.ReasonPhrase)
-                            : (Result.Success, code, data, null);
-                    }
+                    byte[] data = response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
+                    int code = (int)response.StatusCode;
+                    m_response = code >= 400
+                        ? (false, true, data, "HTTP/1.1 " + code + " " + response.ReasonPhrase)
+                        : (false, false, data, null);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                m_response = (Result.ConnectionError, 0L, null, e is OperationCanceledException ? "Request timeout" : "Cannot connect to destination host");
+                m_response = (true, false, null, "Cannot connect to destination host");
             }
         }
 
         /// <summary>Makes the background result visible (on the main thread, when the operation is marked done).</summary>
         internal void Publish()
         {
-            result = m_response.result;
-            responseCode = m_response.code;
+            isNetworkError = m_response.networkError;
+            isHttpError = m_response.httpError;
             error = m_response.error;
-            downloadHandler?.Receive(m_response.data ?? new byte[0]);
-        }
-
-        public void Abort()
-        {
-            // The stand-in's requests are short and local; an abort lets the request finish unseen.
+            downloadHandler.m_data = m_response.data ?? new byte[0];
         }
 
         public void Dispose()
@@ -133,40 +85,25 @@ namespace UnityEngine.Networking
 
     public class UnityWebRequestAsyncOperation : AsyncOperation
     {
+        private readonly UnityWebRequest m_request;
+
         internal UnityWebRequestAsyncOperation(UnityWebRequest request)
         {
-            webRequest = request;
+            m_request = request;
         }
-
-        public UnityWebRequest webRequest { get; }
 
         internal override void OnDone()
         {
-            webRequest.Publish();
+            m_request.Publish();
         }
     }
 
-    public class DownloadHandler : IDisposable
+    public class DownloadHandler
     {
-        private byte[] m_data;
-
-        public bool isDone => m_data != null;
+        internal byte[] m_data;
 
         public byte[] data => m_data;
 
         public string text => m_data == null ? null : System.Text.Encoding.UTF8.GetString(m_data);
-
-        internal virtual void Receive(byte[] bytes)
-        {
-            m_data = bytes;
-        }
-
-        public void Dispose()
-        {
-        }
-    }
-
-    public sealed class DownloadHandlerBuffer : DownloadHandler
-    {
     }
 }

@@ -33,12 +33,5 @@ namespace UnityEngine.SceneManagement
 
         /// <summary>The scene's position in EngineLoop.SceneContents (-1 when it is not listed).</summary>
         public int buildIndex => EngineLoop.SceneIndex(name);
-
-        public bool isLoaded => true;
-
-        public bool IsValid()
-        {
-            return name != null;
-        }
     }
 }
