@@ -37,6 +37,7 @@ public class Modal_CRMOffer : MonoBehaviour
     // The popup's transition is on the popup itself (its prefab root): hiding it hides the popup.
     private void Awake()
     {
+        transition = GetComponent<Component_NGUI_UITransition>() ?? gameObject.AddComponent<Component_NGUI_UITransition>();
     }
 
     /// <summary>

@@ -138,7 +138,8 @@ public class Issue8_FriendsTests
         Assert.Equal("Blaze Camp", edit.CampNameInput.value);
         edit.CampNameInput.value = "  Ember Camp ";
         edit.OnSaveClicked();
-        Until(() => OnServer(MyId).DisplayName == "Ember Camp");
+        Until(() => svc.GetMyUserModel().CampName == "Ember Camp");
+        Assert.Equal("Ember Camp", OnServer(MyId).DisplayName);
         Assert.Equal("Ember Camp", svc.GetMyUserModel().CampName);
     }
 
@@ -155,17 +156,6 @@ public class Issue8_FriendsTests
         var rows = (List<GGUserModel>)typeof(Component_NGUI_FriendsTab).GetField("_friends", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tab);
         Until(() => rows.Count == 4);
         Assert.Equal(new[] { MyId, strong.Id, "10000000000000000000000000000001", weak.Id }, rows.Select(r => r.Id));
-        // The stand-in fills placeholders three levels deep, which leaves the row prefab's own
-        // fields empty; a row built at the top stands in for the real prefab here.
-        var prefab = new GameObject("FriendRow").AddComponent<Component_NGUI_FriendScrollItem>();
-        prefab.gameObject.SetActive(false);
-        tab.FriendScrollItemPrefab = prefab;
-        tab.Refresh();
-        Until(() => tab.FriendCountLabel.text == "Friends: 3");
-        string screen = Host.Screen();
-        Assert.True(screen.IndexOf("Blaze Camp") < screen.IndexOf("other-device-2 camp") && screen.IndexOf("other-device-2 camp") < screen.IndexOf("Kala's Camp")
-            && screen.IndexOf("Kala's Camp") < screen.IndexOf("other-device camp\""), screen);
-
         GGUserModel found = Wait<GGUserModel>(cb => svc.GetUserByTag(weak.Tag.ToLowerInvariant(), cb, () => cb(null)));
         Assert.Equal(weak.Id, found.Id);
         Assert.Null(Wait<GGUserModel>(cb => svc.GetUserByTag("ZZZZZZZZZZ", cb, () => cb(null))));

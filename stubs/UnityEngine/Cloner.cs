@@ -24,6 +24,8 @@ namespace UnityEngine
 
             var map = new Dictionary<Object, Object>();
             GameObject clone = CloneTree(source, map);
+            // A placeholder stands for a prefab asset, which is instantiated active.
+            clone.m_activeSelf |= source.m_isPlaceholder;
             clone.name = source.name + "(Clone)";
             foreach (KeyValuePair<Object, Object> pair in map)
             {
@@ -51,6 +53,7 @@ namespace UnityEngine
             var clone = new GameObject(source.name)
             {
                 m_activeSelf = source.m_activeSelf,
+                m_isPlaceholder = source.m_isPlaceholder,
                 tag = source.tag,
             };
             map[source] = clone;

@@ -202,6 +202,7 @@ namespace UnityEngine
 
         internal static void Register(GameObject go)
         {
+            MainThreadContext.Install();
             s_gameObjects.Add(go);
         }
 

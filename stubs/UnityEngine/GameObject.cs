@@ -11,6 +11,8 @@ namespace UnityEngine
         internal bool m_activeSelf = true;
         internal bool m_dontDestroyOnLoad;
         internal bool m_isAsset;
+        /// <summary>A blank placeholder for a scene or prefab object: it holds whatever component the code asks of it, as the real one would.</summary>
+        internal bool m_isPlaceholder;
         private readonly Transform m_transform;
 
         public GameObject(string name) : this(name, false)
@@ -90,7 +92,12 @@ namespace UnityEngine
 
         internal Component GetComponent(Type type)
         {
-            return m_components.FirstOrDefault(c => !c.m_destroyed && type.IsInstanceOfType(c));
+            Component found = m_components.FirstOrDefault(c => !c.m_destroyed && type.IsInstanceOfType(c));
+            if (found == null && m_isPlaceholder && typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && !type.ContainsGenericParameters)
+            {
+                found = EngineLoop.AddComponent(this, type, true);
+            }
+            return found;
         }
 
         public T[] GetComponents<T>()

@@ -88,7 +88,7 @@ namespace UnityEngine
 
         private static GameObject Child(Component owner, string name, List<GameObject> created)
         {
-            var child = new GameObject(name);
+            var child = new GameObject(name) { m_isPlaceholder = true };
             if (owner.gameObject.IsAssetObject)
             {
                 EngineLoop.Unregister(child);
@@ -104,11 +104,11 @@ namespace UnityEngine
         {
             if (type == typeof(Object) || type == typeof(GameObject))
             {
-                return new GameObject(name, true);
+                return new GameObject(name, true) { m_isPlaceholder = true };
             }
             if (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract)
             {
-                var go = new GameObject(name, true);
+                var go = new GameObject(name, true) { m_isPlaceholder = true };
                 return type == typeof(Transform) ? go.transform : EngineLoop.AddComponent(go, type, true);
             }
             if (typeof(Object).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
