@@ -71,7 +71,8 @@ public class Modal_LanguageSelector : MonoBehaviour
         {
             // Cleared first, so the reset runs only once per rebuild.
             m_needsReposition = false;
-            m_grid.transform.parent.GetComponent<UIScrollView>().ResetPosition();
+            UIScrollView scrollView = m_grid.transform.parent.GetComponent<UIScrollView>();
+            if (scrollView != null) scrollView.ResetPosition();
         }
     }
     
@@ -100,9 +101,8 @@ public class Modal_LanguageSelector : MonoBehaviour
 
     public void Event_SaveAndExit()
     {
-        // The language is passed by the item's displayed name, not its code. If no item matched
-        // the current language, m_currentSelection is null here.
-        LanguageManager.PlayerSelectedNewLanguage(m_currentSelection.label_languageName.text);
+        // If no item matched the current language, m_currentSelection is null here.
+        LanguageManager.PlayerSelectedNewLanguage(m_currentSelection.LanguageCode);
 
         m_settingsModal.OnLanguageChange();
         m_transitioner.Hide();

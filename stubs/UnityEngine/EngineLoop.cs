@@ -59,7 +59,9 @@ namespace UnityEngine
                     }
                 }
             }
-            foreach (MonoBehaviour mb in LiveBehaviours())
+            // Behaviours made during this frame's Update are started (and updated) next frame.
+            List<MonoBehaviour> running = LiveBehaviours();
+            foreach (MonoBehaviour mb in running)
             {
                 if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
                 {
@@ -68,7 +70,7 @@ namespace UnityEngine
             }
             MainThreadContext.Instance.RunPending();
             Coroutine.RunFrame(false);
-            foreach (MonoBehaviour mb in LiveBehaviours())
+            foreach (MonoBehaviour mb in running)
             {
                 if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
                 {

@@ -16,7 +16,7 @@ namespace UnityEngine
     /// </summary>
     internal static class Placeholders
     {
-        internal const int MaxDepth = 3;
+        internal const int MaxDepth = 5;
 
         private static readonly Dictionary<Type, FieldInfo[]> s_fields = new Dictionary<Type, FieldInfo[]>();
 

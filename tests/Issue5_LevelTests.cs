@@ -1,0 +1,233 @@
+// Issue 5: levels and the camp. Each test boots as the player does (Host.Boot) in a fresh folder,
+// enters a level through Game.LoadLevel (a map location's tap) and drives the HUD by taps.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BrataRen.MergeDragons;
+using I2.Loc;
+using UnityEngine;
+using Xunit;
+
+public class Issue5_LevelTests
+{
+    private static InLevel_UIEventHandler Hud { get { return Singleton<InLevel_UIEventHandler>.Instance; } }
+
+    private static void BootInto(string levelId)
+    {
+        TestWorld.NewFolder();
+        Host.Out = new StringWriter();
+        Host.Boot();
+        Assert.Equal(GameStateID.WorldMap, Game.GameState);
+        Host.Run("tap Game LoadLevel " + levelId);
+        Assert.Equal(GameStateID.InLevel, Game.GameState);
+        Assert.Equal(levelId, Game.Instance.CurrentLevel.ID);
+    }
+
+    private static int Gems { get { return Currencies.CurrencyAmounts[CurrencyID.Premium]; } }
+
+    private static void CompleteGoal(Goal goal)
+    {
+        goal.Skip();
+    }
+
+    [Fact]
+    public void PlayLevel_LoadsIntoLevelWithHud_WorldMapButtonReturnsAndSaves()
+    {
+        BootInto("Level_Start_1");
+        Assert.Equal(SceneID.Scene_Level, Game.Instance.m_currentScene);
+        Assert.Equal(LevelStateID.Playing, Game.Instance.CurrentLevel.State);
+        Game.Instance.CurrentLevel.Points = 42;
+
+        Host.Run("tap InLevel_UIEventHandler Event_WorldMapButtonClicked");
+        Assert.Equal(GameStateID.WorldMap, Game.GameState);
+        Assert.Equal(SceneID.Scene_WorldMap, Game.Instance.m_currentScene);
+        Assert.Null(Game.Instance.CurrentLevel);
+        Assert.Equal(42, GGSaveLoad.LoadLevel("Level_Start_1").m_points);
+        Host.Run("tap Game LoadLevel Level_Start_1");
+        Assert.Equal(42, Game.Instance.CurrentLevel.Points);
+    }
+
+    [Fact]
+    public void LevelEnd_WinCountsLevelAndStars_DefeatIsFinal()
+    {
+        BootInto("Level_Start_1");
+        LevelData data = Game.Instance.CurrentLevel.Data;
+        CompleteGoal(data.ActiveStarGoals[0]);
+        int wonBefore = LevelDataManager.GetNumLevelsWon();
+        Host.Run("tap Game LevelCompleted");
+        Assert.True(data.Won);
+        Assert.Equal(wonBefore + 1, LevelDataManager.GetNumLevelsWon());
+        Assert.Equal(1, LevelDataManager.TotalStarsEarned);
+        // The banner, then the bring-home step: no camp yet, so the player lands on the map.
+        Assert.Equal(GameStateID.WorldMap, Game.GameState);
+
+        Host.Run("tap Game LoadLevel Level_Start_1");
+        Host.Run("tap Game Defeated");
+        Assert.Equal(LevelStateID.Defeat, Game.Instance.CurrentLevel.State);
+        Assert.True(Hud.Headline_Defeat.activeSelf);
+        Assert.True(Game.Instance.DeleteCurrentLevel);
+        Host.Run("tap Game LevelCompleted");
+        Assert.Equal(LevelStateID.Defeat, Game.Instance.CurrentLevel.State);
+    }
+
+    [Fact]
+    public void Options_OpenAndClose_ResetAsksThenReloads_WorldGoesToMap()
+    {
+        BootInto("Level_Start_1");
+        Host.Run("tap InLevel_UIEventHandler LevelOptionsButtonClicked");
+        Assert.True(Hud.Modal_LevelOptions.m_uiTransitioner.gameObject.activeSelf);
+        Host.Run("tap Component_NGUI_ModalLevelOptions Event_CloseBoxPressed");
+        Assert.False(Hud.Modal_LevelOptions.m_uiTransitioner.gameObject.activeSelf);
+
+        Game.Instance.CurrentLevel.Points = 9;
+        Host.Run("tap InLevel_UIEventHandler LevelOptionsButtonClicked");
+        Host.Run("tap Component_NGUI_ModalLevelOptions Event_ResetLevelButtonPressed");
+        Assert.Contains(ScriptLocalization.Script.Dialog_ResetLevel_Body, Host.Screen());
+        Host.Run("tap Component_NGUI_ModalLevelOptions Event_ResetLevelConfirmed");
+        Assert.Equal(GameStateID.InLevel, Game.GameState);
+        Assert.Equal(0, Game.Instance.CurrentLevel.Points);
+
+        Host.Run("tap InLevel_UIEventHandler LevelOptionsButtonClicked");
+        Host.Run("tap Component_NGUI_ModalLevelOptions Event_WorldButtonPressed");
+        Assert.Equal(GameStateID.WorldMap, Game.GameState);
+    }
+
+    [Fact]
+    public void Options_InChallenge_ExitFirst_ThenBuyTime()
+    {
+        BootInto("Level_Challenge_1");
+        Host.Run("tap InLevel_UIEventHandler LevelOptionsButtonClicked");
+        Assert.True(Hud.ModalChallengeExit.gameObject.activeSelf);
+        Assert.False(Hud.Modal_LevelOptions.m_uiTransitioner.gameObject.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler ShowBuyTimePopup");
+        Assert.True(Hud.ModalBuyTime.gameObject.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler LevelOptionsButtonClicked true");
+        Assert.True(Hud.Modal_LevelOptions.m_uiTransitioner.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void Goals_PanelsToggle_NextQuestCloses()
+    {
+        BootInto("Level_Start_1");
+        Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
+        Assert.True(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
+        Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler ShowGoalInfoPanel 1");
+        Assert.True(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler ToWinGoal_InfoPanelToggle");
+        Assert.True(Hud.ToWinPanel.gameObject.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler HideGoalInfoPanel");
+        Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler Goal2_InfoPanelToggle");
+        Assert.False(Hud.ToWinPanel.gameObject.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler OnNextQuestClick");
+        Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);
+    }
+
+    [Fact]
+    public void SkipQuest_PaysGems_RefusedWhenShort()
+    {
+        BootInto("Level_Start_1");
+        Goal goal = Game.Instance.CurrentLevel.Data.ActiveStarGoals[0];
+        Currencies.CurrencyAmounts[CurrencyID.Premium] = goal.SkipCostGems - 1;
+        Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
+        Host.Run("tap InLevel_UIEventHandler SkipQuest");
+        Assert.False(goal.Complete);
+        Assert.Equal(goal.SkipCostGems - 1, Gems);
+
+        Currencies.CurrencyAmounts[CurrencyID.Premium] = goal.SkipCostGems + 3;
+        Host.Run("tap InLevel_UIEventHandler SkipQuest");
+        Assert.True(goal.Complete);
+        Assert.Equal(3, Gems);
+    }
+
+    [Fact]
+    public void Shops_ShowGemBalance_GemBuySpends_StoreBuyEndsUnpaid()
+    {
+        BootInto("Level_Start_1");
+        Currencies.CurrencyAmounts[CurrencyID.Premium] = 20;
+        Host.Run("tap InLevel_UIEventHandler ShowUberShop");
+        Assert.Equal("20", Hud.UberShop.GemBalanceLabel.text);
+        Host.Run("tap Component_NGUI_UberShop Event_BuyItem 0");
+        Assert.Equal(15, Gems);
+        Assert.Equal("15", Hud.UberShop.GemBalanceLabel.text);
+
+        Host.Run("tap InLevel_UIEventHandler OpenGacha");
+        Assert.Equal("15", Hud.GachaShop.GemBalanceLabel.text);
+        Host.Run("tap InLevel_UIEventHandler ShowBoosterShop " + default(GGBoosterType));
+        Assert.True(Hud.Modal_BoosterShop.gameObject.activeSelf);
+
+        Host.Run("tap Component_NGUI_UberShop Event_GetGemsClicked");
+        Host.Run("tap Component_NGUI_PremiumCurrencyMenu Event_BuyPack 0");
+        Assert.Equal(15, Gems);
+    }
+
+    [Fact]
+    public void Energy_ShowsCountAndCountdown_RefillOnlyWhenNotFull()
+    {
+        BootInto("Level_Start_1");
+        Host.Run("tap Component_NGUI_ModalEnergyInfo Event_Show");
+        var modal = Object.FindObjectOfType<Component_NGUI_ModalEnergyInfo>();
+        Host.Run("frames 2");
+        Assert.Equal(Currencies.Energy.ToString(), modal.EnergyCount.text);
+        Assert.True(Currencies.IsFull(CurrencyID.Energy));
+        Assert.Equal(ScriptLocalization.Script.Dialog_Energy_Full, modal.EnergyCountdown.text);
+        Assert.False(modal.ButtonRefill.isEnabled);
+
+        Currencies.Charge(CurrencyID.Energy, 1);
+        Host.Run("frames 2");
+        Assert.True(modal.ButtonRefill.isEnabled);
+        Assert.NotEqual(ScriptLocalization.Script.Dialog_Energy_Full, modal.EnergyCountdown.text);
+        Host.Run("tap Component_NGUI_ModalEnergyInfo Event_RefillClicked");
+        Assert.False(modal.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DailyQuest_ShowsQuest_GiveNowAndCollect()
+    {
+        BootInto("Level_Home");
+        Host.Run("tap Modal_DailyQuest Show");
+        Modal_DailyQuest modal = Hud.DailyQuestModal;
+        Assert.Equal("x3", modal.requestedItemCountLabel.text);
+        Assert.Equal("0/3", modal.requestedItemProgressLabel.text);
+        Host.Run("tap Modal_DailyQuest OnGiveNow");
+        Host.Run("tap Modal_DailyQuest OnCollectReward");
+    }
+
+    [Fact]
+    public void Hype_ShowsForViperUpToMax()
+    {
+        BootInto("Level_Start_1");
+        GGServices.GetDB().SetInt("hypePopupMaxShowCount", 1, true);
+        Modal_Hype hype = Hud.ModalHype;
+        hype.Show(new List<string> { "OTHER" });
+        Assert.Equal(0, GGServices.GetDB().GetInt("hypePopupShown", 0));
+        hype.Show(new List<string> { "VIPER_USER" });
+        Assert.Equal(1, GGServices.GetDB().GetInt("hypePopupShown", 0));
+        hype.Show(new List<string> { "VIPER_USER" });
+        Assert.Equal(1, GGServices.GetDB().GetInt("hypePopupShown", 0));
+    }
+
+    [Fact]
+    public void MysticCloudLock_ShowHide()
+    {
+        BootInto("Level_Home");
+        Host.Run("tap Modal_MysticCloudLock Show");
+        var modal = Object.FindObjectOfType<Modal_MysticCloudLock>();
+        Assert.True(modal.gameObject.activeSelf);
+        Host.Run("tap Modal_MysticCloudLock Hide");
+        Assert.False(modal.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void StarTally_BannerAndTallyShowNumbers()
+    {
+        BootInto("Level_Home");
+        Host.Run("tap InLevel_UIEventHandler StarTallyTapped");
+        Host.Run("tap InLevel_UIEventHandler ShowBanner Hello");
+        Assert.Equal("Hello", Hud.HeadlineGeneric_Label.text);
+        Host.Run("tap InLevel_UIEventHandler ForceUpdateHomeStarTally");
+        Assert.Contains("\"" + LevelDataManager.TotalStarsEarned + "\"", Host.Screen());
+    }
+}
