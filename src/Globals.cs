@@ -68,9 +68,14 @@ public class Globals : Singleton<Globals>
         return particles;
     }
 
-    // The merge board is not in this fragment: a dropped object stays where it was created.
+    // The merge board is not in this fragment: a dropped object stays where it was created, and
+    // joins the level's objects when the caller asks for it to be spawned.
     public static DrawnObject SwoopDropToFreeMetaCell_OrShoveIntoOrb(DrawnObject drawnObject, bool shouldSpawnItIfSwooped)
     {
+        if (shouldSpawnItIfSwooped)
+        {
+            drawnObject.Spawn();
+        }
         return drawnObject;
     }
 

@@ -27,9 +27,18 @@ public class LanguageSelectorItem : MonoBehaviour
         m_selectionHighlight.SetActive(false);
     }
 
-    // The item's On Click: the selector that lists it takes it as the choice.
+    // The item's On Click: the selector that lists it takes it as the choice. Looked up with
+    // GetComponents, which finds only a selector that is there (the item's own object holds none).
     public void OnClick()
     {
-        GetComponentInParent<Modal_LanguageSelector>().Event_LanguageSelected(this);
+        for (Transform t = transform.parent; t != null; t = t.parent)
+        {
+            Modal_LanguageSelector[] selectors = t.GetComponents<Modal_LanguageSelector>();
+            if (selectors.Length > 0)
+            {
+                selectors[0].Event_LanguageSelected(this);
+                return;
+            }
+        }
     }
 }

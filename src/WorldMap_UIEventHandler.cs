@@ -458,6 +458,13 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
 
         watchVideoForChalicePopup.SetActive(false);
 
+        // No video, and no energy, once today's watches reach the daily limit.
+        if (Game.Instance.player.rvChaliceWatchCount >= MergeDragonsAppConfig.RV_CHALICE_DAILY_THRESHOLD)
+        {
+            UpdateRewardedVideoButton();
+            return;
+        }
+
         // Energy is granted only when the callback tag is "chalice". Other tags do nothing, and so
         // does a call to the callback that never arrives.
         GGAds.ShowRewardedVideo("chalice", null, (string tag, object data) =>
@@ -477,7 +484,7 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
                 UpdateRewardedVideoButton();
 
                 GGAnalyticsHelper.SendRewardedFunnelEvent("chalice", "success");
-                GGAnalyticsHelper.SendEconEarnEvent(CurrencyID.Energy, EnumEconEarnType.REWARDED, Game.Instance.CurrentLevel != null ? Game.Instance.CurrentLevel.ID : string.Empty, null, -1, 1 - amountReally, null, null, null);
+                GGAnalyticsHelper.SendEconEarnEvent(CurrencyID.Energy, EnumEconEarnType.REWARDED, Game.Instance.CurrentLevel != null ? Game.Instance.CurrentLevel.ID : string.Empty, null, -1, MergeDragonsAppConfig.RV_CHALICE_REWARD - amountReally, null, null, null);
             }
         });
     }

@@ -140,7 +140,8 @@ public class Issue3_BootTests
     {
         TestWorld.NewFolder();
         Boot();
-        Assert.Equal(0, AndroidBackPathItem.Count);
+        // A new process starts with an empty back path; earlier tests in this one may have left levels on it.
+        AndroidBackPathItem.ResetAndInitStack();
         Assert.DoesNotContain(ScriptLocalization.Script.Android_BackExitConfirm_Body, Host.Screen());
         // With an empty back path, the back button asks to quit (the stand-in's platform is Android).
         Host.Run("key Escape");

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using BrataRen.MergeDragons;
 using I2.Loc;
+using StandIn;
 using UnityEngine;
 using Xunit;
 
@@ -96,6 +97,8 @@ public class Issue5_LevelTests
     public void Options_InChallenge_ExitFirst_ThenBuyTime()
     {
         BootInto("Level_Challenge_1");
+        // Placeholder panels start shown (the prefab's hidden state is not here): close it first.
+        Host.Run("tap Component_NGUI_ModalLevelOptions Event_CloseBoxPressed");
         Host.Run("tap InLevel_UIEventHandler LevelOptionsButtonClicked");
         Assert.True(Hud.ModalChallengeExit.gameObject.activeSelf);
         Assert.False(Hud.Modal_LevelOptions.m_uiTransitioner.gameObject.activeSelf);
@@ -106,23 +109,33 @@ public class Issue5_LevelTests
     }
 
     [Fact]
-    public void Goals_PanelsToggle_NextQuestCloses()
+    public void Goals_PanelsToggleWithText_NextQuestMovesAlongTheChain()
     {
-        BootInto("Level_Start_1");
+        BootInto("Level_Home");
+        LevelData data = Game.Instance.CurrentLevel.Data;
         Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
         Assert.True(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Assert.Equal(data.ActiveStarGoals[0].Text, Hud.Universal_Goals_GoalText.text);
+        Assert.Equal("10", Hud.SkipQuestCostLabel.text);
         Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
         Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);
         Host.Run("tap InLevel_UIEventHandler ShowGoalInfoPanel 1");
-        Assert.True(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Assert.Equal("20", Hud.SkipQuestCostLabel.text);
         Host.Run("tap InLevel_UIEventHandler ToWinGoal_InfoPanelToggle");
         Assert.True(Hud.ToWinPanel.gameObject.activeSelf);
         Host.Run("tap InLevel_UIEventHandler HideGoalInfoPanel");
         Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);
         Host.Run("tap InLevel_UIEventHandler Goal2_InfoPanelToggle");
         Assert.False(Hud.ToWinPanel.gameObject.activeSelf);
+        Host.Run("tap InLevel_UIEventHandler HideGoalInfoPanel");
+
+        // The first goal of chain 0 done: the next quest replaces it with the chain's next goal.
+        data.ActiveStarGoals[0].Skip();
+        Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
+        Assert.True(Hud.Universal_Goals_NextGoalButton.activeSelf);
         Host.Run("tap InLevel_UIEventHandler OnNextQuestClick");
         Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);
+        Assert.Equal("Home_A2", data.ActiveStarGoals[0].ID);
     }
 
     [Fact]
@@ -159,7 +172,9 @@ public class Issue5_LevelTests
         Assert.True(Hud.Modal_BoosterShop.gameObject.activeSelf);
 
         Host.Run("tap Component_NGUI_UberShop Event_GetGemsClicked");
+        StoreSdk.PurchaseAttempts.Clear();
         Host.Run("tap Component_NGUI_PremiumCurrencyMenu Event_BuyPack 0");
+        Assert.Single(StoreSdk.PurchaseAttempts);
         Assert.Equal(15, Gems);
     }
 
@@ -180,33 +195,62 @@ public class Issue5_LevelTests
         Assert.True(modal.ButtonRefill.isEnabled);
         Assert.NotEqual(ScriptLocalization.Script.Dialog_Energy_Full, modal.EnergyCountdown.text);
         Host.Run("tap Component_NGUI_ModalEnergyInfo Event_RefillClicked");
-        Assert.False(modal.gameObject.activeSelf);
+        Assert.False(modal.m_transitioner.gameObject.activeSelf);
+        Assert.Contains(ScriptLocalization.Script.Dialog_RefillChalices_Body, Host.Screen());
     }
 
     [Fact]
     public void DailyQuest_ShowsQuest_GiveNowAndCollect()
     {
         BootInto("Level_Home");
-        Host.Run("tap Modal_DailyQuest Show");
+        DailyQuestManager quests = Game.Instance.DailyQuestManager;
         Modal_DailyQuest modal = Hud.DailyQuestModal;
+        Host.Run("tap Modal_DailyQuest Show");
         Assert.Equal("x3", modal.requestedItemCountLabel.text);
         Assert.Equal("0/3", modal.requestedItemProgressLabel.text);
+        Assert.Equal(quests.GetRequestedItemName(), modal.requestedItemNameLabel.text);
+        Assert.Equal(quests.GetRewardItemName(), modal.rewardItemNameLabel.text);
+        Assert.Equal("10%", modal.bonusChanceLabel.text);
+        Assert.Contains(quests.GetTimeRemainingFormatted(), modal.timeRemainingLabel.text);
+        Assert.False(modal.giveNowButton.gameObject.activeSelf);
+
+        for (int i = 0; i < 4; i++) Board.SpawnObject(quests.GetRequestItemPrefab());
+        Host.Run("tap Modal_DailyQuest Show");
+        Assert.True(modal.giveNowButton.gameObject.activeSelf);
         Host.Run("tap Modal_DailyQuest OnGiveNow");
+        Assert.Equal(3, quests.GetCollectedItemCount());
+        Assert.Equal(1, quests.GetCountOfRequestedItemAvailableInCamp());
+        Host.Run("tap Modal_DailyQuest Show");
+        Assert.Equal(ScriptLocalization.Script.Daily_Quest_Complete, modal.requestedItemProgressLabel.text);
+        Assert.True(modal.collectRewardButton.gameObject.activeSelf);
+        Assert.False(modal.timeRemainingContainer.activeSelf);
+
         Host.Run("tap Modal_DailyQuest OnCollectReward");
+        Assert.Equal(1, quests.GetNumOfHelp());
+        Assert.False(quests.ShouldShowCompleteQuestButton());
+        Assert.Single(DrawnObject.DrawnObjectLists[quests.GetRewardItemDefinition()]);
     }
 
     [Fact]
-    public void Hype_ShowsForViperUpToMax()
+    public void Hype_ShowsForViperInCurrentLanguage_UpToMax()
     {
         BootInto("Level_Start_1");
-        GGServices.GetDB().SetInt("hypePopupMaxShowCount", 1, true);
+        GGServices.GetDB().SetInt("hypePopupMaxShowCount", 2, true);
         Modal_Hype hype = Hud.ModalHype;
         hype.Show(new List<string> { "OTHER" });
         Assert.Equal(0, GGServices.GetDB().GetInt("hypePopupShown", 0));
+
+        LocalizationManager.CurrentLanguage = "French";
         hype.Show(new List<string> { "VIPER_USER" });
         Assert.Equal(1, GGServices.GetDB().GetInt("hypePopupShown", 0));
+        Assert.Contains("\"" + HypeConstants.GetTitle("fr") + "\"", Host.Screen());
+        Assert.Contains("\"" + ScriptLocalization.Script.Button_OkayExclaim + "\"", Host.Screen());
+        hype.Hide();
+        LocalizationManager.CurrentLanguage = "English";
         hype.Show(new List<string> { "VIPER_USER" });
-        Assert.Equal(1, GGServices.GetDB().GetInt("hypePopupShown", 0));
+        Assert.Contains("\"" + HypeConstants.GetTitle("en") + "\"", Host.Screen());
+        hype.Show(new List<string> { "VIPER_USER" });
+        Assert.Equal(2, GGServices.GetDB().GetInt("hypePopupShown", 0));
     }
 
     [Fact]
@@ -223,11 +267,19 @@ public class Issue5_LevelTests
     [Fact]
     public void StarTally_BannerAndTallyShowNumbers()
     {
-        BootInto("Level_Home");
+        BootInto("Level_Start_1");
+        Game.Instance.CurrentLevel.Data.ActiveStarGoals[0].Skip();
+        Host.Run("tap Game LevelCompleted");
+        Host.Run("tap Game LoadLevel Level_Home");
+        Assert.Equal(1, LevelDataManager.TotalStarsEarned);
+        Host.Run("tap InLevel_UIEventHandler ForceUpdateHomeStarTally");
+        Assert.True(Hud.StarTally_Obj.activeSelf);
+        Assert.Equal("1", Hud.StarTally_Label.text);
         Host.Run("tap InLevel_UIEventHandler StarTallyTapped");
+        string body = ScriptLocalization.Script.Dialog_LevelStarsEarned_Body.Replace("{0}", "1").Replace("{1}", LevelDataManager.TotalStarsPossible.ToString());
+        Assert.Contains("\"" + body + "\"", Host.Screen());
         Host.Run("tap InLevel_UIEventHandler ShowBanner Hello");
         Assert.Equal("Hello", Hud.HeadlineGeneric_Label.text);
-        Host.Run("tap InLevel_UIEventHandler ForceUpdateHomeStarTally");
-        Assert.Contains("\"" + LevelDataManager.TotalStarsEarned + "\"", Host.Screen());
+        Assert.True(Hud.HeadlineGeneric_Transitioner.gameObject.activeSelf);
     }
 }

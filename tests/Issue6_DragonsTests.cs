@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using BrataRen.MergeDragons.DragonBook;
+using BrataRen.MergeDragons;
+using BrataRen.MergeDragons.BrataRen.Game.EggBank;
 using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
@@ -16,8 +18,8 @@ public class Issue6_DragonsTests
     private static T Field<T>(object o, string name) =>
         (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
 
-    // Boots as the player does and opens the home camp; the level scene's prefabs get the view
-    // components that the real prefabs hold (the placeholders are blank).
+    // Boots as the player does and opens the home camp. The dragon book's transition is on the
+    // book's own object, as in the real prefab (a placeholder would put it on a child).
     private static InLevel_UIEventHandler Camp()
     {
         Host.Out = new StringWriter();
@@ -26,17 +28,9 @@ public class Issue6_DragonsTests
         {
             var ui = UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>();
             if (name != "Scene_Level" || ui == null) return;
-            ui.Egg_Bank.AddComponent<Component_NGUI_EggBankButton>();
             DragonBookView v = ui.dragonBookView;
-            v.gameObject.AddComponent<GyroReflectionOffsetController>();
-            Field<GameObject>(v, "tabPrefab").AddComponent<DragonBookTabView>();
-            Field<GameObject>(v, "itemPrefab").AddComponent<DragonBookItemView>();
-            Field<GameObject>(v, "tabPrefab").SetActive(true);
-            Field<GameObject>(v, "itemPrefab").SetActive(true);
             v.transition = v.gameObject.AddComponent<Component_NGUI_UITransition>();
             v.gameObject.SetActive(false);
-            Field<GameObject>(v, "tabContainer").SetActive(true);
-            Field<GameObject>(v, "contentContainer").SetActive(true);
         };
         Host.Run("tap Game LoadLevel Level_Home");
         return UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>();
@@ -163,5 +157,100 @@ public class Issue6_DragonsTests
         Assert.Equal(bought ? gems - 10 : gems, Currencies.CurrencyAmounts[CurrencyID.Premium]);
         Assert.Equal(!bought, glass.Verify());
         if (bought) Assert.Single(DrawnObject.DrawnObjectLists[MatchObjectDefinition.Definitions["ProgressionDupe_Container_1x1"]]);
+    }
+
+    // Job 5: the egg bank shows six slots and the mystery egg's progress; buying spends the gems and
+    // drops the egg bank holding the eggs; without enough gems it is refused; HideEggBank closes.
+    [Theory]
+    [InlineData(100, true)]
+    [InlineData(39, false)]
+    public void EggBank_ShowsSlotsBuysWithGemsOrRefusesAndCloses(int gems, bool bought)
+    {
+        TestWorld.NewFolder();
+        var ui = Camp();
+        var bank = ui.Modal_EggBank;
+        GGEggBankManager.OnMergeCompleted();
+        GGEggBankManager.OnMergeCompleted();
+        string[] eggs = { (string)GGEggBankManager.GetEggAt(0), (string)GGEggBankManager.GetEggAt(1) };
+        Currencies.CurrencyAmounts[CurrencyID.Premium] = gems;
+        Host.Run("tap InLevel_UIEventHandler ShowEggBank");
+        log.WriteLine(Host.Screen());
+        Assert.True(Open(bank.Transition));
+        Assert.Equal(6, bank.ProgressBarList.Data.Count);
+        Assert.Equal(new object[] { true, true, false, false, false, false }, bank.ProgressBarList.Data);
+        Assert.Equal(eggs, bank.EggList.Data.Take(2));
+        Assert.Contains("\"Buy 16 more eggs to get the Mystery Egg!\"", Host.Screen());
+        Host.Run("tap Modal_EggBank OnOpenBank");
+        Assert.Contains("\"40 Premium\"", Host.Screen());
+        Host.Tap("Component_NGUI_ModalDialog2ButtonPlain", "MainButtonPressed");
+        EngineLoop.RunUntilIdle();
+        log.WriteLine(Host.Screen());
+        // The dropped egg bank is what the camera follows (Globals.SwoopDropToFreeMetaCell_OrShoveIntoOrb
+        // does not put it on the board yet).
+        DrawnObject dropped = CameraManager.Instance.FollowTarget;
+        Assert.Equal(bought ? gems - 40 : gems, Currencies.CurrencyAmounts[CurrencyID.Premium]);
+        Assert.Equal(bought ? 0 : 2, GGEggBankManager.GetCollectedEggsCount());
+        if (bought)
+        {
+            Assert.Equal("EggBank", dropped.Definition.PrefabName);
+            Assert.Equal(eggs, dropped.CustomLootBundle.InstanceLoot.Select(l => l.m_prefabName));
+        }
+        else
+        {
+            Assert.Null(dropped);
+            Assert.Contains("\"Not Enough Gems\"", Host.Screen());
+        }
+        Host.Run("tap InLevel_UIEventHandler ShowEggBank");
+        Assert.True(Open(bank.Transition));
+        Host.Run("tap InLevel_UIEventHandler HideEggBank");
+        Assert.False(Open(bank.Transition));
+    }
+
+    // Job 6: the decision egg pop-up lists the choices; a pick shows the confirm button, and
+    // confirming turns the decision egg on the board into the pick and goes back to the egg bank.
+    [Fact]
+    public void DecisionEgg_ShowsChoicesSubmitsPickAndReturnsToBank()
+    {
+        TestWorld.NewFolder();
+        var ui = Camp();
+        var decisionEgg = Spawn(GGEggBankManager.k_DECISION_EGG);
+        Host.Run("tap InLevel_UIEventHandler ShowEggBank");
+        Host.Run("tap InLevel_UIEventHandler ShowDecisionEggSelection");
+        var modal = ui.Modal_DecisionEgg;
+        Assert.True(Open(modal.Transition));
+        Assert.False(Open(ui.Modal_EggBank.Transition));
+        Assert.Contains("Choice0 \"Grass Dragon Egg\"", Host.Screen());
+        Assert.Contains("Choice2 \"Aqua Dragon Egg\"", Host.Screen());
+        Assert.False(modal.OkayButton.activeSelf);
+        Host.Run("tap GGDecisionEggChoices OnChoiceClicked 1");
+        Assert.Contains("Choice1 \"Fairy Dragon Egg (selected)\"", Host.Screen());
+        Assert.True(modal.OkayButton.activeSelf);
+        Host.Run("tap Modal_DecisionEgg OnConfirmClick");
+        Assert.False(decisionEgg.Verify());
+        Assert.Single(DrawnObject.DrawnObjectLists[MatchObjectDefinition.Definitions["Dragon_Fairy_0"]], o => o.Verify());
+        Assert.False(Open(modal.Transition));
+        Assert.True(Open(ui.Modal_EggBank.Transition));
+    }
+
+    // Job 7: the offer's timer runs on the clock of the timer service (the server's time, from the
+    // device's real clock, not frame time); once its end has passed, the glass case is gone.
+    [Fact]
+    public void DupeOffer_GlassCaseGoneAfterTimer()
+    {
+        TestWorld.NewFolder();
+        Camp();
+        var d = Spawn("Dragon_Grass_1_Root");
+        var dupes = Singleton<GGProgressionDupeController>.Instance;
+        dupes.TryOfferDupe(d);
+        var glass = DrawnObject.DrawnObjectLists[MatchObjectDefinition.Definitions["ProgressionDupe_Case"]].Single();
+        var timer = GGServices.GetTimerService().GetTimer(dupes.GetDupeId(glass));
+        Assert.Equal(EnumTimerStatus.RUNNING, timer.Status);
+        Assert.InRange(timer.RemainingTime, GGProgressionDupeController.k_OFFER_SECONDS - 5, GGProgressionDupeController.k_OFFER_SECONDS);
+        EngineLoop.RunFrames(2);
+        Assert.True(glass.Verify());
+        timer.StartUtc = timer.StartUtc.AddSeconds(-GGProgressionDupeController.k_OFFER_SECONDS);
+        EngineLoop.RunFrames(2);
+        Assert.False(glass.Verify());
+        Assert.Null(GGServices.GetTimerService().GetTimer(dupes.GetDupeId(glass)));
     }
 }

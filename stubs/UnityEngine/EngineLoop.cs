@@ -19,6 +19,7 @@ namespace UnityEngine
         private static readonly List<GameObject> s_gameObjects = new List<GameObject>();
         private static readonly List<Object> s_destroyQueue = new List<Object>();
         private static string s_pendingScene;
+        private static List<MonoBehaviour> s_liveBehaviours;
 
         /// <summary>The root components that each named scene holds (filled by the host).</summary>
         public static Dictionary<string, Type[]> SceneContents { get; } = new Dictionary<string, Type[]>();
@@ -30,8 +31,6 @@ namespace UnityEngine
         public static IReadOnlyList<GameObject> AllGameObjects => s_gameObjects.Where(g => !g.m_destroyed && !g.IsAssetObject).ToList();
 
         internal static string ActiveSceneName { get; private set; }
-
-        internal static bool IsSceneLoadPending => s_pendingScene != null;
 
         /// <summary>Runs one frame.</summary>
         public static void Step()
@@ -65,7 +64,7 @@ namespace UnityEngine
             {
                 if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
                 {
-                    Messages.Call(mb, "Update");
+                    Messages.CallFrameMessage(mb, false);
                 }
             }
             MainThreadContext.Instance.RunPending();
@@ -74,7 +73,7 @@ namespace UnityEngine
             {
                 if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
                 {
-                    Messages.Call(mb, "LateUpdate");
+                    Messages.CallFrameMessage(mb, true);
                 }
             }
             Coroutine.RunFrame(true);
@@ -158,6 +157,7 @@ namespace UnityEngine
                 }
             }
             s_gameObjects.Clear();
+            Changed();
             s_destroyQueue.Clear();
             s_pendingScene = null;
             ActiveSceneName = null;
@@ -206,31 +206,52 @@ namespace UnityEngine
         {
             MainThreadContext.Install();
             s_gameObjects.Add(go);
+            Changed();
         }
 
         internal static void Unregister(GameObject go)
         {
             s_gameObjects.Remove(go);
+            Changed();
         }
 
+        /// <summary>Marks the set of live behaviours as changed (an object, component or activation changed).</summary>
+        internal static void Changed()
+        {
+            s_liveBehaviours = null;
+        }
+
+        /// <summary>The behaviours on active objects, in creation order; kept until something changes. Callers must not modify it.</summary>
         private static List<MonoBehaviour> LiveBehaviours()
         {
-            var list = new List<MonoBehaviour>();
-            foreach (GameObject go in s_gameObjects.ToList())
+            if (s_liveBehaviours == null)
             {
-                if (!go.m_destroyed && go.activeInHierarchy)
+                var list = new List<MonoBehaviour>();
+                foreach (GameObject go in s_gameObjects)
                 {
-                    list.AddRange(go.m_components.OfType<MonoBehaviour>());
+                    if (!go.m_destroyed && go.activeInHierarchy)
+                    {
+                        foreach (Component c in go.m_components)
+                        {
+                            if (c is MonoBehaviour mb)
+                            {
+                                list.Add(mb);
+                            }
+                        }
+                    }
                 }
+                s_liveBehaviours = list;
             }
-            return list;
+            return s_liveBehaviours;
         }
 
-        internal static IEnumerable<Component> FindComponents(Type type, bool includeInactive)
+        /// <summary>The components of that type on active objects, in creation order.</summary>
+        internal static IEnumerable<Component> FindComponents(Type type)
         {
-            foreach (GameObject go in s_gameObjects.ToList())
+            for (int i = 0; i < s_gameObjects.Count; i++)
             {
-                if (!go.m_destroyed && (includeInactive || go.activeInHierarchy))
+                GameObject go = s_gameObjects[i];
+                if (!go.m_destroyed && go.activeInHierarchy)
                 {
                     foreach (Component c in go.m_components.ToList())
                     {
@@ -288,6 +309,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type, true);
             c.m_gameObject = go;
             go.m_components.Add(c);
+            Changed();
             return c;
         }
 
@@ -328,6 +350,7 @@ namespace UnityEngine
             {
                 return;
             }
+            Changed();
             foreach (Component c in go.m_components.ToList())
             {
                 if (c is Behaviour b)
@@ -363,6 +386,7 @@ namespace UnityEngine
 
         internal static void DestroyNow(Object obj)
         {
+            Changed();
             if (obj is GameObject go)
             {
                 var objects = new List<GameObject>();
@@ -391,6 +415,7 @@ namespace UnityEngine
                     g.m_destroyed = true;
                     s_gameObjects.Remove(g);
                 }
+                Changed();
             }
             else if (obj is Component c)
             {
@@ -413,6 +438,7 @@ namespace UnityEngine
                 }
                 c.m_gameObject?.m_components.Remove(c);
                 Forget(c);
+                Changed();
             }
             else
             {

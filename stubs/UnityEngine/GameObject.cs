@@ -49,7 +49,7 @@ namespace UnityEngine
                 {
                     return false;
                 }
-                for (Transform t = m_transform; t != null; t = t.m_parent)
+                for (Transform t = m_transform; !ReferenceEquals(t, null); t = t.m_parent)
                 {
                     GameObject go = t.m_gameObject;
                     if (!go.m_activeSelf || go.m_isAsset)
@@ -112,7 +112,8 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>(bool includeInactive)
         {
-            return InHierarchy(typeof(T), includeInactive).Cast<T>().FirstOrDefault();
+            T found = InHierarchy(typeof(T), includeInactive).Cast<T>().FirstOrDefault();
+            return found == null && m_isPlaceholder ? GetComponent<T>() : found;
         }
 
         public T[] GetComponentsInChildren<T>()

@@ -12,6 +12,7 @@ namespace UnityEngine
         internal bool m_awoken;
         internal bool m_onEnableSent;
         internal bool m_started;
+        internal Messages.TypeMessages m_messages;
 
         /// <summary>Runs the coroutine's first step at once; the rest follows frame by frame.</summary>
         public Coroutine StartCoroutine(IEnumerator routine)

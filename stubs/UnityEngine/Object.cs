@@ -120,12 +120,12 @@ namespace UnityEngine
 
         public static Object FindObjectOfType(Type type)
         {
-            return EngineLoop.FindComponents(type, false).FirstOrDefault();
+            return EngineLoop.FindComponents(type).FirstOrDefault();
         }
 
         public static T[] FindObjectsOfType<T>() where T : Object
         {
-            return EngineLoop.FindComponents(typeof(T), false).Cast<T>().ToArray();
+            return EngineLoop.FindComponents(typeof(T)).Cast<T>().ToArray();
         }
 
         // ---- instantiation ----

@@ -70,6 +70,7 @@ namespace UnityEngine
                 {
                     GameObject child = Child(owner, field.Name, created);
                     child.m_activeSelf = false;
+                    EngineLoop.Changed();
                     field.SetValue(owner, child);
                 }
                 else if (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && !type.ContainsGenericParameters)
@@ -96,6 +97,7 @@ namespace UnityEngine
             child.transform.m_parent = owner.transform;
             owner.transform.m_children.Add(child.transform);
             created.Add(child);
+            EngineLoop.Changed();
             return child;
         }
 

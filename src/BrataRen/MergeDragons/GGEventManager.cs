@@ -28,7 +28,8 @@ namespace BrataRen.MergeDragons
         private SaveData_Event currentEventSaveData;
         private SaveData_Event_Challenge currentEventSaveData_Challenge;
         private static CRMImageDownloader imageDownloader;
-        private float _lastWaitAndFetchTime;
+        // One interval back, so the first call (even in the first 30 minutes of play) fetches.
+        private float _lastWaitAndFetchTime = -WAIT_AND_FETCH_INTERVAL;
 
         public GGEventManager()
         {
@@ -899,7 +900,7 @@ namespace BrataRen.MergeDragons
 
         /// <summary>
         /// 1800 seconds of Time.time. The first call always passes, because the last fetch time
-        /// starts at 0.
+        /// starts one interval back.
         /// </summary>
         const float WAIT_AND_FETCH_INTERVAL = 30 * 60; // 30 minutes
 

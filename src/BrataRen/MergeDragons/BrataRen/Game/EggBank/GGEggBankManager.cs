@@ -26,13 +26,16 @@ namespace BrataRen.MergeDragons.BrataRen.Game.EggBank
         }
 
         private static State s_state;
+        private static object s_stateDB;
 
+        /// <summary>The state, loaded from the persistency service in use (again when a new boot brings a new one).</summary>
         private static State Current
         {
             get
             {
-                if (s_state == null)
+                if (s_state == null || s_stateDB != GGServices.GetDB())
                 {
+                    s_stateDB = GGServices.GetDB();
                     string saved = GGServices.GetDB().GetString(k_SAVE_KEY, null);
                     s_state = string.IsNullOrEmpty(saved) ? new State() : JsonConvert.DeserializeObject<State>(saved);
                 }

@@ -1,0 +1,190 @@
+// Issue 7: live events. Each test boots as the player does (Host.Boot) in a fresh folder, with its
+// own copy of the backend data file holding the event it needs (teaser / running / over / none /
+// challenge_level); offline is the backend stand-in's Online flag.
+using System;
+using System.IO;
+using System.Linq;
+using BrataRen.MergeDragons;
+using Newtonsoft.Json.Linq;
+using StandIn;
+using UnityEngine;
+using Xunit;
+
+public class Issue7_EventTests
+{
+    private const string LevelId = "Level_Event_1";
+
+    private static long Now { get { return DateTimeOffset.UtcNow.ToUnixTimeSeconds(); } }
+
+    private static GGEventManager Events { get { return Singleton<GGEventManager>.Instance; } }
+
+    // Boots in a fresh folder with a copy of backend.json whose first live event is changed.
+    private static void BootWith(Action<JObject> change)
+    {
+        string dir = TestWorld.NewFolder();
+        JObject data = JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Backend", "backend.json")));
+        change?.Invoke(data);
+        string path = Path.Combine(dir, "backend.json");
+        File.WriteAllText(path, data.ToString());
+        GameBackendServer.DataPath = path;
+        GameBackendServer.Reload();
+        GameBackendServer.Online = true;
+        GameBackendServer.ClockOffsetSeconds = 0;
+        Host.Out = new StringWriter();
+        Host.Boot();
+    }
+
+    private static JObject FirstEvent(JObject data)
+    {
+        return (JObject)data["liveEvents"]["events"][0];
+    }
+
+    private static void Restart()
+    {
+        EngineLoop.Reset();
+        Host.Boot();
+    }
+
+    [Fact]
+    public void Fetch_SetsUpEvent_AndNoEventRetriesUntilOneIsServed()
+    {
+        BootWith(data => data["liveEvents"]["events"] = new JArray());
+        Assert.Null(Events.GetCurrentEvent());
+        Assert.True(Events.IsEventLoadedWithError() || Events.IsEventLoadInProgress());
+
+        // Game.Update fetches again while the last fetch ended in an error: once the server has
+        // an event, it is set up without any tap.
+        JObject data = JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Backend", "backend.json")));
+        File.WriteAllText(GameBackendServer.DataPath, data.ToString());
+        GameBackendServer.Reload();
+        EngineLoop.RunFrames(5);
+        Assert.True(Events.IsEventLoaded());
+        Assert.Equal("fairy_event", Events.GetCurrentEvent().GetEventName());
+        Assert.Equal(GGEventDefinition.EventState.Live, Events.GetCurrentEvent().GetEventState());
+        Assert.Equal(25, Events.GetCurrentOffer().ResourceAmount);
+        Assert.Equal(500, Events.GetCurrentOffer().GoldAmount);
+        SaveData_Event save = GGEventManager.GetEventSaveDataById(LevelId);
+        Assert.Same(save, Events.GetEventSaveDataForCurrentEvent());
+        Assert.Equal(new[] { 10, 30, 60, 100, 150 }, save.m_rewardProgressThresholds);
+        Assert.Equal("Dragon_Fairy_1_Root", save.m_rewardIds[0]);
+    }
+
+    [Fact]
+    public void EventButton_Teaser_ThenLiveEntryPlay_ThenOver()
+    {
+        long start = Now + 5 * 3600 + 120;
+        BootWith(data => { FirstEvent(data)["start"] = start; FirstEvent(data)["end"] = start + 86400; });
+        Host.Tap("WorldMap_UIEventHandler", "EventButtonClicked");
+        string screen = Host.Screen();
+        Assert.Contains("EventDescription \"fairy_event is coming soon!", screen);
+        Assert.Contains("timeLabel \"05:0", screen);
+
+        // The server clock moves past the start: the same button opens the entry screen.
+        GameBackendServer.ClockOffsetSeconds = 6 * 3600;
+        GGServices.GetTimerService().MarkRemoteTimeDirty();
+        GGServices.GetTimerService().UpdateRemoteTime();
+        EngineLoop.RunUntilIdle();
+        Assert.Equal(GGEventDefinition.EventState.Live, Events.GetCurrentEvent().GetEventState());
+        Host.Tap("WorldMap_UIEventHandler", "EventButtonClicked");
+        Assert.Contains("descriptionLabel \"The event has started!", Host.Screen());
+        Host.Run("tap Component_NGUI_ModalLiveEvent OnPlayButtonClicked");
+        Assert.Equal(LevelId, Game.Instance.CurrentLevel.ID);
+
+        // Past the end: the button says the event is over.
+        GameBackendServer.ClockOffsetSeconds = 6 * 3600 + 86400;
+        GGServices.GetTimerService().MarkRemoteTimeDirty();
+        GGServices.GetTimerService().UpdateRemoteTime();
+        EngineLoop.RunUntilIdle();
+        Assert.Equal(GGEventDefinition.EventState.Finished, Events.GetCurrentEvent().GetEventState());
+        Host.Tap("InLevel_UIEventHandler", "EventButtonClicked");
+        Assert.Contains("\"This event is over. Thanks for playing!\"", Host.Screen());
+    }
+
+    [Fact]
+    public void EventCurrency_EachTierGrantedOnce_ProgressSavedAndLoaded()
+    {
+        BootWith(null);
+        string[] Ids(System.Collections.Generic.List<MatchObjectDefinition> list) => list.Select(d => MatchObjectDefinition.Definitions.First(kv => kv.Value == d).Key).ToArray();
+        Assert.Equal(new[] { "Dragon_Fairy_1_Root" }, Ids(Events.RecieveEventCurrency(15)));
+        Assert.Empty(Events.RecieveEventCurrency(10));
+        // One gain crossing two thresholds grants both, once.
+        Assert.Equal(new[] { "Dragon_Fairy_2_Root", "Dragon_Fairy_3_Root" }, Ids(Events.RecieveEventCurrency(40)));
+        Assert.Equal(65, Events.GetCurrentEventCurrency());
+
+        Host.Run("pause");
+        Restart();
+        Assert.Equal(65, Events.GetCurrentEventCurrency());
+        Assert.Empty(Events.RecieveEventCurrency(5));
+        Assert.Equal(new[] { "Dragon_Grass_3_Root", "Dragon_Fairy_4_Root" }, Ids(Events.RecieveEventCurrency(100)));
+        // Past the top tier nothing more is added or granted.
+        Assert.Empty(Events.RecieveEventCurrency(10));
+        Assert.Equal(170, Events.GetCurrentEventCurrency());
+    }
+
+    [Fact]
+    public void TimedOffer_ShowsTimeLeft_BuyEndsUnpaid_ShownFlagPerEvent()
+    {
+        BootWith(null);
+        Host.Tap("WorldMap_UIEventHandler", "EventButtonClicked");
+        Host.Run("tap Component_NGUI_ModalLiveEvent OnPlayButtonClicked");
+        Host.Run("tap InLevel_UIEventHandler OpenEventTimedOffer");
+        Assert.Contains("TimeLeft \"", Host.Screen());
+        Assert.True(GGServices.GetDB().GetBool("Offer shown for: fairy_event", false));
+        Assert.False(GGServices.GetDB().GetBool("Offer shown for: other_event", false));
+
+        int attempts = StoreSdk.PurchaseAttempts.Count;
+        int gems = Currencies.CurrencyAmounts[CurrencyID.Premium];
+        Host.Run("tap Component_NGUI_ModalEventTimedOffer Purchase");
+        Assert.Equal(attempts + 1, StoreSdk.PurchaseAttempts.Count);
+        Assert.False(ShopSaveManager.DidPurchaseEventTimedOffer(Events.GetUniqueEventIdForTimedOffer()));
+        Assert.Equal(gems, Currencies.CurrencyAmounts[CurrencyID.Premium]);
+    }
+
+    [Fact]
+    public void UpSellAndDouble_ShowOnlyForFinishedEventsPastThreeTiers()
+    {
+        BootWith(null);
+        SaveData_Event save = Events.GetEventSaveDataForCurrentEvent();
+        save.m_timeOfEventEnd = Now - 10;
+
+        // 45 of {10,30,60,100,150}: two tiers cleared, neither popup; both are marked seen.
+        save.m_eventProgress = 45;
+        Assert.Null(Events.ShouldShowUpSellPopup());
+        Assert.Null(Events.ShouldShowEventDoublePopup());
+        Assert.True(save.m_hasUserSeenEventUpSellPopup && save.m_hasUserSeenDoubleOffer);
+
+        // 120: four tiers cleared, both show; all 5 cleared shows only the double popup.
+        save.m_hasUserSeenEventUpSellPopup = save.m_hasUserSeenDoubleOffer = false;
+        save.m_eventProgress = 120;
+        Assert.Same(save, Events.ShouldShowUpSellPopup());
+        Assert.Same(save, Events.ShouldShowEventDoublePopup());
+        save.m_eventProgress = 150;
+        Assert.Null(Events.ShouldShowUpSellPopup());
+        Assert.Same(save, Events.ShouldShowEventDoublePopup());
+
+    }
+
+    [Fact]
+    public void Competition_ChallengeLevelEvent_EntersAndAsksForName()
+    {
+        BootWith(data => FirstEvent(data)["customData"] = new JObject
+        {
+            ["event_type"] = "challenge_level", ["level_id"] = "Level_Challenge_1", ["leaderboard_key"] = "lb_fairy_1"
+        });
+        Assert.Null(Events.GetCurrentEvent());
+        Assert.Equal("Level_Challenge_1", Events.GetCompetitionDefinition().levelId);
+        SaveData_Event_Challenge save = GGEventManager.GetEventSaveDataById_Challenge("lb_fairy_1");
+        Assert.NotNull(save);
+        Assert.False(Events.HasPlayerEnteredCurrentCompetitionEvent());
+
+        Host.Run("tap WorldMap_UIEventHandler ShowCompetitionSetNameModal");
+        Assert.Contains("CompetitionSetNameModal", Host.Screen());
+
+        Host.Run("tap GGEventManager EnterCompetitionEvent");
+        Assert.Equal("Level_Challenge_1", Game.Instance.CurrentLevel.ID);
+        Assert.True(save.m_hasPlayerEnteredEvent);
+        Host.Run("pause");
+        Restart();
+        Assert.True(Events.HasPlayerEnteredCurrentCompetitionEvent());
+    }
+}
