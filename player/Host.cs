@@ -29,6 +29,7 @@ public static class Host
         EngineLoop.SceneContents["Scene_Level"] = new[] { typeof(InLevel_UIEventHandler) };
         EngineLoop.SceneContents["Scene_Camp"] = new[] { typeof(GGCamp) };
         EngineLoop.SceneLoaded += name => Out.WriteLine("scene: " + name);
+        EngineLoop.SceneLoaded += ComposeScene;
 
         foreach (Type type in EngineLoop.SceneContents["Scene__GameLoader"])
         {
@@ -41,6 +42,16 @@ public static class Host
         }
         EngineLoop.RunUntilIdle();
         Out.WriteLine("state: " + Game.GameState);
+    }
+
+    /// <summary>What a scene's objects hold beyond their own fields: the world map's settings dialog sits on its transition's object.</summary>
+    private static void ComposeScene(string name)
+    {
+        WorldMap_UIEventHandler map = UnityEngine.Object.FindObjectOfType<WorldMap_UIEventHandler>();
+        if (name.StartsWith("Scene_WorldMap") && map != null)
+        {
+            map.SettingsDialogTransitioner.gameObject.AddComponent<Modal_Settings>();
+        }
     }
 
     /// <summary>Carries out one typed command; false once the game has quit.</summary>

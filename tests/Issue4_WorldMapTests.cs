@@ -92,6 +92,8 @@ public class Issue4_WorldMapTests
         Boot();
         try
         {
+            Tap("SettingsButtonClicked");
+            Assert.Contains("m_titleLabel \"Settings\"", Host.Screen());
             Host.Run("tap Modal_LanguageSelector Show");
             var selector = Live<Modal_LanguageSelector>();
             var items = UnityEngine.Object.FindObjectsOfType<LanguageSelectorItem>();

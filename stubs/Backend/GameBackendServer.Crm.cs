@@ -2,8 +2,8 @@
 // section: {"codes": [{"code", "product", "amount"}], "gifts": [{"id", "product", "amount",
 // "status"}], "offers": [{"id", "trigger", "name", "description", "isGemPurchase", "price",
 // "bundleId", "savings", "isOneTime", "imageUrl", "end", "items": [{"itemId", "amount"}]}],
-// "segments": [names]}. Redeemed codes and claimed gifts are marked in the loaded data, so each
-// is given once until the data is reloaded.
+// "segments": [names]}. Redeemed codes and claimed gifts are marked in the data, which is kept
+// for the next start (GameBackendServer.SaveState), so each is given once.
 using System;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -36,6 +36,7 @@ namespace StandIn
                 throw new Fault(409, "CODE_ALREADY_REDEEMED");
             }
             entry["redeemed"] = true;
+            SaveState();
             return new JObject { ["code"] = entry["code"], ["product"] = entry["product"], ["amount"] = entry["amount"] };
         }
 
@@ -52,6 +53,7 @@ namespace StandIn
                 claimed.Add(gift.DeepClone());
                 gift["status"] = "CLAIMED";
             }
+            SaveState();
             return claimed;
         }
 

@@ -21,8 +21,16 @@ namespace StandIn
         /// <summary>The code an error carries when the server could not be reached.</summary>
         public const int NetworkError = 0;
 
+        private static readonly string DefaultDataPath = Path.Combine(AppContext.BaseDirectory, "Backend", "backend.json");
+
         /// <summary>The data file; a test may point it elsewhere (then call Reload or set it before the first request).</summary>
-        public static string DataPath = Path.Combine(AppContext.BaseDirectory, "Backend", "backend.json");
+        public static string DataPath = DefaultDataPath;
+
+        /// <summary>Where the server keeps its data once a request changed it (a code redeemed, a gift claimed), so a next start sees it: beside the game's saves.</summary>
+        private static string StatePath
+        {
+            get { return Path.Combine(Directory.GetCurrentDirectory(), "PersistentData", "backend-state.json"); }
+        }
 
         /// <summary>False: every request fails as a network error.</summary>
         public static bool Online = true;
@@ -67,12 +75,24 @@ namespace StandIn
         {
             get
             {
-                if (s_data == null || s_dataLoadedFrom != DataPath)
+                string source = DataPath == DefaultDataPath && File.Exists(StatePath) ? StatePath : DataPath;
+                if (s_data == null || s_dataLoadedFrom != source)
                 {
-                    s_dataLoadedFrom = DataPath;
-                    s_data = File.Exists(DataPath) ? JObject.Parse(File.ReadAllText(DataPath)) : new JObject();
+                    s_dataLoadedFrom = source;
+                    s_data = File.Exists(source) ? JObject.Parse(File.ReadAllText(source)) : new JObject();
                 }
                 return s_data;
+            }
+        }
+
+        /// <summary>Keeps the data as changed by a request, for the next start (the default data file only).</summary>
+        public static void SaveState()
+        {
+            if (DataPath == DefaultDataPath)
+            {
+                JObject data = Data;
+                Directory.CreateDirectory(Path.GetDirectoryName(StatePath));
+                File.WriteAllText(StatePath, data.ToString());
             }
         }
 
