@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>
 /// Buying gem packs from the store. A paid pack credits its gems; a pack bought for a CRM offer
-/// also grants the offer. A failed or cancelled purchase only frees the pending offer.
+/// also grants the offer. A failed or cancelled purchase frees the pending offer and says so.
 /// </summary>
 public class Billing
 {
@@ -51,6 +51,7 @@ public class Billing
             {
                 Debug.Log("[Billing] Purchase of " + pack.ProductID + " not made: " + receiptOrReason);
                 offerService?.SetPendingPurchaseOffer(null);
+                GuiManager.ShowModal_1Button(ScriptLocalization.Script.Dialog_Purchase_Fail_Title, ScriptLocalization.Script.Dialog_Purchase_Fail_Body);
                 return;
             }
             Currencies.Credit(CurrencyID.Premium, pack.NumberOfGems, EnumEconEarnType.PURCHASE);

@@ -267,6 +267,7 @@ public class Issue4_WorldMapTests
         hud.ModalTimedBundle.Event_BuyClicked();
         EngineLoop.RunUntilIdle();
         Assert.False(hud.ModalTimedBundle.gameObject.activeSelf);
+        Assert.Contains("\"" + ScriptLocalization.Script.Dialog_Purchase_Fail_Title + "\"", Host.Screen());
 
         var daily = PremiumCurrencyPackDefinition.Definitions.First(d => d.SubscriptionDays > 0);
         hud.ShowForPremiumCurrencySubscription(daily);
