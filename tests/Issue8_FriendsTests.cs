@@ -119,6 +119,29 @@ public class Issue8_FriendsTests
         Assert.False(svc.IsAuthenticated());
         Assert.Null(svc.GetMyUserModel());
         Assert.False(Ok((s, e) => svc.SetProfileInfo("x", "y", s, e)));
+
+        // The hub button (shown as in a camp) polls the game backend: once a backend request fails
+        // as a network error, its disabled icon shows and its collider turns off.
+        Host.Tap("InLevel_UIEventHandler", "ShowFriendHubPanel");
+        GameObject hubButton = UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>().FriendHubButton;
+        var hub = hubButton.GetComponent<Component_NGUI_FriendHubButton>();
+        hubButton.SetActive(true);
+        EngineLoop.RunFrames(35);
+        Assert.True(GGServices.GetGameBackendService().IsAvailable);
+        Assert.False(hub.FriendHubDisabledIcon.activeSelf);
+        try
+        {
+            GameBackendServer.Online = false;
+            Assert.NotNull(Wait<BrataRen.Framework.Services.GameBackend.GameBackendServiceException>(cb => GGServices.GetGameBackendService().Request("crm/claim_gifts", new JObject(), _ => cb(null), cb)));
+            Assert.False(GGServices.GetGameBackendService().IsAvailable);
+            EngineLoop.RunFrames(35);
+            Assert.True(hub.FriendHubDisabledIcon.activeSelf);
+            Assert.False(hubButton.GetComponent<BoxCollider>().enabled);
+        }
+        finally
+        {
+            GameBackendServer.Online = true;
+        }
     }
 
     [Fact]
@@ -219,6 +242,14 @@ public class Issue8_FriendsTests
         Sync(() => others[1].Client.RpcAsync(others[1].Session, "send_gift", "{\"user_id\":\"" + MyId + "\",\"gift_id\":\"Gift_Gems_1\"}"));
         List<GGGiftRequestModel> gifts = Inbox(svc).OfType<GGGiftRequestModel>().ToList();
         Assert.Equal(2, gifts.Count);
+        Host.Tap("InLevel_UIEventHandler", "ShowFriendHubPanel");
+        Host.Tap("Component_NGUI_FriendHub", "OnInboxTabClicked");
+        EngineLoop.RunFrames(5);
+        // The friend hub's inbox tab shows a row per gift, with the sender's camp, and the gift count.
+        string screen = Host.Screen();
+        Assert.Contains("PlayerName \"other-device-1 camp\"", screen);
+        Assert.Contains("PlayerName \"other-device-2 camp\"", screen);
+        Assert.Contains("GiftLeft \"2/10\"", screen);
         Assert.Equal(new List<string> { gifts[0].RequestKey }, Wait<List<string>>(cb => svc.RespondGiftRequest(gifts[0].RequestKey, 1, cb, () => cb(null))));
         Assert.Equal(new List<string> { gifts[1].RequestKey }, Wait<List<string>>(cb => svc.RespondGiftRequestBulk(new List<string> { gifts[1].RequestKey }, 2, cb, () => cb(null))));
         Assert.Empty(Inbox(svc));
