@@ -238,8 +238,8 @@ public class Issue8_FriendsTests
         Assert.Contains(Sync(() => others[2].Client.ListNotificationsAsync(others[2].Session, 100)).Notifications,
             n => n.SenderId == MyId && n.Content.Contains("Gift_Coins_1"));
         // The friend's side: the gift arrives as a notification; I receive two and claim one, decline one.
-        Sync(() => others[0].Client.RpcAsync(others[0].Session, "send_gift", "{\"user_id\":\"" + MyId + "\",\"gift_id\":\"Gift_Coins_1\"}"));
-        Sync(() => others[1].Client.RpcAsync(others[1].Session, "send_gift", "{\"user_id\":\"" + MyId + "\",\"gift_id\":\"Gift_Gems_1\"}"));
+        Sync(() => others[0].Client.RpcAsync(others[0].Session, "send_gift", "{\"user_id\":\"" + MyId + "\",\"gift_id\":\"Magic_Coin_1_Root\"}"));
+        Sync(() => others[1].Client.RpcAsync(others[1].Session, "send_gift", "{\"user_id\":\"" + MyId + "\",\"gift_id\":\"Life_Orb_1_Root\"}"));
         List<GGGiftRequestModel> gifts = Inbox(svc).OfType<GGGiftRequestModel>().ToList();
         Assert.Equal(2, gifts.Count);
         Host.Tap("InLevel_UIEventHandler", "ShowFriendHubPanel");
@@ -250,8 +250,12 @@ public class Issue8_FriendsTests
         Assert.Contains("PlayerName \"other-device-1 camp\"", screen);
         Assert.Contains("PlayerName \"other-device-2 camp\"", screen);
         Assert.Contains("GiftLeft \"2/10\"", screen);
-        Assert.Equal(new List<string> { gifts[0].RequestKey }, Wait<List<string>>(cb => svc.RespondGiftRequest(gifts[0].RequestKey, 1, cb, () => cb(null))));
-        Assert.Equal(new List<string> { gifts[1].RequestKey }, Wait<List<string>>(cb => svc.RespondGiftRequestBulk(new List<string> { gifts[1].RequestKey }, 2, cb, () => cb(null))));
+        // Claiming from the inbox: the first gift ever accepted is the friend dragon.
+        UnityEngine.Object.FindObjectsOfType<Component_NGUI_FriendScrollItem>().First(r => r.IsGift && r.Gift.GiftId == "Magic_Coin_1_Root").OnCollectGiftClicked(true);
+        EngineLoop.RunUntilIdle();
+        Assert.Contains(DrawnObject.GuidMap.Values, d => d.Definition.PrefabName == "Dragon_Friend_0");
+        GGGiftRequestModel left = Inbox(svc).OfType<GGGiftRequestModel>().Single();
+        Assert.Equal(new List<string> { left.RequestKey }, Wait<List<string>>(cb => svc.RespondGiftRequestBulk(new List<string> { left.RequestKey }, 2, cb, () => cb(null))));
         Assert.Empty(Inbox(svc));
     }
 
