@@ -31,6 +31,9 @@ public class Issue7_EventTests
         GameBackendServer.Online = true;
         GameBackendServer.ClockOffsetSeconds = 0;
         Host.Out = new StringWriter();
+        // The event save records are static in GGEventManager and a fresh install never loads
+        // them, so a new player in the same process starts from empty lists, as a new process would.
+        GGEventManager.OnLoad(new SaveData_PlayerData());
         Host.Boot();
     }
 
@@ -186,5 +189,78 @@ public class Issue7_EventTests
         Host.Run("pause");
         Restart();
         Assert.True(Events.HasPlayerEnteredCurrentCompetitionEvent());
+    }
+
+    private static void Spawn(string prefab, int count)
+    {
+        for (int i = 0; i < count; i++) DrawnObject.Create(prefab).Spawn();
+    }
+
+    // The backend answers a request with a network error, so the client marks it unavailable.
+    private static void GoOffline()
+    {
+        GameBackendServer.Online = false;
+        GGServices.GetTimerService().MarkRemoteTimeDirty();
+        GGServices.GetTimerService().UpdateRemoteTime();
+        EngineLoop.RunUntilIdle();
+    }
+
+    [Fact]
+    public void EventButton_Offline_ShowsOfflineMessage_OnceCampDragonPowerIsSeven()
+    {
+        BootWith(null);
+        try
+        {
+            // Playing the event marks it started; then the player goes home.
+            Host.Tap("WorldMap_UIEventHandler", "EventButtonClicked");
+            Host.Run("tap Component_NGUI_ModalLiveEvent OnPlayButtonClicked");
+            Assert.True(Events.HasEventBeenStarted(LevelId));
+            Host.Run("tap Game LoadLevel Level_Home");
+            EngineLoop.RunFrames(5);
+            Assert.True(Game.InHomeCampArea);
+            Assert.Equal(0, DrawnObject.GetCampDragonPower());
+
+            // 1+3 = 4 < 7: offline is not reported below camp power 7.
+            Spawn("Dragon_Grass_1_Root", 1);
+            Spawn("Dragon_Grass_2_Root", 1);
+            GoOffline();
+            Assert.False(GGServices.GetGameBackendService().IsAvailable);
+            Assert.Equal(4, DrawnObject.GetCampDragonPower());
+            Assert.False(Events.ShouldShowEventButtonOffline());
+
+            Spawn("Dragon_Grass_2_Root", 1);
+            Assert.Equal(7, DrawnObject.GetCampDragonPower());
+            Assert.True(Events.ShouldShowEventButtonOffline());
+            Host.Tap("InLevel_UIEventHandler", "EventButtonClicked");
+            string screen = Host.Screen();
+            Assert.Contains("\"You are offline. Connect to the internet to play the event.\"", screen);
+        }
+        finally
+        {
+            GameBackendServer.Online = true;
+        }
+    }
+
+    [Fact]
+    public void HomeCamp_ShowsUpSellAndDoublePopups_ForFinishedEventWithFourTiers()
+    {
+        BootWith(null);
+        SaveData_Event save = Events.GetEventSaveDataForCurrentEvent();
+        save.m_timeOfEventEnd = Now - 10;
+        save.m_eventProgress = 120;
+        // On the world map nothing checks for them.
+        EngineLoop.RunFrames(90);
+        Assert.False(save.m_hasUserSeenEventUpSellPopup || save.m_hasUserSeenDoubleOffer);
+        Host.Run("tap Game LoadLevel Level_Home");
+        EngineLoop.RunFrames(5);
+        Assert.True(Game.InHomeCampArea);
+
+        // The camp's once-a-second check shows the up-sell (event over) popup and the double popup.
+        EngineLoop.RunFrames(90);
+        string screen = Host.Screen();
+        Assert.True(save.m_hasUserSeenEventUpSellPopup);
+        Assert.True(save.m_hasUserSeenDoubleOffer);
+        Assert.Contains("tiersLabel \"4/5\"", screen);
+        Assert.Contains("rewardsLabel \"Your rewards:\\nBaby Fairy Dragon\\nYoung Fairy Dragon\\nAdult Fairy Dragon\\nAdult Grass Dragon\"", screen);
     }
 }
