@@ -50,6 +50,8 @@ public static class Host
         WorldMap_UIEventHandler map = UnityEngine.Object.FindObjectOfType<WorldMap_UIEventHandler>();
         if (name.StartsWith("Scene_WorldMap") && map != null)
         {
+            // The dialog starts closed; its transition opens it.
+            map.SettingsDialogTransitioner.gameObject.SetActive(false);
             map.SettingsDialogTransitioner.gameObject.AddComponent<Modal_Settings>();
         }
     }
