@@ -44,9 +44,20 @@ public static class Host
         Out.WriteLine("state: " + Game.GameState);
     }
 
-    /// <summary>What a scene's objects hold beyond their own fields: the world map's settings dialog sits on its transition's object.</summary>
+    /// <summary>
+    /// What a scene's objects hold beyond their own fields: the world map's settings dialog sits on
+    /// its transition's object; the level's dragon book has its transition on its own object.
+    /// </summary>
     private static void ComposeScene(string name)
     {
+        InLevel_UIEventHandler level = UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>();
+        if (name == "Scene_Level" && level != null)
+        {
+            BrataRen.MergeDragons.DragonBook.DragonBookView book = level.dragonBookView;
+            book.transition = book.gameObject.AddComponent<Component_NGUI_UITransition>();
+            book.gameObject.SetActive(false);
+        }
+
         WorldMap_UIEventHandler map = UnityEngine.Object.FindObjectOfType<WorldMap_UIEventHandler>();
         if (name.StartsWith("Scene_WorldMap") && map != null)
         {

@@ -18,20 +18,11 @@ public class Issue6_DragonsTests
     private static T Field<T>(object o, string name) =>
         (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
 
-    // Boots as the player does and opens the home camp. The dragon book's transition is on the
-    // book's own object, as in the real prefab (a placeholder would put it on a child).
+    // Boots as the player does and opens the home camp.
     private static InLevel_UIEventHandler Camp()
     {
         Host.Out = new StringWriter();
         Host.Boot();
-        EngineLoop.SceneLoaded += name =>
-        {
-            var ui = UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>();
-            if (name != "Scene_Level" || ui == null) return;
-            DragonBookView v = ui.dragonBookView;
-            v.transition = v.gameObject.AddComponent<Component_NGUI_UITransition>();
-            v.gameObject.SetActive(false);
-        };
         Host.Run("tap Game LoadLevel Level_Home");
         return UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>();
     }
