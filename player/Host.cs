@@ -145,7 +145,17 @@ public static class Host
             values[i] = i < args.Length ? Convert(args[i], parameters[i].ParameterType) : parameters[i].DefaultValue;
         }
 
-        object result = method.Invoke(target, values);
+        object result;
+        try
+        {
+            result = method.Invoke(target, values);
+        }
+        catch (TargetInvocationException e)
+        {
+            // As in Unity, an exception in a button's handler is logged and the game goes on.
+            Debug.LogException(e.InnerException);
+            return null;
+        }
         if (method.ReturnType != typeof(void))
         {
             Out.WriteLine("=> " + result);
