@@ -8,13 +8,9 @@ using BrataRen.MergeDragons;
 using BrataRen.MergeDragons.BrataRen.Game.EggBank;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
 public class Issue6_DragonsTests
 {
-    private readonly ITestOutputHelper log;
-    public Issue6_DragonsTests(ITestOutputHelper log) { this.log = log; }
-
     private static T Field<T>(object o, string name) =>
         (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
 
@@ -49,7 +45,6 @@ public class Issue6_DragonsTests
         Assert.True(Open(view));
         var tabs = view.GetTabs();
         Assert.Equal(GameData.breeds.Length, tabs.Length);
-        log.WriteLine(string.Join(",", tabs.Select(t => t.id + ":" + t.state + ":" + Badge(t))));
         Assert.Contains("\"Discoveries: 2\"", Host.Screen());
         Assert.Equal(DragonBookTabView.State.Focused, tabs[0].state);
         Assert.False(Badge(tabs[0]));
@@ -65,7 +60,6 @@ public class Issue6_DragonsTests
         EngineLoop.Reset();
         ui = Camp();
         Host.Run("tap InLevel_UIEventHandler ShowDragonBook");
-        log.WriteLine(string.Join(",", ui.dragonBookView.GetTabs().Select(t => t.id + ":" + t.state + ":" + Badge(t))));
         Assert.False(Badge(ui.dragonBookView.GetTab(seenId)));
         Assert.True(Badge(ui.dragonBookView.GetTab(unseenId)));
     }
@@ -165,7 +159,6 @@ public class Issue6_DragonsTests
         string[] eggs = { (string)GGEggBankManager.GetEggAt(0), (string)GGEggBankManager.GetEggAt(1) };
         Currencies.CurrencyAmounts[CurrencyID.Premium] = gems;
         Host.Run("tap InLevel_UIEventHandler ShowEggBank");
-        log.WriteLine(Host.Screen());
         Assert.True(Open(bank.Transition));
         Assert.Equal(6, bank.ProgressBarList.Data.Count);
         Assert.Equal(new object[] { true, true, false, false, false, false }, bank.ProgressBarList.Data);
@@ -175,7 +168,6 @@ public class Issue6_DragonsTests
         Assert.Contains("\"40 Premium\"", Host.Screen());
         Host.Tap("Component_NGUI_ModalDialog2ButtonPlain", "MainButtonPressed");
         EngineLoop.RunUntilIdle();
-        log.WriteLine(Host.Screen());
         // The dropped egg bank is what the camera follows (Globals.SwoopDropToFreeMetaCell_OrShoveIntoOrb
         // does not put it on the board yet).
         DrawnObject dropped = CameraManager.Instance.FollowTarget;
