@@ -6,7 +6,7 @@ using UnityEngine;
 /// yes, or from the HUD's rate button): rate now, remind me later, or never. The answers go to
 /// UniRate, which keeps them.
 /// </summary>
-public class Component_NGUI_ModalRateApp : MonoBehaviour
+public class Component_NGUI_ModalRateApp : WorldMapModal
 {
     public UILabel m_header;
     public UILabel m_body;
@@ -14,7 +14,6 @@ public class Component_NGUI_ModalRateApp : MonoBehaviour
     public UILabel m_remindButtonLabel;
     public UILabel m_neverButtonLabel;
 
-    private bool m_showing;
 
     public void Show()
     {
@@ -23,13 +22,7 @@ public class Component_NGUI_ModalRateApp : MonoBehaviour
         m_rateNowButtonLabel.text = ScriptLocalization.Dialogs.Rate_Button_RateNow;
         m_remindButtonLabel.text = ScriptLocalization.Dialogs.Rate_Button_Remind;
         m_neverButtonLabel.text = ScriptLocalization.Dialogs.Rate_Button_Never;
-        // Counted once while open, so the rate prompt waits (Game resets the count on a scene change).
-        if (!m_showing)
-        {
-            m_showing = true;
-            Game.NumModalsShowingOnWorldMap++;
-        }
-        gameObject.SetActive(true);
+        Open();
     }
 
     public void Event_RateNowClicked()
@@ -51,14 +44,9 @@ public class Component_NGUI_ModalRateApp : MonoBehaviour
         Close();
     }
 
-    private void Close()
+    private new void Close()
     {
-        if (m_showing)
-        {
-            m_showing = false;
-            Game.NumModalsShowingOnWorldMap--;
-        }
-        gameObject.SetActive(false);
+        base.Close();
         WorldMap_UIEventHandler.Instance.UpdateRateButtonState();
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 /// A new game on this device, and the cloud holds a save from another: retrieve it (it replaces
 /// the local one and the game reloads) or keep the current one (it replaces the cloud's).
 /// </summary>
-public class Modal_CloudSaveFound : MonoBehaviour
+public class Modal_CloudSaveFound : WorldMapModal
 {
     public UILabel m_header;
     public UILabel m_subHeader;
@@ -16,7 +16,6 @@ public class Modal_CloudSaveFound : MonoBehaviour
 
     private GGCloudSaveMismatch m_mismatch;
 
-    private bool m_showing;
 
     public void Show(GGCloudSaveMismatch mismatch)
     {
@@ -26,13 +25,7 @@ public class Modal_CloudSaveFound : MonoBehaviour
         m_cloudSaveInfo.text = ScriptLocalization.Script.CloudSave_SaveFound_When + " " + mismatch.CloudSavedAtUtc.ToString("yyyy-MM-dd HH:mm") + " UTC\n" + mismatch.CloudDescription;
         m_retrieveButtonLabel.text = ScriptLocalization.Dialogs.CloudSave_SaveFound_YesRetrieve;
         m_keepCurrentButtonLabel.text = ScriptLocalization.Dialogs.CloudSave_SaveFound_NoKeepCurrent;
-        // Counted once while open, so the rate prompt waits (Game resets the count on a scene change).
-        if (!m_showing)
-        {
-            m_showing = true;
-            Game.NumModalsShowingOnWorldMap++;
-        }
-        gameObject.SetActive(true);
+        Open();
     }
 
     public void Event_RetrieveClicked()
@@ -45,15 +38,5 @@ public class Modal_CloudSaveFound : MonoBehaviour
     {
         Close();
         m_mismatch.KeepLocalSave();
-    }
-
-    private void Close()
-    {
-        if (m_showing)
-        {
-            m_showing = false;
-            Game.NumModalsShowingOnWorldMap--;
-        }
-        gameObject.SetActive(false);
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 /// This device has progress, and the cloud holds a save from another: upload this one over the
 /// cloud's (after a confirmation), or keep it only here (neither save changes).
 /// </summary>
-public class Modal_CloudSaveUploadChoice : MonoBehaviour
+public class Modal_CloudSaveUploadChoice : WorldMapModal
 {
     public UILabel m_header;
     public UILabel m_subHeader;
@@ -17,7 +17,6 @@ public class Modal_CloudSaveUploadChoice : MonoBehaviour
 
     private GGCloudSaveMismatch m_mismatch;
 
-    private bool m_showing;
 
     public void Show(GGCloudSaveMismatch mismatch)
     {
@@ -28,13 +27,7 @@ public class Modal_CloudSaveUploadChoice : MonoBehaviour
         m_uploadButtonLabel.text = ScriptLocalization.Dialogs.CloudSave_Upload_UploadButton;
         m_keepLocalDetails.text = ScriptLocalization.Dialogs.CloudSave_Upload_KeepLocalDetails;
         m_keepLocalButtonLabel.text = ScriptLocalization.Dialogs.CloudSave_Upload_KeepLocalButton;
-        // Counted once while open, so the rate prompt waits (Game resets the count on a scene change).
-        if (!m_showing)
-        {
-            m_showing = true;
-            Game.NumModalsShowingOnWorldMap++;
-        }
-        gameObject.SetActive(true);
+        Open();
     }
 
     public void Event_UploadClicked()
@@ -48,15 +41,5 @@ public class Modal_CloudSaveUploadChoice : MonoBehaviour
     public void Event_KeepLocalClicked()
     {
         Close();
-    }
-
-    private void Close()
-    {
-        if (m_showing)
-        {
-            m_showing = false;
-            Game.NumModalsShowingOnWorldMap--;
-        }
-        gameObject.SetActive(false);
     }
 }
