@@ -37,16 +37,11 @@ namespace BrataRen.MergeDragons.BrataRen.Friends
         /// <summary>The JSON shapes that the game's server functions and user metadata use.</summary>
         public static class Payload
         {
+            /// <summary>A user's metadata on the server: the stats, and the tag.</summary>
             [Serializable]
-            public class UserMetadata
+            public class UserMetadata : Stats
             {
                 public string tag;
-                public int dragon_power;
-                public int dragons_discovered;
-                public int score;
-                public int stars;
-                public string best_level;
-                public string servogram_id;
             }
 
             public class User
@@ -57,6 +52,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends
                 public UserMetadata metadata = new UserMetadata();
             }
 
+            [Serializable]
             public class Stats
             {
                 public int dragon_power;
