@@ -414,6 +414,7 @@ public class InLevel_UIEventHandler : Singleton<InLevel_UIEventHandler> {
 
     if (isHomeArea) {
       StartCoroutine(CheckEventPopups());
+      Singleton<BrataRen.MergeDragons.GGEventManager>.Instance.ShowFinishedCompetitionEvent();
     }
     
     if (isCurrentLevelAnEvent) {
@@ -769,6 +770,7 @@ PrefabDB.GetPrefabAsync<GameObject>(eventAtlasName, atlasObj =>
   }
 
   public void ShowChallengeEventOverPopup(string leaderboardId, string eventData, Action onSuccess) {
+    CompetitionOverModal.Show(leaderboardId, onSuccess);
   }
 
 

@@ -114,7 +114,8 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
         UpdateRewardedVideoButton();
 
         // The half-second wait before any event popup appears lets the scene finish appearing. A
-        // teaser takes priority over a promo, so at most one is shown.
+        // teaser takes priority over a promo, and both over a finished competition's results, so at
+        // most one is shown.
         yield return new WaitForSeconds(0.5f);
 
         if (Singleton<GGEventManager>.Instance.ShouldShowEventTeaser())
@@ -124,6 +125,10 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
         else if (Singleton<GGEventManager>.Instance.ShouldShowEventPromo())
         {
             ShowEventPopup(Singleton<GGEventManager>.Instance.GetCurrentEvent());
+        }
+        else
+        {
+            Singleton<GGEventManager>.Instance.ShowFinishedCompetitionEvent();
         }
         
     }
@@ -431,6 +436,7 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
 
     public void ShowChallengeEventOverPopup(string leaderboardId, string eventData, System.Action onSuccess)
     {
+        CompetitionOverModal.Show(leaderboardId, onSuccess);
     }
 
     public void SkipToLastLevelButtonClicked()

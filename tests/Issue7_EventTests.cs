@@ -191,6 +191,45 @@ public class Issue7_EventTests
         Assert.True(Events.HasPlayerEnteredCurrentCompetitionEvent());
     }
 
+    // Writes a score to the competition's leaderboard on the Nakama stand-in as that device's user.
+    private static void PostScore(string device, long score)
+    {
+        var client = new Nakama.Client("http", "127.0.0.1", BrataRen.MergeDragons.BrataRen.Friends.GGNakamaSession.LoadSettings().port, "defaultkey");
+        System.Threading.Tasks.Task.Run(async () =>
+            await client.WriteLeaderboardRecordAsync(await client.AuthenticateDeviceAsync(device), "lb_fairy_1", score)).GetAwaiter().GetResult();
+    }
+
+    [Fact]
+    public void Competition_Over_ShowsLeaderboardAndPlace_UntilCollected()
+    {
+        BootWith(data => FirstEvent(data)["customData"] = new JObject
+        {
+            ["event_type"] = "challenge_level", ["level_id"] = "Level_Challenge_1", ["leaderboard_key"] = "lb_fairy_1"
+        });
+        SaveData_Event_Challenge save = GGEventManager.GetEventSaveDataById_Challenge("lb_fairy_1");
+        // Not entered: an ended competition shows no results.
+        save.m_timeOfEventEnd = Now - 1;
+        Host.Run("tap Game LoadLevel Level_Home");
+        Assert.DoesNotContain("CompetitionOverModal", Host.Screen());
+
+        save.m_hasPlayerEnteredEvent = true;
+        PostScore("other-device-1", 1200);
+        PostScore(SystemInfo.deviceUniqueIdentifier, 900);
+        PostScore("other-device-2", 700);
+        Host.Run("tap Game LoadLevel Level_Home");
+        string screen = Host.Screen();
+        Assert.Contains("titleLabel \"Competition Over\"", screen);
+        Assert.Contains("placeLabel \"You placed 2nd!\"", screen);
+        Assert.Matches(@"Final Results\\n1\. \w+ 1200\\n2\. \w+ 900\\n3\. \w+ 700", screen);
+
+        Host.Run("tap Component_NGUI_ModalCompetitionOver OnCollectButtonClicked");
+        Assert.True(save.m_hasPlayerReceivedFinalReward);
+        Host.Run("pause");
+        Restart();
+        Host.Run("tap Game LoadLevel Level_Home");
+        Assert.DoesNotContain("CompetitionOverModal", Host.Screen());
+    }
+
     private static void Spawn(string prefab, int count)
     {
         for (int i = 0; i < count; i++) DrawnObject.Create(prefab).Spawn();

@@ -1,7 +1,8 @@
 // Stand-in for the Nakama server that the game's friend service talks to through the real
 // NakamaClient package: an HttpListener on 127.0.0.1 answering only the REST routes that the
 // client sends for the calls the game makes (device authentication, account get/update, users,
-// friends list/add/delete/block, notifications list/delete, the game's RPCs, Facebook link).
+// friends list/add/delete/block, notifications list/delete, the game's RPCs, Facebook link,
+// leaderboard write/list).
 // Users, friends (Nakama's states: 0 friend, 1 invite sent, 2 invite received, 3 blocked),
 // notifications and metadata are kept in memory; Start begins with an empty server.
 // JSON as Nakama's gateway writes it: snake_case names, int64 values as strings, empty values left out.
@@ -83,6 +84,7 @@ namespace StandIn
                 s_users.Clear();
                 s_edges.Clear();
                 s_notifications.Clear();
+                s_leaderboards.Clear();
                 s_random = new Random(1);
                 s_idCounter = 0;
             }
@@ -232,6 +234,13 @@ namespace StandIn
                 // The client sends the payload as one JSON string (no payload: a GET).
                 string payload = string.IsNullOrWhiteSpace(body) ? null : JToken.Parse(body).Type == JTokenType.String ? (string)JToken.Parse(body) : body;
                 return new JObject { ["id"] = id, ["payload"] = Rpc(me, id, payload) };
+            }
+            if (path.StartsWith("/v2/leaderboard/") && (method == "POST" || method == "GET"))
+            {
+                string id = Uri.UnescapeDataString(path.Substring("/v2/leaderboard/".Length));
+                int limit;
+                return method == "POST" ? WriteLeaderboardRecord(me, id, json)
+                    : ListLeaderboardRecords(id, Values(request, "owner_ids"), int.TryParse(request.QueryString["limit"], out limit) ? limit : 10);
             }
             throw new ApiError(404, 5, "Not Found");
         }

@@ -41,6 +41,24 @@ namespace BrataRen.MergeDragons
         }
 
         /// <summary>
+        /// Shows the event-over popup of the first competition the player entered that has ended and
+        /// whose final results were not collected yet; collecting them marks it, so it shows once.
+        /// </summary>
+        public void ShowFinishedCompetitionEvent()
+        {
+            long now = GGEventDefinition.GetServerTimeNowSeconds();
+            SaveData_Event_Challenge finished = userEventData_Challenge.FirstOrDefault(c => c.m_hasPlayerEnteredEvent && !c.m_hasPlayerReceivedFinalReward && now >= c.m_timeOfEventEnd);
+            if (finished != null)
+            {
+                ShowChallengeEventOverPopupById(finished.m_leaderboardKey, finished.m_rawJson, () =>
+                {
+                    finished.m_hasPlayerReceivedFinalReward = true;
+                    GGSaveLoad.SavePlayerData(SaveData_PlayerData.GetSaveDataObject());
+                });
+            }
+        }
+
+        /// <summary>
         /// Must run before Init; otherwise the event lookups below search the empty defaults and
         /// create duplicate save entries for events the player already has.
         /// </summary>

@@ -27,6 +27,7 @@ namespace BrataRen.MergeDragons
         private static CRMOfferService s_crmOfferService;
         private static CRMUserSegmentationService s_crmUserSegmentationService;
         private static FacebookAdapter s_facebookAdapter;
+        private static GGNakamaSession s_nakamaSession;
 
         /// <summary>
         /// Makes the services (anew on every call), reads the persisted A/B test values into the
@@ -49,7 +50,8 @@ namespace BrataRen.MergeDragons
             locator.Register(new TimerService(db, backend));
             locator.Register(new ABTestService(backend, user, GGABTestUtils.PersistAndLoadToContextABTestConfigOnRegisterSuccess));
             locator.Register(new AssetBundleService());
-            locator.Register(new GGNakamaFriendService(new GGNakamaSession()));
+            s_nakamaSession = new GGNakamaSession();
+            locator.Register(new GGNakamaFriendService(s_nakamaSession));
 
             s_crmService = new CRMService();
             s_crmOfferService = new CRMOfferService();
@@ -93,6 +95,11 @@ namespace BrataRen.MergeDragons
         public static ISocialModuleFriendService GetFriendService()
         {
             return ServiceLocator.Instance.GetService<ISocialModuleFriendService>();
+        }
+
+        public static GGNakamaSession GetNakamaSession()
+        {
+            return s_nakamaSession;
         }
 
         public static FacebookAdapter GetFacebookAdapter()

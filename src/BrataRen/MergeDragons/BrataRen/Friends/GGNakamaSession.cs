@@ -65,6 +65,20 @@ namespace BrataRen.MergeDragons.BrataRen.Friends
             account = await client.GetAccountAsync(session);
         }
 
+        /// <summary>A leaderboard's top records with this player's own among OwnerRecords; null when it cannot be read.</summary>
+        public async Task<IApiLeaderboardRecordList> GetLeaderboard(string leaderboardId, int limit)
+        {
+            try
+            {
+                return await Authenticate() ? await client.ListLeaderboardRecordsAsync(session, leaderboardId, new[] { session.UserId }, null, limit) : null;
+            }
+            catch (Exception e)
+            {
+                Debug.LogWarning("[Nakama] leaderboard " + leaderboardId + " failed: " + e.Message);
+                return null;
+            }
+        }
+
         public void Invalidate()
         {
             session = null;
