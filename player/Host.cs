@@ -56,6 +56,18 @@ public static class Host
             BrataRen.MergeDragons.DragonBook.DragonBookView book = level.dragonBookView;
             book.transition = book.gameObject.AddComponent<Component_NGUI_UITransition>();
             book.gameObject.SetActive(false);
+
+            // The HUD's three goal slots: an empty and a full button each, and a progress pop-up.
+            level.GoalButtons_Empty = new GameObject[3];
+            level.GoalButtons_Full = new GameObject[3];
+            level.GoalProgressPopups = new Component_NGUI_GoalProgressPopup[3];
+            for (int i = 0; i < 3; i++)
+            {
+                level.GoalButtons_Empty[i] = Child(level.transform, "GoalButton_Empty_" + (i + 1));
+                level.GoalButtons_Full[i] = Child(level.transform, "GoalButton_Full_" + (i + 1));
+                level.GoalButtons_Full[i].SetActive(false);
+                level.GoalProgressPopups[i] = Child(level.transform, "GoalProgressPopup_" + (i + 1)).AddComponent<Component_NGUI_GoalProgressPopup>();
+            }
         }
 
         WorldMap_UIEventHandler map = UnityEngine.Object.FindObjectOfType<WorldMap_UIEventHandler>();
@@ -65,6 +77,13 @@ public static class Host
             map.SettingsDialogTransitioner.gameObject.SetActive(false);
             map.SettingsDialogTransitioner.gameObject.AddComponent<Modal_Settings>();
         }
+    }
+
+    private static GameObject Child(Transform parent, string name)
+    {
+        var child = new GameObject(name);
+        child.transform.SetParent(parent);
+        return child;
     }
 
     /// <summary>Carries out one typed command; false once the game has quit.</summary>
