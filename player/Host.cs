@@ -30,6 +30,7 @@ public static class Host
         EngineLoop.SceneContents["Scene_Camp"] = new[] { typeof(GGCamp) };
         EngineLoop.SceneLoaded += name => Out.WriteLine("scene: " + name);
         EngineLoop.SceneLoaded += ComposeScene;
+        EngineLoop.PrefabLoaded += ComposePrefab;
 
         foreach (Type type in EngineLoop.SceneContents["Scene__GameLoader"])
         {
@@ -45,17 +46,21 @@ public static class Host
     }
 
     /// <summary>
-    /// What a scene's objects hold beyond their own fields: the world map's settings dialog sits on
-    /// its transition's object; the level's dragon book has its transition on its own object.
+    /// What a scene's objects hold beyond their own fields, set before the first of them wakes.
+    /// Each dialog has its transition on its own object and starts closed.
     /// </summary>
     private static void ComposeScene(string name)
     {
-        InLevel_UIEventHandler level = UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>();
+        InLevel_UIEventHandler level = Live<InLevel_UIEventHandler>().FirstOrDefault();
         if (name == "Scene_Level" && level != null)
         {
-            BrataRen.MergeDragons.DragonBook.DragonBookView book = level.dragonBookView;
-            book.transition = book.gameObject.AddComponent<Component_NGUI_UITransition>();
-            book.gameObject.SetActive(false);
+            level.gameObject.AddComponent<Component_ObjectInfoBar>();
+
+            // The book shows its tabs and items.
+            foreach (string container in new[] { "tabContainer", "contentContainer" })
+            {
+                ((GameObject)typeof(BrataRen.MergeDragons.DragonBook.DragonBookView).GetField(container, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(level.dragonBookView)).SetActive(true);
+            }
 
             // The HUD's three goal slots: an empty and a full button each, and a progress pop-up.
             level.GoalButtons_Empty = new GameObject[3];
@@ -66,17 +71,90 @@ public static class Host
                 level.GoalButtons_Empty[i] = Child(level.transform, "GoalButton_Empty_" + (i + 1));
                 level.GoalButtons_Full[i] = Child(level.transform, "GoalButton_Full_" + (i + 1));
                 level.GoalButtons_Full[i].SetActive(false);
-                level.GoalProgressPopups[i] = Child(level.transform, "GoalProgressPopup_" + (i + 1)).AddComponent<Component_NGUI_GoalProgressPopup>();
+                GameObject popup = Child(level.transform, "GoalProgressPopup_" + (i + 1));
+                popup.AddComponent<UIWidget>();
+                level.GoalProgressPopups[i] = popup.AddComponent<Component_NGUI_GoalProgressPopup>();
             }
+
+            // The friend hub and its tabs open from the hub button, which carries the request pip.
+            level.FriendHub.gameObject.SetActive(false);
+            level.FriendHub.FriendsTab.gameObject.SetActive(false);
+            level.FriendHub.InboxTab.gameObject.SetActive(false);
+            level.FriendHub.FindFriendsTab.gameObject.SetActive(false);
+            level.FriendHubButton.AddComponent<Component_NGUI_FriendHubButton>();
+            level.FriendHubButton.AddComponent<Component_NGUI_FriendRequestCountPip>();
+
+            // The name fields show what is typed on the dialogs' name labels.
+            Join(ref level.ModalSetDragonName.m_input.label, level.ModalSetDragonName.m_nameInputText);
+            Join(ref level.firstDragonPopup.m_input.label, level.firstDragonPopup.m_nameInputText);
+
+            Child(level.Modal_DecisionEgg.transform, "Choices").AddComponent<BrataRen.MergeDragons.BrataRen.Game.EggBank.GGDecisionEggChoices>();
+
+            GameObject cloudLock = level.CloudDungeon_LockInfoPanel_Transitioner.gameObject;
+            cloudLock.AddComponent<Modal_MysticCloudLock>();
+            cloudLock.SetActive(false);
+            ComposeDialogs(level);
         }
 
-        WorldMap_UIEventHandler map = UnityEngine.Object.FindObjectOfType<WorldMap_UIEventHandler>();
+        WorldMap_UIEventHandler map = Live<WorldMap_UIEventHandler>().FirstOrDefault();
         if (name.StartsWith("Scene_WorldMap") && map != null)
         {
-            // The dialog starts closed; its transition opens it.
-            map.SettingsDialogTransitioner.gameObject.SetActive(false);
-            map.SettingsDialogTransitioner.gameObject.AddComponent<Modal_Settings>();
+            // The settings dialog holds the language list and the no-purchase entry with its gate.
+            GameObject settings = map.SettingsDialogTransitioner.gameObject;
+            settings.SetActive(false);
+            Modal_Settings settingsModal = settings.AddComponent<Modal_Settings>();
+            Modal_LanguageSelector languages = Child(settings.transform, "LanguageSelector").AddComponent<Modal_LanguageSelector>();
+            languages.gameObject.AddComponent<UIScrollView>();
+            Join(ref languages.m_settingsModal, settingsModal);
+            Modal_NoPurchaseModeEntry entry = Child(settings.transform, "NoPurchaseModeEntry").AddComponent<Modal_NoPurchaseModeEntry>();
+            Modal_NoPurchaseModeToggle toggle = Child(settings.transform, "NoPurchaseModeToggle").AddComponent<Modal_NoPurchaseModeToggle>();
+            ComposeDialogs(map);
+            Join(ref entry.m_noPurchaseModeToggleTransitioner, toggle.m_transitioner);
         }
+    }
+
+    private static readonly string[] s_ownTransitions = { "transition", "Transition", "transitioner", "Transitioner", "m_transitioner", "m_uiTransitioner" };
+
+    /// <summary>A dialog's own transition is on the dialog's object, which starts closed.</summary>
+    private static void ComposeDialogs(Component root)
+    {
+        foreach (MonoBehaviour dialog in root.GetComponentsInChildren<MonoBehaviour>(true))
+        {
+            foreach (string fieldName in s_ownTransitions)
+            {
+                FieldInfo field = dialog.GetType().GetField(fieldName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null && field.GetValue(dialog) is Component_NGUI_UITransition transition && transition.transform.parent == dialog.transform && transition.name == fieldName)
+                {
+                    UnityEngine.Object.DestroyImmediate(transition.gameObject);
+                    field.SetValue(dialog, dialog.GetComponents<Component_NGUI_UITransition>().FirstOrDefault() ?? dialog.gameObject.AddComponent<Component_NGUI_UITransition>());
+                    dialog.gameObject.SetActive(false);
+                }
+            }
+        }
+    }
+
+    /// <summary>What a prefab holds beyond its fields: a dialog shows and hides its whole object, and closes on a tap outside it.</summary>
+    private static void ComposePrefab(GameObject prefab)
+    {
+        Component_NGUI_ModalDialog1ButtonPlain dialog = prefab.GetComponents<Component_NGUI_ModalDialog1ButtonPlain>().FirstOrDefault();
+        if (dialog != null)
+        {
+            Join(ref dialog.m_uiTransitioner, prefab.AddComponent<Component_NGUI_UITransition>());
+            prefab.AddComponent<GCore.UI.Component_NGUI_CloseWithExternalTap>();
+        }
+    }
+
+    /// <summary>The live components of that type, on active objects first, then on inactive ones.</summary>
+    private static IEnumerable<T> Live<T>()
+    {
+        return EngineLoop.AllGameObjects.OrderBy(g => !g.activeInHierarchy).SelectMany(g => g.GetComponents<T>());
+    }
+
+    /// <summary>Puts an object of the scene in a field in place of its blank placeholder.</summary>
+    private static void Join<T>(ref T field, T value) where T : Component
+    {
+        UnityEngine.Object.DestroyImmediate(field.gameObject);
+        field = value;
     }
 
     private static GameObject Child(Transform parent, string name)
@@ -95,17 +173,22 @@ public static class Host
             return true;
         }
 
+        object value;
         switch (words[0])
         {
-            case "tap":
+            case "tap" when words.Length >= 3:
                 Tap(words[1], words[2], words.Skip(3).ToArray());
                 EngineLoop.RunUntilIdle();
                 break;
-            case "frames":
-                EngineLoop.RunFrames(int.Parse(words[1], CultureInfo.InvariantCulture));
+            case "type" when words.Length >= 2:
+                TypeInto(words[1], words.Length > 2 ? line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries)[2] : "");
+                EngineLoop.RunUntilIdle();
                 break;
-            case "key":
-                EngineLoop.PressKey((KeyCode)Enum.Parse(typeof(KeyCode), words[1]));
+            case "frames" when words.Length >= 2 && Read(words[1], typeof(int), out value):
+                EngineLoop.RunFrames((int)value);
+                break;
+            case "key" when words.Length >= 2 && Read(words[1], typeof(KeyCode), out value):
+                EngineLoop.PressKey((KeyCode)value);
                 EngineLoop.RunFrames(2);
                 break;
             case "screen":
@@ -122,6 +205,12 @@ public static class Host
             case "quit":
                 EngineLoop.ApplicationQuit();
                 return false;
+            case "tap":
+            case "type":
+            case "frames":
+            case "key":
+                Out.WriteLine("missing or unreadable argument: " + line.Trim());
+                break;
             default:
                 Out.WriteLine("unknown command: " + words[0]);
                 break;
@@ -129,9 +218,14 @@ public static class Host
         return true;
     }
 
-    /// <summary>Calls a method on the live component of that type, as an NGUI button's On Click does.</summary>
+    /// <summary>
+    /// Calls a method on the live component of that type, as an NGUI button's On Click does:
+    /// "Type@object" picks the one on the object of that name, as the screen prints it.
+    /// </summary>
     public static object Tap(string typeName, string methodName, params string[] args)
     {
+        string objectName = typeName.Contains('@') ? typeName.Substring(typeName.IndexOf('@') + 1) : null;
+        typeName = objectName == null ? typeName : typeName.Substring(0, typeName.IndexOf('@'));
         Type type = typeof(Game).Assembly.GetTypes().FirstOrDefault(t => t.Name == typeName || t.FullName == typeName);
         if (type == null)
         {
@@ -150,10 +244,22 @@ public static class Host
         object target = null;
         if (!method.IsStatic)
         {
-            target = UnityEngine.Object.FindObjectOfType(type);
-            if (target == null && typeof(Component).IsAssignableFrom(type))
+            if (objectName != null)
             {
-                target = new GameObject(type.Name).AddComponent(type);
+                target = Named(objectName)?.GetComponents<Component>().FirstOrDefault(type.IsInstanceOfType);
+                if (target == null)
+                {
+                    Out.WriteLine("no " + typeName + " on an object named " + objectName);
+                    return null;
+                }
+            }
+            else
+            {
+                target = Live<Component>().FirstOrDefault(type.IsInstanceOfType);
+                if (target == null && typeof(Component).IsAssignableFrom(type))
+                {
+                    target = new GameObject(type.Name).AddComponent(type);
+                }
             }
         }
 
@@ -161,7 +267,11 @@ public static class Host
         object[] values = new object[parameters.Length];
         for (int i = 0; i < parameters.Length; i++)
         {
-            values[i] = i < args.Length ? Convert(args[i], parameters[i].ParameterType) : parameters[i].DefaultValue;
+            values[i] = parameters[i].DefaultValue;
+            if (i < args.Length && !Read(args[i], parameters[i].ParameterType, out values[i]))
+            {
+                return null;
+            }
         }
 
         object result;
@@ -182,46 +292,108 @@ public static class Host
         return result;
     }
 
-    private static object Convert(string text, Type type)
+    /// <summary>Types a text into the input field on the object of that name, as a keyboard does.</summary>
+    public static void TypeInto(string objectName, string text)
     {
-        if (type.IsEnum)
+        UIInput input = Named(objectName)?.GetComponents<UIInput>().FirstOrDefault();
+        if (input == null)
         {
-            return Enum.Parse(type, text, true);
+            Out.WriteLine("no input field named " + objectName);
+            return;
         }
-        return System.Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        input.value = text;
     }
 
-    /// <summary>The screen, as text: each active object that shows a text, with its labels' texts.</summary>
-    public static string Screen()
+    /// <summary>Reads a typed argument as the parameter's type (a scene object by its name); reports what it cannot read.</summary>
+    private static bool Read(string text, Type type, out object value)
     {
-        var text = new StringBuilder();
+        value = null;
+        try
+        {
+            if (typeof(UnityEngine.Object).IsAssignableFrom(type))
+            {
+                GameObject named = Named(text);
+                value = type == typeof(GameObject) ? named : named?.GetComponents<Component>().FirstOrDefault(type.IsInstanceOfType);
+                if (value == null)
+                {
+                    throw new ArgumentException("no such object on screen");
+                }
+            }
+            else
+            {
+                value = type.IsEnum ? Enum.Parse(type, text, true) : System.Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+            }
+            return true;
+        }
+        catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
+        {
+            Out.WriteLine("cannot read \"" + text + "\" as " + type.Name + ": " + e.Message);
+            return false;
+        }
+    }
+
+    /// <summary>
+    /// The objects the screen shows (active, showing a text or standing on the board, or holding
+    /// one that does), in order, with their depth and their names as printed: "name", then
+    /// "name#2", "name#3" for further objects of one name.
+    /// </summary>
+    private static List<(GameObject gameObject, int depth, string name)> Shown()
+    {
+        var shown = new List<(GameObject gameObject, int depth, string name)>();
         foreach (GameObject root in EngineLoop.AllGameObjects.Where(g => g.activeInHierarchy && g.transform.parent == null).ToList())
         {
-            AppendObject(text, root, 0);
+            Collect(root, 0, shown);
         }
-        return text.ToString();
+        var counts = new Dictionary<string, int>();
+        for (int i = 0; i < shown.Count; i++)
+        {
+            string name = shown[i].gameObject.name;
+            counts[name] = counts.TryGetValue(name, out int n) ? n + 1 : 1;
+            shown[i] = (shown[i].gameObject, shown[i].depth, counts[name] == 1 ? name : name + "#" + counts[name]);
+        }
+        return shown;
     }
 
-    private static void AppendObject(StringBuilder text, GameObject gameObject, int depth)
+    private static bool Collect(GameObject gameObject, int depth, List<(GameObject, int, string)> shown)
     {
-        var line = new StringBuilder();
-        line.Append(' ', depth * 2).Append(gameObject.name);
-        foreach (UILabel label in gameObject.GetComponents<UILabel>().Where(l => l.enabled && !string.IsNullOrEmpty(l.text)))
-        {
-            line.Append(" \"").Append(label.text.Replace("\n", "\\n")).Append('"');
-        }
-        var children = new StringBuilder();
+        int at = shown.Count;
+        bool show = Labels(gameObject).Any() || gameObject.GetComponents<DrawnObject>().Any(d => d.IsSpawned);
         for (int i = 0; i < gameObject.transform.childCount; i++)
         {
             GameObject child = gameObject.transform.GetChild(i).gameObject;
-            if (child.activeSelf)
-            {
-                AppendObject(children, child, depth + 1);
-            }
+            show |= child.activeSelf && Collect(child, depth + 1, shown);
         }
-        if (line.ToString().Contains('"') || children.Length > 0)
+        if (show)
         {
-            text.AppendLine(line.ToString()).Append(children);
+            shown.Insert(at, (gameObject, depth, gameObject.name));
         }
+        return show;
+    }
+
+    private static IEnumerable<UILabel> Labels(GameObject gameObject)
+    {
+        return gameObject.GetComponents<UILabel>().Where(l => l.enabled && !string.IsNullOrEmpty(l.text));
+    }
+
+    /// <summary>The object of that name as the screen prints it, else a live object of that name that is not on screen.</summary>
+    private static GameObject Named(string name)
+    {
+        return Shown().FirstOrDefault(o => o.name == name).gameObject ?? EngineLoop.AllGameObjects.FirstOrDefault(g => g.name == name);
+    }
+
+    /// <summary>The screen, as text: each active object that shows a text or stands on the board, with its labels' texts.</summary>
+    public static string Screen()
+    {
+        var text = new StringBuilder();
+        foreach ((GameObject gameObject, int depth, string name) in Shown())
+        {
+            text.Append(' ', depth * 2).Append(name);
+            foreach (UILabel label in Labels(gameObject))
+            {
+                text.Append(" \"").Append(label.text.Replace("\n", "\\n")).Append('"');
+            }
+            text.AppendLine();
+        }
+        return text.ToString();
     }
 }

@@ -12,7 +12,6 @@ using BrataRen.MergeDragons.DragonBook;
 using BrataRen.MergeDragons.GGCompetition;
 using BrataRen.MergeDragons.GGProgressionRewards;
 
-[RequireComponent(typeof(Component_ObjectInfoBar))]
 public class InLevel_UIEventHandler : Singleton<InLevel_UIEventHandler> {
 
     // Root Container Widgets

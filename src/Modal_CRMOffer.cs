@@ -34,12 +34,6 @@ public class Modal_CRMOffer : MonoBehaviour
 
     private bool isOnShop;
 
-    // The popup's transition is on the popup itself (its prefab root): hiding it hides the popup.
-    private void Awake()
-    {
-        transition = GetComponent<Component_NGUI_UITransition>() ?? gameObject.AddComponent<Component_NGUI_UITransition>();
-    }
-
     /// <summary>
     /// Removes the listeners in case the object is destroyed while an offer is still shown, so the
     /// dispatcher keeps no callback to a destroyed component.

@@ -71,8 +71,7 @@ public class Modal_LanguageSelector : MonoBehaviour
         {
             // Cleared first, so the reset runs only once per rebuild.
             m_needsReposition = false;
-            UIScrollView scrollView = m_grid.transform.parent.GetComponent<UIScrollView>();
-            if (scrollView != null) scrollView.ResetPosition();
+            m_grid.transform.parent.GetComponent<UIScrollView>().ResetPosition();
         }
     }
     

@@ -4,7 +4,6 @@ using UnityEngine;
 /// <summary>
 /// Notice for a locked area. Its two icons are created once, in Start.
 /// </summary>
-[RequireComponent(typeof(Component_NGUI_UITransition))]
 public class Modal_MysticCloudLock : MonoBehaviour
 {
 #pragma warning disable 649

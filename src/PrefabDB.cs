@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GCore.UI;
 using UnityEngine;
 
 /// <summary>
@@ -39,14 +38,6 @@ public static class PrefabDB
         else
         {
             prefab = ((Component)Resources.Load(prefabName, rootType)).gameObject;
-            var dialog = prefab.GetComponent<Component_NGUI_ModalDialog1ButtonPlain>();
-            if (dialog != null)
-            {
-                // A dialog prefab shows and hides its whole object, and closes on a tap outside it.
-                UnityEngine.Object.DestroyImmediate(dialog.m_uiTransitioner.gameObject);
-                dialog.m_uiTransitioner = prefab.AddComponent<Component_NGUI_UITransition>();
-                prefab.AddComponent<Component_NGUI_CloseWithExternalTap>();
-            }
         }
         s_prefabs[prefabName] = prefab;
         return prefab;

@@ -133,30 +133,26 @@ public class Issue4_WorldMapTests
         Boot();
         try
         {
+            // The settings dialog's no-purchase button opens the entry, whose toggle opens the gate.
+            Tap("SettingsButtonClicked");
+            Host.Run("tap Component_NGUI_UITransition@NoPurchaseModeEntry Show");
+            Assert.Contains("m_currentSettingLabel \"No-purchase mode: - Off -\"", Host.Screen());
             Host.Run("tap Modal_NoPurchaseModeEntry TogglePressed");
-            Assert.Equal("No-purchase mode: - Off -", Live<Modal_NoPurchaseModeEntry>().m_currentSettingLabel.text);
-
-            Host.Run("tap Modal_NoPurchaseModeToggle ClosePressed");
             var gate = Live<Modal_NoPurchaseModeToggle>();
-            gate.gameObject.SetActive(true);
             string code = TypeCode(gate);
-            string wrong = ((int.Parse(code) + 1) % 10000).ToString("D4");
-            gate.m_input.label.text = wrong;
-            gate.TryEnterValidCode();
-            Assert.Equal("Incorrect code. Please try again.", gate.m_bodyLabel.text);
+            Host.Run("type m_input " + ((int.Parse(code) + 1) % 10000).ToString("D4"));
+            Host.Run("tap Modal_NoPurchaseModeToggle TryEnterValidCode");
+            Assert.Contains("m_bodyLabel \"Incorrect code. Please try again.\"", Host.Screen());
             Assert.True(Game.CanMakePurchase());
 
-            gate.m_input.label.text = string.Join(" ", TypeCode(gate).ToCharArray());
-            gate.TryEnterValidCode();
-            EngineLoop.RunUntilIdle();
+            Host.Run("type m_input " + string.Join(" ", TypeCode(gate).ToCharArray()));
+            Host.Run("tap Modal_NoPurchaseModeToggle TryEnterValidCode");
             Assert.True(Game.NoPurchaseModeOn);
             Assert.False(Game.CanMakePurchase());
             Assert.Contains("\"" + ScriptLocalization.Script.Dialog_EnableNoPurchaseMode_Title + "\"", Host.Screen());
-
-            var entry = Live<Modal_NoPurchaseModeEntry>();
-            entry.gameObject.SetActive(false);
-            entry.gameObject.SetActive(true);
-            Assert.Equal("No-purchase mode: - On -", entry.m_currentSettingLabel.text);
+            Assert.False(gate.gameObject.activeSelf);
+            Host.Run("tap Component_NGUI_UITransition@NoPurchaseModeEntry Show");
+            Assert.Contains("m_currentSettingLabel \"No-purchase mode: - On -\"", Host.Screen());
 
             // Saved: a second start reads it back.
             Game.NoPurchaseModeOn = false;

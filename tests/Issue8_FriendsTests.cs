@@ -248,7 +248,7 @@ public class Issue8_FriendsTests
         // The friend hub's inbox tab shows a row per gift, with the sender's camp, and the gift count.
         string screen = Host.Screen();
         Assert.Contains("PlayerName \"other-device-1 camp\"", screen);
-        Assert.Contains("PlayerName \"other-device-2 camp\"", screen);
+        Assert.Contains("PlayerName#2 \"other-device-2 camp\"", screen);
         Assert.Contains("GiftLeft \"2/10\"", screen);
         // Claiming from the inbox: the first gift ever accepted is the friend dragon.
         UnityEngine.Object.FindObjectsOfType<Component_NGUI_FriendScrollItem>().First(r => r.IsGift && r.Gift.GiftId == "Magic_Coin_1_Root").OnCollectGiftClicked(true);

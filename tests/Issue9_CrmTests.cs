@@ -106,7 +106,7 @@ public class Issue9_CrmTests : IDisposable
         Assert.Contains("buyLabel \"50\"", screen);
         Assert.Contains("savingsLabel \"-37%\"", screen);
         Assert.Contains("amountLabel \"x40\"", screen);
-        Assert.Contains("nameLabel \"Young Grass Dragon\"", screen);
+        Assert.Contains("nameLabel#2 \"Young Grass Dragon\"", screen);
         Assert.Matches("crmOfferButton\\s+timeLabel \"\\d+h \\d+m\"", screen);
 
         Host.Run("tap Modal_CRMOffer OnClickBuyButton");

@@ -88,9 +88,24 @@ namespace StandIn
                 s_random = new Random(1);
                 s_idCounter = 0;
             }
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
+            HttpListener listener;
+            while (true)
+            {
+                listener = new HttpListener();
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                try
+                {
+                    listener.Start();
+                    break;
+                }
+                catch (ArgumentNullException)
+                {
+                    // .NET's listener fails when a client connects while it starts, and keeps its
+                    // half-made socket bound until collected: collect it, then start again.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
+            }
             s_listener = listener;
             Task.Run(() => Listen(listener));
         }

@@ -24,8 +24,11 @@ namespace UnityEngine
         /// <summary>The root components that each named scene holds (filled by the host).</summary>
         public static Dictionary<string, Type[]> SceneContents { get; } = new Dictionary<string, Type[]>();
 
-        /// <summary>Raised after a scene load has created the scene's objects.</summary>
+        /// <summary>Raised when a scene load has created the scene's objects, before they wake.</summary>
         public static event Action<string> SceneLoaded;
+
+        /// <summary>Raised when a prefab is loaded, before anything instantiates it.</summary>
+        public static event Action<GameObject> PrefabLoaded;
 
         /// <summary>The live GameObjects (active or not), in creation order.</summary>
         public static IReadOnlyList<GameObject> AllGameObjects => s_gameObjects.Where(g => !g.m_destroyed && !g.IsAssetObject).ToList();
@@ -143,8 +146,9 @@ namespace UnityEngine
 
         /// <summary>
         /// Destroys every object (OnDisable/OnDestroy are sent) and clears the stand-in's state: time,
-        /// input, coroutines, queues, loaded bundles, the PlayerPrefs cache, the random seed, and the
-        /// host's SceneContents and SceneLoaded handlers (a host sets them again when it boots).
+        /// input, coroutines, queues, loaded bundles, the PlayerPrefs cache, the random seed (a new
+        /// one, as at a start), and the host's SceneContents and SceneLoaded / PrefabLoaded handlers
+        /// (a host sets them again when it boots).
         /// </summary>
         public static void Reset()
         {
@@ -163,13 +167,14 @@ namespace UnityEngine
             ActiveSceneName = null;
             SceneContents.Clear();
             SceneLoaded = null;
+            PrefabLoaded = null;
             Coroutine.Clear();
             MainThreadContext.Instance.Clear();
             AsyncOperation.Clear();
             AssetBundle.UnloadAllAssetBundles(true);
             Time.Reset();
             Input.Reset();
-            Random.InitState(Random.DefaultSeed);
+            Random.InitState(Environment.TickCount);
             PlayerPrefs.ClearCache();
         }
 
@@ -466,6 +471,11 @@ namespace UnityEngine
 
         // ---- scenes ----
 
+        internal static void OnPrefabLoaded(GameObject prefab)
+        {
+            PrefabLoaded?.Invoke(prefab);
+        }
+
         internal static void QueueSceneLoad(string name)
         {
             s_pendingScene = name;
@@ -494,14 +504,22 @@ namespace UnityEngine
             }
             s_destroyQueue.RemoveAll(Object.IsNull);
             ActiveSceneName = name;
+            // The scene's objects are made inactive and composed before the first of them wakes.
+            var roots = new List<GameObject>();
             if (SceneContents.TryGetValue(name, out Type[] types))
             {
                 foreach (Type type in types)
                 {
-                    new GameObject(type.Name).AddComponent(type);
+                    var root = new GameObject(type.Name) { m_activeSelf = false };
+                    root.AddComponent(type);
+                    roots.Add(root);
                 }
             }
             SceneLoaded?.Invoke(name);
+            foreach (GameObject root in roots)
+            {
+                root.SetActive(true);
+            }
             int index = SceneIndex(name);
             foreach (MonoBehaviour mb in LiveBehaviours().Where(m => m.m_awoken))
             {

@@ -11,8 +11,9 @@ namespace UnityEngine
     /// Scenes and prefabs are not here. When a component is created, each serialized field that
     /// Unity would fill from them and that is still null gets a blank placeholder: a child
     /// GameObject named after the field (inactive for a GameObject field, active with a component of
-    /// the field's type for a component field; depth-limited), blank art for a Sprite / Texture /
-    /// AudioClip field, and an empty array or list for an array or list field.
+    /// the field's type for a component field; depth-limited), a blank prefab asset for a field
+    /// named "...Prefab", blank art for a Sprite / Texture / AudioClip field, and an empty array or
+    /// list for an array or list field.
     /// </summary>
     internal static class Placeholders
     {
@@ -58,7 +59,12 @@ namespace UnityEngine
                 {
                     continue;
                 }
-                if (type.IsArray && type.GetArrayRank() == 1)
+                if (field.Name.EndsWith("Prefab", StringComparison.OrdinalIgnoreCase) && (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type)))
+                {
+                    // A prefab field names an asset, not an object of the scene.
+                    field.SetValue(owner, Asset(type, field.Name));
+                }
+                else if (type.IsArray && type.GetArrayRank() == 1)
                 {
                     field.SetValue(owner, Array.CreateInstance(type.GetElementType(), 0));
                 }
@@ -106,12 +112,16 @@ namespace UnityEngine
         {
             if (type == typeof(Object) || type == typeof(GameObject))
             {
-                return new GameObject(name, true) { m_isPlaceholder = true };
+                var prefab = new GameObject(name, true) { m_isPlaceholder = true };
+                EngineLoop.OnPrefabLoaded(prefab);
+                return prefab;
             }
             if (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract)
             {
                 var go = new GameObject(name, true) { m_isPlaceholder = true };
-                return type == typeof(Transform) ? go.transform : EngineLoop.AddComponent(go, type, true);
+                Object asset = type == typeof(Transform) ? go.transform : EngineLoop.AddComponent(go, type, true);
+                EngineLoop.OnPrefabLoaded(go);
+                return asset;
             }
             if (typeof(Object).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
             {

@@ -1,11 +1,9 @@
-// Plain stand-in for the Unity engine: UnityEngine.Random (seeded with a fixed number, so runs repeat exactly).
+// Plain stand-in for the Unity engine: UnityEngine.Random (seeded anew at each start, as the engine does).
 namespace UnityEngine
 {
     public static class Random
     {
-        internal const int DefaultSeed = 12345;
-
-        private static System.Random s_random = new System.Random(DefaultSeed);
+        private static System.Random s_random = new System.Random();
 
         internal static void InitState(int seed)
         {

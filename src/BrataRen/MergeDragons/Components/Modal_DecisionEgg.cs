@@ -11,8 +11,6 @@ namespace BrataRen.MergeDragons.Components
         public UnityEngine.GameObject OkayButton;
         public Component_NGUI_UITransition Transition;
         public Component_NGUI_DrawnObjectIcon HeaderIcon;
-        /// <summary>The list of eggs to pick from, held by the pop-up.</summary>
-        public GGDecisionEggChoices Choices;
 
         public void Show()
         {
