@@ -24,8 +24,8 @@ public static class Host
         EngineLoop.RunUntilIdle(0);
 
         EngineLoop.SceneContents["Scene__GameLoader"] = new[] { typeof(Game), typeof(GameLoader) };
-        EngineLoop.SceneContents["Scene_WorldMap"] = new[] { typeof(WorldMap_UIEventHandler) };
-        EngineLoop.SceneContents["Scene_WorldMap_v2"] = new[] { typeof(WorldMap_UIEventHandler) };
+        EngineLoop.SceneContents["Scene_WorldMap"] = new[] { typeof(WorldMap_UIEventHandler), typeof(WorldMapManager) };
+        EngineLoop.SceneContents["Scene_WorldMap_v2"] = new[] { typeof(WorldMap_UIEventHandler), typeof(WorldMapManager) };
         EngineLoop.SceneContents["Scene_Level"] = new[] { typeof(InLevel_UIEventHandler) };
         EngineLoop.SceneContents["Scene_Camp"] = new[] { typeof(GGCamp) };
         EngineLoop.SceneLoaded += name => Out.WriteLine("scene: " + name);
@@ -56,11 +56,18 @@ public static class Host
         {
             level.gameObject.AddComponent<Component_ObjectInfoBar>();
 
-            // The book shows its tabs and items.
-            foreach (string container in new[] { "tabContainer", "contentContainer" })
-            {
-                ((GameObject)typeof(BrataRen.MergeDragons.DragonBook.DragonBookView).GetField(container, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(level.dragonBookView)).SetActive(true);
-            }
+            // The book shows its tabs and items. A tab's badge reads NEW; the labels of a tab and
+            // an item sit in the containers that show and hide them.
+            var book = level.dragonBookView;
+            Field<GameObject>(book, "tabContainer").SetActive(true);
+            Field<GameObject>(book, "contentContainer").SetActive(true);
+            var tab = Field<GameObject>(book, "tabPrefab").AddComponent<BrataRen.MergeDragons.DragonBook.DragonBookTabView>();
+            Field<GameObject>(tab, "newBadge").AddComponent<UILabel>().text = "NEW";
+            Nest(tab, "dpAmount", "dpContainer");
+            var item = Field<GameObject>(book, "itemPrefab").AddComponent<BrataRen.MergeDragons.DragonBook.DragonBookItemView>();
+            Nest(item, "levelLabel", "levelContainer");
+            Nest(item, "dragonPowerLabel", "dragonPowerContainer");
+            Nest(item, "mergeButtonLabel", "mergeButton");
 
             // The HUD's three goal slots: an empty and a full button each, and a progress pop-up.
             level.GoalButtons_Empty = new GameObject[3];
@@ -76,17 +83,30 @@ public static class Host
                 level.GoalProgressPopups[i] = popup.AddComponent<Component_NGUI_GoalProgressPopup>();
             }
 
-            // The friend hub and its tabs open from the hub button, which carries the request pip.
+            // The goal info panel holds the goal's texts and its skip price.
+            foreach (UILabel label in new[] { level.Universal_Goals_GoalTitle, level.Universal_Goals_ObjectiveCount, level.Universal_Goals_GoalText, level.Universal_Goals_GoalTextWide, level.Universal_Goals_HelpText, level.Universal_Goals_RewardItemName, level.SkipQuestCostLabel })
+            {
+                label.transform.SetParent(level.Universal_Goals_InfoPanel.transform);
+            }
+
+            // The friend hub and its tabs open from the hub button, which carries the request pip
+            // and reads Offline while it is disabled; the camp profile opens from the hub.
+            level.EditCampProfile.gameObject.SetActive(false);
             level.FriendHub.gameObject.SetActive(false);
             level.FriendHub.FriendsTab.gameObject.SetActive(false);
             level.FriendHub.InboxTab.gameObject.SetActive(false);
             level.FriendHub.FindFriendsTab.gameObject.SetActive(false);
-            level.FriendHubButton.AddComponent<Component_NGUI_FriendHubButton>();
-            level.FriendHubButton.AddComponent<Component_NGUI_FriendRequestCountPip>();
+            Component_NGUI_FriendHubButton hubButton = level.FriendHubButton.AddComponent<Component_NGUI_FriendHubButton>();
+            hubButton.FriendHubDisabledIcon.AddComponent<UILabel>().text = I2.Loc.ScriptLocalization.Script.Event_Camp_Side_Button_Offline;
+            Component_NGUI_FriendRequestCountPip pip = level.FriendHubButton.AddComponent<Component_NGUI_FriendRequestCountPip>();
+            pip.FriendMessagePipValueLabel.transform.SetParent(pip.FriendMessagePipContainer.transform);
 
             // The name fields show what is typed on the dialogs' name labels.
-            Join(ref level.ModalSetDragonName.m_input.label, level.ModalSetDragonName.m_nameInputText);
-            Join(ref level.firstDragonPopup.m_input.label, level.firstDragonPopup.m_nameInputText);
+            foreach ((UIInput input, UILabel label) in new[] { (level.ModalSetDragonName.m_input, level.ModalSetDragonName.m_nameInputText), (level.firstDragonPopup.m_input, level.firstDragonPopup.m_nameInputText) })
+            {
+                Join(ref input.label, label);
+                label.transform.SetParent(input.transform);
+            }
 
             Child(level.Modal_DecisionEgg.transform, "Choices").AddComponent<BrataRen.MergeDragons.BrataRen.Game.EggBank.GGDecisionEggChoices>();
 
@@ -99,7 +119,9 @@ public static class Host
         WorldMap_UIEventHandler map = Live<WorldMap_UIEventHandler>().FirstOrDefault();
         if (name.StartsWith("Scene_WorldMap") && map != null)
         {
-            // The settings dialog holds the language list and the no-purchase entry with its gate.
+            // The camp profile opens from its button. The settings dialog holds the language list and
+            // the no-purchase entry with its gate.
+            map.ModalEditCamp.gameObject.SetActive(false);
             GameObject settings = map.SettingsDialogTransitioner.gameObject;
             settings.SetActive(false);
             Modal_Settings settingsModal = settings.AddComponent<Modal_Settings>();
@@ -133,9 +155,18 @@ public static class Host
         }
     }
 
-    /// <summary>What a prefab holds beyond its fields: a dialog shows and hides its whole object, and closes on a tap outside it.</summary>
+    /// <summary>
+    /// What a prefab holds beyond its fields: a dialog shows and hides its whole object, and closes
+    /// on a tap outside it; a friend row's hide and block buttons are in its edit-mode container.
+    /// </summary>
     private static void ComposePrefab(GameObject prefab)
     {
+        Component_NGUI_FriendScrollItem row = prefab.GetComponents<Component_NGUI_FriendScrollItem>().FirstOrDefault();
+        if (row != null)
+        {
+            row.ShowHideLabel.transform.SetParent(row.ShowHideFriendContainer.transform);
+            row.BlockLabel.transform.SetParent(row.ShowHideFriendContainer.transform);
+        }
         Component_NGUI_ModalDialog1ButtonPlain dialog = prefab.GetComponents<Component_NGUI_ModalDialog1ButtonPlain>().FirstOrDefault();
         if (dialog != null)
         {
@@ -148,6 +179,16 @@ public static class Host
     private static IEnumerable<T> Live<T>()
     {
         return EngineLoop.AllGameObjects.OrderBy(g => !g.activeInHierarchy).SelectMany(g => g.GetComponents<T>());
+    }
+
+    private static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+    }
+
+    private static void Nest(Component owner, string label, string container)
+    {
+        Field<UILabel>(owner, label).transform.SetParent(Field<GameObject>(owner, container).transform);
     }
 
     /// <summary>Puts an object of the scene in a field in place of its blank placeholder.</summary>
@@ -333,8 +374,8 @@ public static class Host
     }
 
     /// <summary>
-    /// The objects the screen shows (active, showing a text or standing on the board, or holding
-    /// one that does), in order, with their depth and their names as printed: "name", then
+    /// The objects the screen shows (active, showing a text, taking typed text, standing on the
+    /// board or a place on the map, or holding one that does), in order, with their depth and their names as printed: "name", then
     /// "name#2", "name#3" for further objects of one name.
     /// </summary>
     private static List<(GameObject gameObject, int depth, string name)> Shown()
@@ -357,7 +398,8 @@ public static class Host
     private static bool Collect(GameObject gameObject, int depth, List<(GameObject, int, string)> shown)
     {
         int at = shown.Count;
-        bool show = Labels(gameObject).Any() || gameObject.GetComponents<DrawnObject>().Any(d => d.IsSpawned);
+        bool show = Labels(gameObject).Any() || gameObject.GetComponents<UIInput>().Any() || gameObject.GetComponents<DrawnObject>().Any(d => d.IsSpawned)
+            || gameObject.GetComponents<WorldMapLocation>().Any(l => l.LevelID != string.Empty);
         for (int i = 0; i < gameObject.transform.childCount; i++)
         {
             GameObject child = gameObject.transform.GetChild(i).gameObject;
@@ -378,10 +420,10 @@ public static class Host
     /// <summary>The object of that name as the screen prints it, else a live object of that name that is not on screen.</summary>
     private static GameObject Named(string name)
     {
-        return Shown().FirstOrDefault(o => o.name == name).gameObject ?? EngineLoop.AllGameObjects.FirstOrDefault(g => g.name == name);
+        return Shown().FirstOrDefault(o => o.name == name).gameObject ?? EngineLoop.AllGameObjects.OrderBy(g => !g.activeInHierarchy).FirstOrDefault(g => g.name == name);
     }
 
-    /// <summary>The screen, as text: each active object that shows a text or stands on the board, with its labels' texts.</summary>
+    /// <summary>The screen, as text: each object it shows, with its labels' texts.</summary>
     public static string Screen()
     {
         var text = new StringBuilder();

@@ -108,8 +108,7 @@ public class Issue4_WorldMapTests
             french.OnClick();
             Host.Run("tap Modal_LanguageSelector Event_SaveAndExit");
             Assert.Equal("fr", LanguageManager.CurrentLangaugeCode);
-            Assert.Equal("Paramètres", selector.m_settingsModal.m_titleLabel.text);
-            Assert.StartsWith("Langue: ", selector.m_settingsModal.m_languageLabel.text);
+            Assert.Contains("m_titleLabel \"Paramètres\"\n    m_languageLabel \"Langue: Français\"", Host.Screen());
             Tap("Event_StarCountPressed");
             Assert.Contains("étoiles sur", Host.Screen());
         }
@@ -292,7 +291,7 @@ public class Issue4_WorldMapTests
         int pressed = 0, cancelled = 0, closed = 0, red = 0;
         GameObject one = Component_NGUI_ModalDialog1ButtonPlain.ShowNewModal(PrefabDB.GetPrefab(GuiManager.k_modalDialog1ButtonPrefab),
             "Head", "Body", "Go", true, null, false, () => closed++, () => pressed++, () => cancelled++);
-        Assert.Contains("m_header \"Head\"", Host.Screen());
+        Assert.Matches("m_header(#\\d)? \"Head\"", Host.Screen());
         one.GetComponent<Component_NGUI_ModalDialog1ButtonPlain>().MainButtonPressed();
         EngineLoop.RunUntilIdle();
         Assert.Equal((1, 0, 1), (pressed, cancelled, closed));

@@ -206,19 +206,20 @@ public class Issue5_LevelTests
         DailyQuestManager quests = Game.Instance.DailyQuestManager;
         Modal_DailyQuest modal = Hud.DailyQuestModal;
         Host.Run("tap Modal_DailyQuest Show");
-        Assert.Equal("x3", modal.requestedItemCountLabel.text);
-        Assert.Equal("0/3", modal.requestedItemProgressLabel.text);
+        int count = quests.GetRequestItemCount();
+        Assert.Equal("x" + count, modal.requestedItemCountLabel.text);
+        Assert.Equal("0/" + count, modal.requestedItemProgressLabel.text);
         Assert.Equal(quests.GetRequestedItemName(), modal.requestedItemNameLabel.text);
         Assert.Equal(quests.GetRewardItemName(), modal.rewardItemNameLabel.text);
-        Assert.Equal("10%", modal.bonusChanceLabel.text);
+        Assert.Equal(quests.GetBonusChance() + "%", modal.bonusChanceLabel.text);
         Assert.Contains(quests.GetTimeRemainingFormatted(), modal.timeRemainingLabel.text);
         Assert.False(modal.giveNowButton.gameObject.activeSelf);
 
-        for (int i = 0; i < 4; i++) Board.SpawnObject(quests.GetRequestItemPrefab());
+        for (int i = 0; i <= count; i++) Board.SpawnObject(quests.GetRequestItemPrefab());
         Host.Run("tap Modal_DailyQuest Show");
         Assert.True(modal.giveNowButton.gameObject.activeSelf);
         Host.Run("tap Modal_DailyQuest OnGiveNow");
-        Assert.Equal(3, quests.GetCollectedItemCount());
+        Assert.Equal(count, quests.GetCollectedItemCount());
         Assert.Equal(1, quests.GetCountOfRequestedItemAvailableInCamp());
         Host.Run("tap Modal_DailyQuest Show");
         Assert.Equal(ScriptLocalization.Script.Daily_Quest_Complete, modal.requestedItemProgressLabel.text);
@@ -257,8 +258,9 @@ public class Issue5_LevelTests
     public void MysticCloudLock_ShowHide()
     {
         BootInto("Level_Home");
+        var modal = Hud.CloudDungeon_LockInfoPanel_Transitioner.GetComponent<Modal_MysticCloudLock>();
+        Assert.False(modal.gameObject.activeSelf);
         Host.Run("tap Modal_MysticCloudLock Show");
-        var modal = Object.FindObjectOfType<Modal_MysticCloudLock>();
         Assert.True(modal.gameObject.activeSelf);
         Host.Run("tap Modal_MysticCloudLock Hide");
         Assert.False(modal.gameObject.activeSelf);

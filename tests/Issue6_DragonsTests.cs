@@ -50,18 +50,25 @@ public class Issue6_DragonsTests
         Assert.False(Badge(tabs[0]));
         Assert.True(Badge(tabs[1]));
         Assert.Equal(DragonBookTabView.State.Undiscovered, tabs[2].state);
+        // The second tab, tapped by its name on screen: its items show and its NEW goes.
+        Assert.Contains("tabPrefab(Clone)#2\n        newBadge \"NEW\"", Host.Screen());
+        Host.Run("tap DragonBookTabView@tabPrefab(Clone)#2 OnTap");
+        Assert.DoesNotContain("NEW", Host.Screen());
+        Assert.Same(tabs[1], view.GetActiveTab());
+        Assert.Contains("contentContainer\n      itemPrefab(Clone)\n", Host.Screen());
         Host.Run("tap InLevel_UIEventHandler HideDragonBook");
         Assert.False(Open(view));
         Host.Run("tap InLevel_UIEventHandler ShowDragonBook");
         Host.Run("key Escape");
         Assert.False(Open(view));
-        string seenId = tabs[0].id, unseenId = tabs[1].id;
+        string firstId = tabs[0].id, secondId = tabs[1].id;
 
+        // Both tabs were seen, and stay seen after a restart.
         EngineLoop.Reset();
         ui = Camp();
         Host.Run("tap InLevel_UIEventHandler ShowDragonBook");
-        Assert.False(Badge(ui.dragonBookView.GetTab(seenId)));
-        Assert.True(Badge(ui.dragonBookView.GetTab(unseenId)));
+        Assert.False(Badge(ui.dragonBookView.GetTab(firstId)));
+        Assert.False(Badge(ui.dragonBookView.GetTab(secondId)));
     }
 
     [Theory]
@@ -96,9 +103,9 @@ public class Issue6_DragonsTests
         var ui = Camp();
         var dragon = (Monster)Spawn("Dragon_Fairy_1_Root");
         Host.Run("tap InLevel_UIEventHandler ShowDragonBook");
-        ui.dragonBookView.GetItems()[0].OnRename();
-        Assert.True(Open(ui.ModalSetDragonName.m_transitioner));
-        ui.ModalSetDragonName.m_nameInputText.text = typed;
+        Host.Run("tap DragonBookItemView OnRename");
+        Assert.True(Open(ui.ModalSetDragonName));
+        Host.Run("type m_input " + typed);
         Host.Run("tap Modal_SetDragonName Event_OkayPressed");
         Assert.Equal(expected ?? string.Empty, dragon.FirstName);
         if (expected == null) { Assert.Contains("ModalDialogGeneric1Button", Host.Screen()); return; }
@@ -118,11 +125,15 @@ public class Issue6_DragonsTests
         TestWorld.NewFolder();
         var ui = Camp();
         var dragon = (Monster)Spawn("Dragon_Grass_1_Root");
-        ui.firstDragonPopup.ShowFor(dragon);
-        ui.firstDragonPopup.m_nameInputText.text = typed;
+        Host.Run("tap InLevel_UIEventHandler PlayFirstDragonAnimation");
+        Host.Run("type m_input " + typed);
         Host.Run("tap Modal_SetFirstDragonName Event_OkayPressed");
         Assert.Equal(expected, dragon.FirstName);
-        if (expected != "") Assert.False(Open(ui.firstDragonPopup.m_transitioner));
+        if (expected != "") { Assert.False(Open(ui.firstDragonPopup)); return; }
+        // A refused name shows the notice; closing it opens the dialog again.
+        Assert.Contains("\"Name Not Allowed\"", Host.Screen());
+        Host.Run("tap Component_NGUI_ModalDialog1ButtonPlain MainButtonPressed");
+        Assert.True(Open(ui.firstDragonPopup));
     }
 
     [Theory]

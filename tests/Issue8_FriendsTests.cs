@@ -122,7 +122,7 @@ public class Issue8_FriendsTests
 
         // The hub button (shown as in a camp) polls the game backend: once a backend request fails
         // as a network error, its disabled icon shows and its collider turns off.
-        Host.Tap("InLevel_UIEventHandler", "ShowFriendHubPanel");
+        Host.Run("tap Game LoadLevel Level_Home");
         GameObject hubButton = UnityEngine.Object.FindObjectOfType<InLevel_UIEventHandler>().FriendHubButton;
         var hub = hubButton.GetComponent<Component_NGUI_FriendHubButton>();
         hubButton.SetActive(true);
@@ -135,7 +135,7 @@ public class Issue8_FriendsTests
             Assert.NotNull(Wait<BrataRen.Framework.Services.GameBackend.GameBackendServiceException>(cb => GGServices.GetGameBackendService().Request("crm/claim_gifts", new JObject(), _ => cb(null), cb)));
             Assert.False(GGServices.GetGameBackendService().IsAvailable);
             EngineLoop.RunFrames(35);
-            Assert.True(hub.FriendHubDisabledIcon.activeSelf);
+            Assert.Contains("FriendHubDisabledIcon \"Offline\"", Host.Screen());
             Assert.False(hubButton.GetComponent<BoxCollider>().enabled);
         }
         finally
@@ -197,8 +197,9 @@ public class Issue8_FriendsTests
         List<GGFriendRequestModel> requests = Inbox(svc).OfType<GGFriendRequestModel>().ToList();
         Assert.Equal(new[] { b.Id, c.Id }.OrderBy(x => x), requests.Select(r => r.From.Id).OrderBy(x => x));
 
-        var pip = new GameObject("pip").AddComponent<Component_NGUI_FriendRequestCountPip>();
-        Until(() => pip.FriendMessagePipValueLabel.text == "2");
+        // The camp's hub button counts the requests on its pip.
+        Host.Run("tap Game LoadLevel Level_Home");
+        Until(() => Host.Screen().Contains("FriendMessagePipContainer\n      FriendMessagePipValueLabel \"2\""));
 
         GGFriendRequestModel fromB = requests.Single(r => r.From.Id == b.Id), fromC = requests.Single(r => r.From.Id == c.Id);
         Assert.True(Ok((s, e) => svc.RespondFriendRequest(fromB, (int)FriendRequestResponse.Accept, _ => s(), e)));
