@@ -60,19 +60,17 @@ public class DrawnObject : MonoBehaviour
         get { return Monster.Monsters.Where(m => !m.Dead).Sum(m => m.Definition.DragonPower); }
     }
 
-    private static int s_campDragonPower;
-
     /// <summary>
-    /// The camp's dragon power: counted live in the camp, otherwise the count from the last time
-    /// the camp was loaded.
+    /// The camp's dragon power: counted live in the camp, otherwise from the dragons the player
+    /// owns (the camp's, as last saved).
     /// </summary>
     public static int GetCampDragonPower()
     {
         if (Game.InHomeCampArea)
         {
-            s_campDragonPower = TotalDragonPower;
+            return TotalDragonPower;
         }
-        return s_campDragonPower;
+        return OwnedMonsterManager.OwnedMonsters.Sum(m => MatchObjectDefinition.Definitions[m.m_prefabName].DragonPower);
     }
 
     public bool HasCategory(CategoryID category)
@@ -96,6 +94,42 @@ public class DrawnObject : MonoBehaviour
         obj.Definition = def;
         obj.GUID = s_nextGuid++;
         return obj;
+    }
+
+    /// <summary>
+    /// Makes an object from its saved form (with a new GUID), not yet spawned on the board.
+    /// </summary>
+    public static DrawnObject Create(SaveData_DrawnObject data)
+    {
+        DrawnObject obj = Create(data.m_prefabName);
+        if (obj.IsAMonster)
+        {
+            obj.AsMonster.FirstName = data.m_firstName ?? string.Empty;
+        }
+        if (data.m_exists_customLootBundle && data.m_customLootData != null)
+        {
+            obj.CustomLootBundle.InstanceLoot.AddRange(data.m_customLootData.m_instanceLoot);
+            obj.CustomLootBundle.LootPrefabNames.AddRange(data.m_customLootData.m_lootPrefabNames);
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// The object's saved form: its kind, its GUID, a dragon's name and what it holds.
+    /// </summary>
+    public SaveData_DrawnObject GetSaveDataObject()
+    {
+        var data = new SaveData_DrawnObject { m_prefabName = Definition.PrefabName, m_guid = GUID, m_firstName = IsAMonster ? AsMonster.FirstName : null };
+        if (m_customLootBundle != null)
+        {
+            data.m_exists_customLootBundle = true;
+            data.m_customLootData = new SaveData_LootBundle
+            {
+                m_instanceLoot = new List<SaveData_DrawnObject>(m_customLootBundle.InstanceLoot),
+                m_lootPrefabNames = new List<string>(m_customLootBundle.LootPrefabNames),
+            };
+        }
+        return data;
     }
 
     /// <summary>

@@ -17,6 +17,9 @@ public class Level
     public int Points;
     public bool RewardsSavedToFile;
 
+    // The camp's dragon power at the last frame (from the end of the load on).
+    private int m_campDragonPower;
+
     /// <summary>Whoever pauses the level (an open modal, a cinematic) is listed here.</summary>
     public readonly List<object> ActivePausers = new List<object>();
 
@@ -41,10 +44,27 @@ public class Level
         if (save != null)
         {
             level.Points = save.m_points;
+            SpawnAll(save.m_drawnObjectsData);
+        }
+        // The loot waiting to be brought home reaches the camp once.
+        SaveData_BringHome loot = data.IsAHomeArea ? GGSaveLoad.LoadBringHomeData() : null;
+        if (loot != null)
+        {
+            SpawnAll(loot.m_drawnObjectsData);
+            GGSaveLoad.ClearBringHomeData();
+            Component_NGUI_LevelLootWorldButton.CurrentLevelRewardCount = -1;
         }
         data.TryUpdateActiveGoalSetIfChainsExist();
         Game.Instance.SetLevel(level);
         return level;
+    }
+
+    private static void SpawnAll(List<SaveData_DrawnObject> objects)
+    {
+        foreach (SaveData_DrawnObject saved in objects)
+        {
+            DrawnObject.Create(saved).Spawn();
+        }
     }
 
     /// <summary>The assets (e.g. "Levels/Land") whose bundles must be loaded before the level.</summary>
@@ -62,6 +82,7 @@ public class Level
     public void LoadComplete_StartPlaying()
     {
         State = LevelStateID.Playing;
+        m_campDragonPower = DrawnObject.GetCampDragonPower();
         for (int i = 0; i < Data.ActiveStarGoals.Count; i++)
         {
             GoalManager.SetGoalButtonState(i, Data.ActiveStarGoals[i]);
@@ -79,9 +100,22 @@ public class Level
         return State == LevelStateID.Playing && ActivePausers.Count == 0;
     }
 
-    /// <summary>Runs each frame in a level; the board it would step is not in this fragment.</summary>
+    /// <summary>
+    /// Runs each frame in a level (the board it would step is not in this fragment). In the camp, a
+    /// change in the dragon power since the last frame is told to the events and offers.
+    /// </summary>
     public void Update()
     {
+        if (!Game.InHomeCampArea || State != LevelStateID.Playing)
+        {
+            return;
+        }
+        int before = m_campDragonPower;
+        m_campDragonPower = DrawnObject.GetCampDragonPower();
+        if (m_campDragonPower != before)
+        {
+            Singleton<GGEventManager>.Instance.OnDragonPowerChanged(before, m_campDragonPower);
+        }
     }
 
     public void SetState(LevelStateID state)
@@ -92,6 +126,7 @@ public class Level
         {
             case LevelStateID.Complete:
                 Data.Won = true;
+                Game.Instance.m_levelJustWon = ID;
                 LevelDataManager.ReTallyNumStarsEarned();
                 LevelUtils.EndLevel(this, EnumLevelEndStatus.WIN);
                 ui.HideNonLevelWinUI();

@@ -18,7 +18,7 @@ public class LevelData
     public string[] RequiredAssets;
     private ChallengeLevelV2Data m_challengeData;
 
-    // Progress, saved with the player data. A replay does not take earned stars away.
+    // Progress (Won and StarsEarned are saved with the player data). A replay does not take earned stars away.
     public bool Won;
     public int TimesExitedWithoutEnd;
     public int StarsEarned;

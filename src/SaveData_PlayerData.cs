@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BrataRen.MergeDragons;
 
 /// <summary>
-/// The player's progress outside levels: balances, the last home and level, the player's flags,
-/// the events' data and the daily quests.
+/// The player's progress outside levels: balances, the last home and level, the levels won with
+/// their stars and the goals' progress, the player's flags, the events' data and the daily quests.
 /// </summary>
 public class SaveData_PlayerData
 {
@@ -23,6 +24,9 @@ public class SaveData_PlayerData
     public int m_numberOfSpins;
     public int m_riggedSpinNumber = -1;
     public SaveData_DailyQuests m_dailyQuestData;
+    public List<string> m_levelsWon = new List<string>();
+    public Dictionary<string, int> m_levelStarsEarned = new Dictionary<string, int>();
+    public Dictionary<string, int> m_goalProgress = new Dictionary<string, int>();
 
     public static SaveData_PlayerData GetSaveDataObject()
     {
@@ -37,6 +41,9 @@ public class SaveData_PlayerData
         data.m_notificationPermissionPromptShown_1 = game.NotificationPermissionPromptShown_1;
         data.m_notificationPermissionPromptShown_2 = game.NotificationPermissionPromptShown_2;
         game.player.SaveTo(data);
+        data.m_levelsWon = LevelDataManager.LevelData.Values.Where(level => level.Won).Select(level => level.LevelID).ToList();
+        data.m_levelStarsEarned = LevelDataManager.LevelData.Values.Where(level => level.StarsEarned > 0).ToDictionary(level => level.LevelID, level => level.StarsEarned);
+        data.m_goalProgress = new Dictionary<string, int>(GoalManager.GoalProgress);
         if (game.DailyQuestManager != null)
         {
             data.m_dailyQuestData = game.DailyQuestManager.GetSaveData();
@@ -62,6 +69,16 @@ public class SaveData_PlayerData
         game.NotificationPermissionPromptShown_1 = m_notificationPermissionPromptShown_1;
         game.NotificationPermissionPromptShown_2 = m_notificationPermissionPromptShown_2;
         game.player.LoadFrom(this);
+
+        // Every level takes its progress from the save (a level missing there is not won yet).
+        foreach (LevelData level in LevelDataManager.LevelData.Values)
+        {
+            int stars;
+            level.Won = m_levelsWon.Contains(level.LevelID);
+            level.StarsEarned = m_levelStarsEarned.TryGetValue(level.LevelID, out stars) ? stars : 0;
+        }
+        GoalManager.GoalProgress = new Dictionary<string, int>(m_goalProgress);
+        LevelDataManager.ReTallyNumStarsEarned();
 
         GGEventManager.OnLoad(this);
     }

@@ -113,6 +113,16 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
 
         UpdateRewardedVideoButton();
 
+        // Back from a won level: the rating prompt, or else the notification prompt, may ask.
+        if (Game.Instance.m_levelJustWon != string.Empty)
+        {
+            Game.Instance.m_levelJustWon = string.Empty;
+            if (!Game.Instance.TryShowRatingDialog())
+            {
+                Game.Instance.TryAskForNotificationPermission();
+            }
+        }
+
         // The half-second wait before any event popup appears lets the scene finish appearing. A
         // teaser takes priority over a promo, and both over a finished competition's results, so at
         // most one is shown.

@@ -185,7 +185,7 @@ public class Issue3_BootTests
     }
 
     // The level data holds 3 levels; the thresholds need more, so won levels are added to it.
-    private static void WinLevels(int count)
+    internal static void WinLevels(int count)
     {
         string[] columns = { "Level ID", "Type", "Saves", "Win Prefab", "Win Amount", "Goal Reward Prefab", "Pick And Choose", "Time Limit", "Challenge Reward", "Assets" };
         var index = columns.Select((name, i) => (name, i)).ToDictionary(p => p.name, p => p.i);

@@ -227,6 +227,11 @@ namespace BrataRen.MergeDragons
             SaveFile(FILE_BRING_HOME, data);
         }
 
+        public static void ClearBringHomeData()
+        {
+            DeleteFile(FILE_BRING_HOME);
+        }
+
         public static SaveData_Map_World LoadWorldMap()
         {
             return LoadFile<SaveData_Map_World>(FILE_WORLD_MAP);
