@@ -1,6 +1,6 @@
 // Issue 14: what the player wins and builds is kept. Each test boots as the player does (Host.Boot)
 // in a fresh folder and drives typed commands; a second start quits, then boots again in the same
-// folder with the game's own static progress emptied, as a new process has it.
+// folder as a new process (TestWorld.NewProcess).
 using System.IO;
 using System.Linq;
 using BrataRen.MergeDragons;
@@ -22,10 +22,7 @@ public class Issue14_SaveTests
     private static void Restart()
     {
         Host.Run("quit");
-        EngineLoop.Reset();
-        GoalManager.GoalProgress = new System.Collections.Generic.Dictionary<string, int>();
-        OwnedMonsterManager.Init(new SaveData_OwnedMonsters());
-        Component_NGUI_LevelLootWorldButton.CurrentLevelRewardCount = -1;
+        TestWorld.NewProcess();
         Boot();
     }
 
