@@ -218,9 +218,10 @@ public class Issue5_LevelTests
         for (int i = 0; i <= count; i++) Board.SpawnObject(quests.GetRequestItemPrefab());
         Host.Run("tap Modal_DailyQuest Show");
         Assert.True(modal.giveNowButton.gameObject.activeSelf);
+        int inCamp = quests.GetCountOfRequestedItemAvailableInCamp();
         Host.Run("tap Modal_DailyQuest OnGiveNow");
         Assert.Equal(count, quests.GetCollectedItemCount());
-        Assert.Equal(1, quests.GetCountOfRequestedItemAvailableInCamp());
+        Assert.Equal(inCamp - count, quests.GetCountOfRequestedItemAvailableInCamp());
         Host.Run("tap Modal_DailyQuest Show");
         Assert.Equal(ScriptLocalization.Script.Daily_Quest_Complete, modal.requestedItemProgressLabel.text);
         Assert.True(modal.collectRewardButton.gameObject.activeSelf);

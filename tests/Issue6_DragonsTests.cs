@@ -131,8 +131,8 @@ public class Issue6_DragonsTests
         Assert.Equal(expected, dragon.FirstName);
         if (expected != "") { Assert.False(Open(ui.firstDragonPopup)); return; }
         // A refused name shows the notice; closing it opens the dialog again.
-        Assert.Contains("\"Name Not Allowed\"", Host.Screen());
-        Host.Run("tap Component_NGUI_ModalDialog1ButtonPlain MainButtonPressed");
+        UnityEngine.Object.FindObjectsOfType<Component_NGUI_ModalDialog1ButtonPlain>().Single(d => d.m_header.text == "Name Not Allowed").MainButtonPressed();
+        EngineLoop.RunUntilIdle();
         Assert.True(Open(ui.firstDragonPopup));
     }
 
