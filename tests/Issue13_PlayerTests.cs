@@ -51,6 +51,12 @@ public class Issue13_PlayerTests
     public void Dialogs_StartClosed_OpenAndCloseOnScreen()
     {
         Boot();
+        // The daily pass's confirmation (opened by the gem shop's subscription) closes on screen.
+        WorldMap_UIEventHandler.Instance.ShowForPremiumCurrencySubscription(PremiumCurrencyPackDefinition.Definitions.Single(d => d.SubscriptionDays > 0));
+        Assert.Contains("  Modal_DailyPassConfirm\n", Host.Screen());
+        Host.Run("tap Component_NGUI_ModalDailyPassConfirm Event_CancelClicked");
+        Assert.DoesNotContain("Modal_DailyPassConfirm", Host.Screen());
+
         Host.Run("tap Game LoadLevel Level_Home");
         string screen = Host.Screen();
         foreach (string closed in new[] { "Modal_DecisionEgg", "FriendHub", "EventTimedOfferModal", "Modal_EggBank", "EditCampProfile" })
