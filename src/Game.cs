@@ -2051,7 +2051,7 @@ public class Game : MonoBehaviour
         else if (scriptCount == 36)
         {
             GameLoader.Instance.TryShowDebugLoadText("Events");
-            if (Singleton<GGEventManager>.Instance.ShouldTryLoadEvent())
+            if (!Singleton<GGEventManager>.Instance.IsEventLoaded() && !Singleton<GGEventManager>.Instance.IsEventLoadedWithError())
             {
                 Singleton<GGEventManager>.Instance.Init();
             }

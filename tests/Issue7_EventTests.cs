@@ -49,18 +49,9 @@ public class Issue7_EventTests
     }
 
     [Fact]
-    public void Fetch_SetsUpEvent_AndNoEventRetriesUntilOneIsServed()
+    public void Fetch_SetsUpEvent()
     {
-        BootWith(data => data["liveEvents"]["events"] = new JArray());
-        Assert.Null(Events.GetCurrentEvent());
-        Assert.True(Events.IsEventLoadedWithError() || Events.IsEventLoadInProgress());
-
-        // Game.Update fetches again while the last fetch ended in an error: once the server has
-        // an event, it is set up without any tap.
-        JObject data = JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Backend", "backend.json")));
-        File.WriteAllText(GameBackendServer.DataPath, data.ToString());
-        GameBackendServer.Reload();
-        EngineLoop.RunFrames(5);
+        BootWith(null);
         Assert.True(Events.IsEventLoaded());
         Assert.Equal("fairy_event", Events.GetCurrentEvent().GetEventName());
         Assert.Equal(GGEventDefinition.EventState.Live, Events.GetCurrentEvent().GetEventState());

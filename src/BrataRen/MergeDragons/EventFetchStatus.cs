@@ -1,11 +1,13 @@
 namespace BrataRen.MergeDragons
 {
     /// <summary>
-    /// Where GGEventManager's fetch of the live event stands. Error is the zero value: a manager
-    /// that has not fetched yet counts as one to fetch (ShouldTryLoadEvent, Game's "Events" step).
+    /// Where GGEventManager's fetch of the live event stands. None is the zero value: a manager
+    /// that has not fetched yet, which Game's "Events" load step fetches once; a fetch that ended
+    /// in Error is fetched again after the load.
     /// </summary>
     public enum EventFetchStatus
     {
+        None,
         Error,
         InProgress,
         Success,
