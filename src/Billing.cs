@@ -5,7 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// Buying gem packs from the store. A paid pack credits its gems; a pack bought for a CRM offer
-/// also grants the offer. A failed or cancelled purchase frees the pending offer and says so.
+/// also grants the offer, and the event's timed offer delivers the event's rewards. A failed or
+/// cancelled purchase frees the pending offer and says so.
 /// </summary>
 public class Billing
 {
@@ -55,6 +56,10 @@ public class Billing
                 return;
             }
             Currencies.Credit(CurrencyID.Premium, pack.NumberOfGems, EnumEconEarnType.PURCHASE);
+            if (pack == PremiumCurrencyPackDefinition.GetTimedEventOffer())
+            {
+                Singleton<GGEventManager>.Instance.OnPurchaseEventOffer();
+            }
             if (offer != null && offer.BundleId == pack.ProductID)
             {
                 CRMOfferManager.Instance.OnPurchaseCRMOffer(offer);

@@ -46,6 +46,8 @@ public class Component_NGUI_ModalLiveEvent : MonoBehaviour
     /// </summary>
     public void SetProgress(int tierIndex, int progressInTier, int pointsInTier)
     {
+        // The level's copy is kept up to date as event currency comes in, before it is first opened.
+        eventDefinition = eventDefinition ?? Singleton<GGEventManager>.Instance.GetCurrentEvent();
         tierLabel.text = string.Format("{0}/{1}", tierIndex + 1, eventDefinition.GetMaxLevel());
         progressLabel.text = string.Format("{0}/{1}", progressInTier, pointsInTier);
         progressBar.value = pointsInTier > 0 ? (float)progressInTier / pointsInTier : 1f;

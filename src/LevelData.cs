@@ -48,8 +48,8 @@ public class LevelData
     public bool IsEventLevel_Type2_ScorePuzzle { get { return LevelType == "Event_ScorePuzzle"; } }
     public bool IsEventLevel { get { return IsEventLevel_Type1_ResourceCollection || IsEventLevel_Type2_ScorePuzzle; } }
 
-    /// <summary>An away level: neither a camp nor an event area.</summary>
-    public bool IsALevel { get { return !IsAHomeArea && !IsEventLevel; } }
+    /// <summary>An away level: any area that is not a camp (event areas too).</summary>
+    public bool IsALevel { get { return !IsAHomeArea; } }
 
     public bool HasWinCondition { get { return !string.IsNullOrEmpty(LevelCompletion_PrefabName); } }
 

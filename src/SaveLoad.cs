@@ -14,11 +14,15 @@ public static class SaveLoad
         Debug.LogWarning("[SaveLoad] All saves deleted; saving is off until the app restarts.");
     }
 
-    /// <summary>Adds one object to the saved rewards waiting to be brought home.</summary>
+    /// <summary>
+    /// Adds one object to the saved rewards waiting to be brought home; an id without a definition
+    /// (an event reward the object sheet does not know) is kept by its id.
+    /// </summary>
     public static void AddItemToSavedBringHomeRewards(string prefabName)
     {
         SaveData_BringHome data = GGSaveLoad.LoadBringHomeData() ?? new SaveData_BringHome();
-        data.m_drawnObjectsData.Add(DrawnObject.Create_SaveData(MatchObjectDefinition.Definitions[prefabName]));
+        MatchObjectDefinition definition;
+        data.m_drawnObjectsData.Add(MatchObjectDefinition.Definitions.TryGetValue(prefabName, out definition) ? DrawnObject.Create_SaveData(definition) : new SaveData_DrawnObject { m_prefabName = prefabName });
         GGSaveLoad.SaveBringHomeData(data);
         Component_NGUI_LevelLootWorldButton.CurrentLevelRewardCount = data.m_drawnObjectsData.Count;
     }
