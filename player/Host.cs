@@ -20,6 +20,7 @@ public static class Host
     {
         // The Nakama server stand-in, at the address the game's own setting names.
         StandIn.NakamaServer.Start(BrataRen.MergeDragons.BrataRen.Friends.GGNakamaSession.LoadSettings().port);
+        StandIn.AssetServer.Start((string)BrataRen.MergeDragons.GGServices.LoadContexts()["ctx/assetbundleservice"]["endpointurl"]);
         // Installs the main thread's context before the first Awake, as Unity has it from the start.
         EngineLoop.RunUntilIdle(0);
 

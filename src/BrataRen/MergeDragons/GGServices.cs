@@ -10,6 +10,8 @@ using BrataRen.Framework.Services.SocialNetwork.Facebook;
 using BrataRen.Framework.Services.User;
 using BrataRen.MergeDragons.BrataRen.Friends;
 using BrataRen.MergeDragons.Services.TimeService;
+using Newtonsoft.Json.Linq;
+using UnityEngine;
 
 namespace BrataRen.MergeDragons
 {
@@ -30,8 +32,8 @@ namespace BrataRen.MergeDragons
         private static GGNakamaSession s_nakamaSession;
 
         /// <summary>
-        /// Makes the services (anew on every call), reads the persisted A/B test values into the
-        /// settings context, starts the services, then runs onInitialized and returns its result.
+        /// Makes the services (anew on every call), builds the shipped contexts, reads the persisted
+        /// A/B test values into the settings context, starts the services, then runs onInitialized and returns its result.
         /// </summary>
         public static bool Init(Func<bool> onInitialized)
         {
@@ -41,6 +43,14 @@ namespace BrataRen.MergeDragons
             var db = new PersistencyService();
             locator.Register(db);
             ContextBuilder.Create().BeginContext(SettingsContext).EndContext();
+            foreach (JProperty context in LoadContexts().Properties())
+            {
+                ContextDataBuilder data = ContextBuilder.Create().BeginContext(context.Name);
+                foreach (JProperty entry in ((JObject)context.Value).Properties())
+                {
+                    data.PutData(entry.Name, ((JValue)entry.Value).Value, true);
+                }
+            }
             GGABTestUtils.ReadPersistedABTestConfigToContext();
 
             var user = new UserService(db);
@@ -60,6 +70,15 @@ namespace BrataRen.MergeDragons
 
             locator.StartAll();
             return onInitialized == null || onInitialized();
+        }
+
+        /// <summary>
+        /// The contexts the game ships with (Resources/Contexts): each context's name with its data,
+        /// such as the address the asset map and bundles are downloaded from.
+        /// </summary>
+        public static JObject LoadContexts()
+        {
+            return JObject.Parse(Resources.Load<TextAsset>("Contexts").text);
         }
 
         public static IPersistencyService GetDB()
