@@ -7,7 +7,7 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Threading.Tasks;
+using System.Threading;
 using UnityEngine;
 
 namespace StandIn
@@ -26,7 +26,8 @@ namespace StandIn
             listener.Prefixes.Add("http://127.0.0.1:" + new Uri(endpointUrl).Port + "/");
             listener.Start();
             s_listener = listener;
-            Task.Run(() => Listen(listener));
+            // A thread of its own, so the waiting listener holds none of the thread pool's.
+            new Thread(() => Listen(listener)) { IsBackground = true }.Start();
         }
 
         public static void Stop()
