@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using BrataRen.MergeDragons;
 using UnityEngine;
 
@@ -59,9 +60,10 @@ public class Level
         return level;
     }
 
+    /// <summary>Puts the saved objects on the board; one the object sheet does not know is left out.</summary>
     private static void SpawnAll(List<SaveData_DrawnObject> objects)
     {
-        foreach (SaveData_DrawnObject saved in objects)
+        foreach (SaveData_DrawnObject saved in objects.Where(o => MatchObjectDefinition.Definitions.ContainsKey(o.m_prefabName)))
         {
             DrawnObject.Create(saved).Spawn();
         }

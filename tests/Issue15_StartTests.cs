@@ -135,9 +135,10 @@ public class Issue15_StartTests
     {
         BootWith(data => data["app"] = new JObject { ["currentVersion"] = "2.0.0", ["forceUpdate"] = true });
         string screen = Host.Screen();
-        Assert.Contains("m_header \"New Version Available\"", screen);
-        Assert.Contains("m_body \"A new version of the game is out. Please update it from Google Play to keep playing.\"", screen);
-        Assert.Contains("m_button \"Update\"", screen);
+        // Named m_header#2 and so on when the start's gift dialogs show too.
+        Assert.Matches("m_header(#\\d)? \"New Version Available\"", screen);
+        Assert.Matches("m_body(#\\d)? \"A new version of the game is out. Please update it from Google Play to keep playing.\"", screen);
+        Assert.Matches("m_button(#\\d)? \"Update\"", screen);
     }
 
     [Fact]
@@ -172,10 +173,10 @@ public class Issue15_StartTests
         {
             Host.Run("tap Game TryAskForNotificationPermission");
             string prompt = Host.Screen();
-            Assert.Contains("m_header \"Stay in Touch?\"", prompt);
+            Assert.Matches("m_header(#\\d)? \"Stay in Touch\\?\"", prompt);
             Assert.Contains("Turn on notifications to know when your dragons need you.\"", prompt);
             Host.Tap("Component_NGUI_ModalDialog2ButtonPlain", "MainButtonPressed");
-            Assert.Contains("m_header \"Notifications On\"", Host.Screen());
+            Assert.Matches("m_header(#\\d)? \"Notifications On\"", Host.Screen());
         }
         finally
         {
