@@ -115,7 +115,7 @@ public class Issue5_LevelTests
         LevelData data = Game.Instance.CurrentLevel.Data;
         Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
         Assert.True(Hud.Universal_Goals_InfoPanel.activeSelf);
-        Assert.Equal(data.ActiveStarGoals[0].Text, Hud.Universal_Goals_GoalText.text);
+        Assert.Contains("Universal_Goals_InfoPanel\n    Universal_Goals_GoalTitle \"Goal\"\n    Universal_Goals_ObjectiveCount \"0/3\"\n    Universal_Goals_GoalText \"Have 3 Grass Dragon Eggs\"", Host.Screen());
         Assert.Equal("10", Hud.SkipQuestCostLabel.text);
         Host.Run("tap InLevel_UIEventHandler Goal1_InfoPanelToggle");
         Assert.False(Hud.Universal_Goals_InfoPanel.activeSelf);

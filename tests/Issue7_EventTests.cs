@@ -121,8 +121,9 @@ public class Issue7_EventTests
         BootWith(null);
         Host.Tap("WorldMap_UIEventHandler", "EventButtonClicked");
         Host.Run("tap Component_NGUI_ModalLiveEvent OnPlayButtonClicked");
+        Assert.DoesNotContain("EventTimedOfferModal", Host.Screen());
         Host.Run("tap InLevel_UIEventHandler OpenEventTimedOffer");
-        Assert.Contains("TimeLeft \"", Host.Screen());
+        Assert.Matches("EventTimedOfferModal\n    TimeLeft \"\\d+d \\d+h\"\n    ResourceChainName \"Fairy Dragons\"\n    ResourceAmountLabel \"\\+25\"", Host.Screen());
         Assert.True(GGServices.GetDB().GetBool("Offer shown for: fairy_event", false));
         Assert.False(GGServices.GetDB().GetBool("Offer shown for: other_event", false));
 
@@ -147,11 +148,20 @@ public class Issue7_EventTests
         Assert.Null(Events.ShouldShowEventDoublePopup());
         Assert.True(save.m_hasUserSeenEventUpSellPopup && save.m_hasUserSeenDoubleOffer);
 
-        // 120: four tiers cleared, both show; all 5 cleared shows only the double popup.
+        // 120: four tiers cleared; the camp's once-a-second check shows both (not the world map).
         save.m_hasUserSeenEventUpSellPopup = save.m_hasUserSeenDoubleOffer = false;
         save.m_eventProgress = 120;
-        Assert.Same(save, Events.ShouldShowUpSellPopup());
-        Assert.Same(save, Events.ShouldShowEventDoublePopup());
+        EngineLoop.RunFrames(90);
+        Assert.False(save.m_hasUserSeenEventUpSellPopup || save.m_hasUserSeenDoubleOffer);
+        Host.Run("tap Game LoadLevel Level_Home");
+        EngineLoop.RunFrames(90);
+        string screen = Host.Screen();
+        Assert.Contains("tiersLabel \"4/5\"", screen);
+        Assert.Contains("rewardsLabel \"Your rewards:\\nBaby Fairy Dragon\\nYoung Fairy Dragon\\nAdult Fairy Dragon\\nAdult Grass Dragon\"", screen);
+        Assert.True(save.m_hasUserSeenEventUpSellPopup && save.m_hasUserSeenDoubleOffer);
+
+        // All 5 cleared shows only the double popup.
+        save.m_hasUserSeenEventUpSellPopup = save.m_hasUserSeenDoubleOffer = false;
         save.m_eventProgress = 150;
         Assert.Null(Events.ShouldShowUpSellPopup());
         Assert.Same(save, Events.ShouldShowEventDoublePopup());
@@ -269,28 +279,5 @@ public class Issue7_EventTests
         {
             GameBackendServer.Online = true;
         }
-    }
-
-    [Fact]
-    public void HomeCamp_ShowsUpSellAndDoublePopups_ForFinishedEventWithFourTiers()
-    {
-        BootWith(null);
-        SaveData_Event save = Events.GetEventSaveDataForCurrentEvent();
-        save.m_timeOfEventEnd = Now - 10;
-        save.m_eventProgress = 120;
-        // On the world map nothing checks for them.
-        EngineLoop.RunFrames(90);
-        Assert.False(save.m_hasUserSeenEventUpSellPopup || save.m_hasUserSeenDoubleOffer);
-        Host.Run("tap Game LoadLevel Level_Home");
-        EngineLoop.RunFrames(5);
-        Assert.True(Game.InHomeCampArea);
-
-        // The camp's once-a-second check shows the up-sell (event over) popup and the double popup.
-        EngineLoop.RunFrames(90);
-        string screen = Host.Screen();
-        Assert.True(save.m_hasUserSeenEventUpSellPopup);
-        Assert.True(save.m_hasUserSeenDoubleOffer);
-        Assert.Contains("tiersLabel \"4/5\"", screen);
-        Assert.Contains("rewardsLabel \"Your rewards:\\nBaby Fairy Dragon\\nYoung Fairy Dragon\\nAdult Fairy Dragon\\nAdult Grass Dragon\"", screen);
     }
 }

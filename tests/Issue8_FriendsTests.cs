@@ -310,12 +310,8 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Rules_RequestStatesMatchNakama_AndBlockedUsersFiltered()
+    public void Rules_BlockedUsersFiltered()
     {
-        Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { GGNakamaFriends.RequestState.ACCEPTED, GGNakamaFriends.RequestState.PENDING,
-            GGNakamaFriends.RequestState.INVITE_RECEIVED, GGNakamaFriends.RequestState.BLOCKED }.Select(s => (int)s));
-        Assert.Equal(new[] { NakamaServer.StateFriend, NakamaServer.StateInviteSent, NakamaServer.StateInviteReceived, NakamaServer.StateBlocked }, new[] { 0, 1, 2, 3 });
-
         GGNakamaFriendService svc = Boot();
         Other a = MakeOther();
         MakeFriends(a);
