@@ -1,5 +1,6 @@
 using UnityEngine;
 using BrataRen.MergeDragons;
+using GCore.UI;
 
 public class Component_NGUI_ModalDailyPassConfirm : MonoBehaviour
 {

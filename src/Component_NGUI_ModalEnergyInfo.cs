@@ -1,4 +1,5 @@
 using BrataRen.MergeDragons;
+using GCore.UI;
 
 using UnityEngine;
 

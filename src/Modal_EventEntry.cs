@@ -41,7 +41,7 @@ public class Modal_EventEntry : MonoBehaviour
         m_transitioner.Show();
 
         titleLabel.text = string.Format(ScriptLocalization.Script.Event_Title, eventName);
-        EventDescription.text = string.Format(ScriptLocalization.Dialogs.Event_Pre_Event_Popup_Desc, eventName);
+        EventDescription.text = string.Format(ScriptLocalization.Script.Thanksgiving_Event_Pre_Event_Popup_Desc, eventName);
         // The requirement value passed to the text is fixed at 35.
         entryRequirementLabel.text = string.Format(ScriptLocalization.Script.Pre_Event_Popup_Requirements, 35);
 

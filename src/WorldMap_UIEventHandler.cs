@@ -474,13 +474,6 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
 
         watchVideoForChalicePopup.SetActive(false);
 
-        // No video, and no energy, once today's watches reach the daily limit.
-        if (Game.Instance.player.rvChaliceWatchCount >= MergeDragonsAppConfig.RV_CHALICE_DAILY_THRESHOLD)
-        {
-            UpdateRewardedVideoButton();
-            return;
-        }
-
         // Energy is granted only when the callback tag is "chalice". Other tags do nothing, and so
         // does a call to the callback that never arrives.
         GGAds.ShowRewardedVideo("chalice", null, (string tag, object data) =>

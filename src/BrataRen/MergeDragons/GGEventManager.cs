@@ -28,8 +28,7 @@ namespace BrataRen.MergeDragons
         private SaveData_Event currentEventSaveData;
         private SaveData_Event_Challenge currentEventSaveData_Challenge;
         private static CRMImageDownloader imageDownloader;
-        // One interval back, so the first call (even in the first 30 minutes of play) fetches.
-        private float _lastWaitAndFetchTime = -WAIT_AND_FETCH_INTERVAL;
+        private float _lastWaitAndFetchTime;
 
         public GGEventManager()
         {
@@ -918,7 +917,7 @@ namespace BrataRen.MergeDragons
 
         /// <summary>
         /// 1800 seconds of Time.time. The first call always passes, because the last fetch time
-        /// starts one interval back.
+        /// starts at 0.
         /// </summary>
         const float WAIT_AND_FETCH_INTERVAL = 30 * 60; // 30 minutes
 
