@@ -16,11 +16,6 @@ public class AndroidBackPathItem
         LevelID = levelID;
     }
 
-    public static int Count
-    {
-        get { return s_path.Count; }
-    }
-
     public static void AddLevel(string levelID)
     {
         s_path.Push(new AndroidBackPathItem(levelID));

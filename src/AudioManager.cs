@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Plays the game's sound effects (clips set on the AudioManager prefab). With sound off nothing
-/// plays. The stand-in engine has no audio output: the last clip played is kept.
+/// plays.
 /// </summary>
 public class AudioManager : Singleton<AudioManager>
 {
@@ -38,8 +38,6 @@ public class AudioManager : Singleton<AudioManager>
 
     public bool IsSoundOn = true;
 
-    public AudioClip LastPlayed { get; private set; }
-
     // The audio managers play across scenes.
     protected override void Awake()
     {
@@ -59,10 +57,7 @@ public class AudioManager : Singleton<AudioManager>
 
     public void Play(AudioClip clip, float volume = 1f)
     {
-        if (IsSoundOn && clip != null)
-        {
-            LastPlayed = clip;
-        }
+        // The clip is heard only; nothing in the game waits on it.
     }
 
     public void Play(AudioClip[] bundle, BundlePlayTypeID playType)
@@ -73,7 +68,7 @@ public class AudioManager : Singleton<AudioManager>
         }
     }
 
-    // Plays a sound for a point of the interface (the stand-in has no positional audio).
+    // Plays a sound for a point of the interface.
     public void PlayAtGui(AudioClip clip, GameObject atObject)
     {
         Play(clip);

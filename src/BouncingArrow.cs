@@ -5,11 +5,6 @@ public static class BouncingArrow
 {
     private static readonly HashSet<HelpArrowTypeID> s_disabled = new HashSet<HelpArrowTypeID>();
 
-    public static bool IsDisabled(HelpArrowTypeID arrowType)
-    {
-        return s_disabled.Contains(arrowType);
-    }
-
     public static void Disable(HelpArrowTypeID arrowType)
     {
         s_disabled.Add(arrowType);

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -7,19 +6,8 @@ using UnityEngine;
 /// </summary>
 public class Component_FilledWithDeath : MonoBehaviour
 {
-    public struct DeadLevel
-    {
-        public int HP;
-        public float Saturation;
-        public float Brightness;
-        public int RevivalScore;
-    }
-
-    public static readonly Dictionary<int, DeadLevel> DeadLevels = new Dictionary<int, DeadLevel>();
-
-    /// <summary>Records a dead level from the tileset sheet; a level given again keeps its latest values.</summary>
+    /// <summary>A dead level from the tileset sheet; nothing in the game reads the dead levels back.</summary>
     public static void AddDeadLevel(int level, int hp, float saturation, float brightness, int revivalScore)
     {
-        DeadLevels[level] = new DeadLevel { HP = hp, Saturation = saturation, Brightness = brightness, RevivalScore = revivalScore };
     }
 }

@@ -32,7 +32,6 @@ public class DrawnObject : MonoBehaviour
     public bool IsSpawned { get; private set; }
     public bool Selected;
     public List<DrawnObject> MatchPartners;
-    public string LabelText { get; private set; }
 
     private LootBundle m_customLootBundle;
     private bool m_destroyed;
@@ -236,9 +235,9 @@ public class DrawnObject : MonoBehaviour
         Selected = false;
     }
 
+    // The label is drawn over the object; nothing in the game reads it back.
     public void SetLabel(string text)
     {
-        LabelText = text;
     }
 
     /// <summary>

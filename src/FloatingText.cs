@@ -5,16 +5,13 @@ using UnityEngine;
 /// </summary>
 public class FloatingText : MonoBehaviour
 {
-    public InfoTextColorID Color { get; private set; }
-    public TextTypeID Type { get; private set; }
-
     private float m_timeLeft = 1f;
 
     public static GameObject CreateGameObject(InfoTextColorID color)
     {
         var go = new GameObject("FloatingText");
         go.AddComponent<UILabel>();
-        go.AddComponent<FloatingText>().Color = color;
+        go.AddComponent<FloatingText>();
         return go;
     }
 
@@ -34,7 +31,6 @@ public class FloatingText : MonoBehaviour
         var floatingText = textObject.GetComponent<FloatingText>();
         textObject.GetComponent<UILabel>().text = text;
         textObject.transform.position = position;
-        floatingText.Type = type;
         floatingText.m_timeLeft = delay + duration;
         return floatingText;
     }

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The boosters of score-puzzle levels: how many of each the player owns and which one is
-/// picked for the next tap.
+/// The boosters of score-puzzle levels: how many of each the player owns.
 /// </summary>
 public class GGBoostersController : Singleton<GGBoostersController>
 {
@@ -11,16 +10,14 @@ public class GGBoostersController : Singleton<GGBoostersController>
         { GGBoosterType.Shovel, 0 }, { GGBoosterType.Bomb, 0 }, { GGBoosterType.Swapper, 0 }
     };
 
-    public GGBoosterType? SelectedBooster;
-
     /// <summary>Score-puzzle levels start with no booster picked.</summary>
     public void Init()
     {
         DeselectBooster();
     }
 
+    // The picked booster belongs to the puzzle board's taps; nothing else in the game holds one.
     public void DeselectBooster()
     {
-        SelectedBooster = null;
     }
 }

@@ -12,12 +12,10 @@ public class GGCamp : MonoBehaviour
     public UILabel PointsLabel;
     public UILabel DragonCountLabel;
 
-    public GGUserModel User { get; private set; }
     public GGFriendCamp Camp { get; private set; }
 
     public void LoadCamp(GGUserModel i_user, GGFriendCamp i_campData)
     {
-        User = i_user;
         Camp = i_campData;
         CampNameLabel.text = i_user.CampName;
         DragonPowerLabel.text = i_user.DragonPower.ToString("N0");

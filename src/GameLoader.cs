@@ -17,8 +17,6 @@ public class GameLoader : Singleton<GameLoader>
     private bool _didStartFirstMapLoad;
     private bool _didKeepGame;
 
-    public float LoadProgress { get; private set; }
-
     protected override void Awake()
     {
         base.Awake();
@@ -45,7 +43,6 @@ public class GameLoader : Singleton<GameLoader>
 
     public void SetLoadProgressTo(float progress)
     {
-        LoadProgress = progress;
         if (loadProgressBar != null)
         {
             loadProgressBar.value = progress;

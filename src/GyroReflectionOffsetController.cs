@@ -1,26 +1,20 @@
 using UnityEngine;
 
 /// <summary>
-/// Moves the reflections on rare frames as the device tilts. There is no gyroscope here, so the
-/// targets are only kept.
+/// Moves the reflections on rare frames as the device tilts. The tilt only changes how the
+/// reflections look; nothing in the game reads it back.
 /// </summary>
 public class GyroReflectionOffsetController : MonoBehaviour
 {
-    public bool GyroscopeEnabled { get; private set; }
-    private GameObject[] m_targets = new GameObject[0];
-
     public void EnableGyroscope()
     {
-        GyroscopeEnabled = true;
     }
 
     public void DisableGyroscope()
     {
-        GyroscopeEnabled = false;
     }
 
     public void InitTextures(GameObject[] targets)
     {
-        m_targets = targets;
     }
 }

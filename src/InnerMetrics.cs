@@ -5,11 +5,6 @@ public static class InnerMetrics
 {
     private static SaveData_InnerMetrics s_data = new SaveData_InnerMetrics();
 
-    public static int SessionCount
-    {
-        get { return s_data.m_sessionCount; }
-    }
-
     // Called once per boot with the saved counters (null on the first launch).
     public static void Init(SaveData_InnerMetrics data)
     {

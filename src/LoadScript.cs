@@ -3,12 +3,9 @@ using UnityEngine;
 /// <summary>Adds each boot load step's share to the load progress that the loader shows.</summary>
 public static class LoadScript
 {
-    public static LoadScriptID LastScript { get; private set; }
-
     // progress: the part of the step done by this call (1 for a step done in one call).
     public static void IncLoadProgress(LoadScriptID script, float progress)
     {
-        LastScript = script;
         Game.Instance.m_loadProgress += Game.k_loadProgressInc * progress;
         GameLoader.Instance.SetLoadProgressTo(Game.Instance.m_loadProgress);
     }

@@ -10,8 +10,6 @@ public class LootBundle
     public List<SaveData_DrawnObject> InstanceLoot = new List<SaveData_DrawnObject>();
     public List<string> LootPrefabNames = new List<string>();
 
-    public int Count { get { return InstanceLoot.Count + LootPrefabNames.Count; } }
-
     public void Clear()
     {
         InstanceLoot.Clear();

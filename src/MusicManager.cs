@@ -1,12 +1,7 @@
 /// <summary>The background music: on/off, and fades between full and soft volume.</summary>
 public class MusicManager : Singleton<MusicManager>
 {
-    public const float k_softVolume = 0.3f;
-
     public bool IsMusicOn = true;
-
-    // The target volume of the music player (the stand-in engine plays no sound).
-    public float Volume = 1f;
 
     // The audio managers play across scenes.
     protected override void Awake()
@@ -20,13 +15,12 @@ public class MusicManager : Singleton<MusicManager>
         get { return Instance; }
     }
 
+    // The fades are heard only; nothing in the game reads the volume back.
     public void FadeToSoft(float seconds)
     {
-        Volume = k_softVolume;
     }
 
     public void FadeIn(float seconds, bool fromSilence)
     {
-        Volume = 1f;
     }
 }

@@ -1,8 +1,7 @@
 /// <summary>
-/// What a floating text shows: plain text, or points.
+/// What a floating text shows: plain text.
 /// </summary>
 public enum TextTypeID
 {
     Text,
-    Points,
 }

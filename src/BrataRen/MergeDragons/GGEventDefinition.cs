@@ -28,7 +28,6 @@ namespace BrataRen.MergeDragons
         private readonly GGEventCustomData data;
         private readonly List<GGEventRewardTier> rewardTiers = new List<GGEventRewardTier>();
         private Texture2D teaserTexture;
-        private Texture2D buttonIconTexture;
 
         public GGEventDefinition(LiveEventRO i_liveEventRO)
         {
@@ -81,8 +80,8 @@ namespace BrataRen.MergeDragons
 
         public void SetEventTeaserTexture(Texture2D texture) { teaserTexture = texture; }
         public Texture2D GetEventTeaserTexture() { return teaserTexture; }
-        // Kept for the event button's art; nothing in src/ shows it.
-        public void SetEventButtonIconTexture(Texture2D texture) { buttonIconTexture = texture; }
+        // The event button shows its own art, so the downloaded icon is not kept.
+        public void SetEventButtonIconTexture(Texture2D texture) { }
 
         public EventState GetEventState()
         {

@@ -7,7 +7,6 @@ namespace BrataRen.Framework.Services.Database
     public interface IPersistencyService : IService
     {
         bool HasKey(string key);
-        void DeleteKey(string key);
 
         bool GetBool(string key, bool defaultValue = false);
         int GetInt(string key, int defaultValue = 0);

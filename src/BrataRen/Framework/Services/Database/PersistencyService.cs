@@ -41,14 +41,6 @@ namespace BrataRen.Framework.Services.Database
             return m_entries.ContainsKey(key);
         }
 
-        public void DeleteKey(string key)
-        {
-            if (m_entries.Remove(key))
-            {
-                Save();
-            }
-        }
-
         public bool GetBool(string key, bool defaultValue = false)
         {
             Entry entry;

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 namespace BrataRen.Framework.Core.app.lifecycle
@@ -9,12 +8,9 @@ namespace BrataRen.Framework.Core.app.lifecycle
     /// </summary>
     public static class UnityCustomEventSender
     {
-        public static DateTime SessionStartUtc { get; private set; } = DateTime.UtcNow;
-
-        /// <summary>Starts a new session (its length counts from now); nothing in the game reads it back.</summary>
+        /// <summary>Starts a new session: the analytics events that follow belong to it.</summary>
         public static void Application_UnSuspended()
         {
-            SessionStartUtc = DateTime.UtcNow;
             Debug.Log("[UnityCustomEventSender] session restarted");
         }
     }
