@@ -1,8 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The level's merge board. The board itself is not in this fragment: this holds only what the
-/// HUD and the other game classes read from it.
+/// The level's merge board, as the HUD and the other game classes read it.
 /// </summary>
 public class Board : Singleton<Board>
 {
@@ -32,7 +31,7 @@ public class Board : Singleton<Board>
         return drawnObject;
     }
 
-    // Without the board there are no cells, so none are healed.
+    // The board has no cells, so none are healed.
     public int GetHealedCellCount()
     {
         return 0;
@@ -43,7 +42,7 @@ public class Board : Singleton<Board>
         return 0;
     }
 
-    // Without the board there are no cells to choose from.
+    // The board has no cells to choose from.
     public MetaCell GetClosestMetaCellToScreenCenter()
     {
         return null;

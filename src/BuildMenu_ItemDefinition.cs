@@ -3,7 +3,7 @@
 /// </summary>
 public class BuildMenu_ItemDefinition
 {
-    // The build menu's items are not in this fragment's data, and nothing here reads them.
+    // The build menu has no items in the game's data, so none are read.
     public static void Init_LoadDefinitions()
     {
     }

@@ -30,7 +30,7 @@ public class CameraManager : Singleton<CameraManager>
 
     public void StayInBounds()
     {
-        // The scene bounds come from the board and map art, which the stand-in does not have.
+        // The scene bounds come from the board and map art; the camera is left where it is.
     }
 
     public void SetFollowTarget(DrawnObject target, bool smooth)

@@ -1,8 +1,8 @@
 using Newtonsoft.Json.Linq;
 
 /// <summary>
-/// The chalice A/B test's settings, as the test's variant gives them. Nothing in this fragment reads
-/// them beyond handing them to the settings context.
+/// The chalice A/B test's settings, as the test's variant gives them; they are handed to the
+/// settings context.
 /// </summary>
 public class ChaliceTestData
 {

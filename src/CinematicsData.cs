@@ -3,6 +3,6 @@ public static class CinematicsData
 {
     public static void LoadData()
     {
-        // Nothing is read: nothing here plays a scripted cinematic.
+        // Nothing is read: no scripted cinematic is played.
     }
 }

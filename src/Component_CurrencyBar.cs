@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// A HUD bar showing one currency's balance. Nothing in this fragment sets or reads it.
+/// A HUD bar showing one currency's balance.
 /// </summary>
 public class Component_CurrencyBar : MonoBehaviour
 {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The celebration played when the first dragon appears; its art is not here, so it ends at once
+/// The celebration played when the first dragon appears; it ends at once
 /// and hands over to what comes next (naming the dragon).
 /// </summary>
 public class Component_FirstDragonAnimation : MonoBehaviour

@@ -7,7 +7,7 @@ public class Component_FogArea : MonoBehaviour
 {
     public Goal m_fogGoal;
 
-    /// <summary>Clears the fog; the board cells under it are not in this fragment.</summary>
+    /// <summary>Clears the fog.</summary>
     public void Unfog()
     {
         gameObject.SetActive(false);

@@ -6,7 +6,7 @@ using UnityEngine;
 public class Component_MonsterHome : MonoBehaviour
 {
     /// <summary>
-    /// Homes restart their timers after the app resumes; no home is on a board here.
+    /// Homes restart their timers after the app resumes; no dragon is put in a home.
     /// </summary>
     public static void Application_UnSuspended()
     {

@@ -36,7 +36,7 @@ public class Component_NGUI_BringHomeMenu : MonoBehaviour
         return data;
     }
 
-    // Picking is free in this fragment, so there are no paid picks to record.
+    // Picking is free, so there are no paid picks to record.
     public static void TrackSelectedPurchases()
     {
     }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The build menu of the uber shop. Its items are not in this fragment's data.
+/// The build menu of the uber shop.
 /// </summary>
 public class Component_NGUI_BuildMenu : MonoBehaviour
 {

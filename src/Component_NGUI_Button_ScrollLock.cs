@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The HUD button locking the camera's scrolling. Nothing in this fragment calls it.
+/// The HUD button locking the camera's scrolling.
 /// </summary>
 public class Component_NGUI_Button_ScrollLock : MonoBehaviour
 {

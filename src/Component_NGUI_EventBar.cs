@@ -49,8 +49,7 @@ public class Component_NGUI_EventBar : Singleton<Component_NGUI_EventBar>
     }
 
     /// <summary>
-    /// Moves the bar from one progress to the next. The stand-in shows the end state at once; the
-    /// in-between animation is art.
+    /// Moves the bar from one progress to the next: it shows the end state at once.
     /// </summary>
     public void AnimateIncrease(GGEventProgress from, GGEventProgress to, List<GGEventRewardTier> tiers)
     {

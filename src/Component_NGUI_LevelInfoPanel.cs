@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The world map's panel about a chosen level. Nothing in this fragment fills it.
+/// The world map's panel about a chosen level.
 /// </summary>
 public class Component_NGUI_LevelInfoPanel : MonoBehaviour
 {

@@ -7,6 +7,6 @@ public class Component_NGUI_ManualTimedOffer : MonoBehaviour
 {
     public void Init()
     {
-        // No offer is set up by hand in this fragment; the button stays as the HUD left it.
+        // No offer is set up by hand; the button stays as the HUD left it.
     }
 }

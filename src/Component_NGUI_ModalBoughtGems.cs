@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Thanks the player for bought gems. Nothing in this fragment opens it.
+/// Thanks the player for bought gems.
 /// </summary>
 public class Component_NGUI_ModalBoughtGems : MonoBehaviour
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The competition's welcome modal. The handlers hold it; nothing in src/ calls it yet.
+/// The competition's welcome modal; the handlers hold it.
 /// </summary>
 public class Component_NGUI_ModalChallengeWelcome : MonoBehaviour
 {

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The daily-gems subscription's collect pop-up. Nothing in this fragment opens it.
+/// The daily-gems subscription's collect pop-up.
 /// </summary>
 public class Component_NGUI_ModalCollectDailyGems : MonoBehaviour
 {

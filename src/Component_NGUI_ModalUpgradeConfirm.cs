@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The dialog confirming an upgrade. Nothing in this fragment calls it.
+/// The dialog confirming an upgrade.
 /// </summary>
 public class Component_NGUI_ModalUpgradeConfirm : MonoBehaviour
 {

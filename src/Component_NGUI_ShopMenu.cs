@@ -15,7 +15,7 @@ public class Component_NGUI_ShopMenu : MonoBehaviour
 
     public static int EggShopReadyToUnlockCount { get { return 0; } }
 
-    // The grid's item widgets are not made in this fragment, so there is nothing to clear.
+    // The grid holds no item widgets, so there is nothing to clear.
     public static void ClearGrid()
     {
     }

@@ -10,7 +10,7 @@ public class Component_NGUI_TimedShopMenu : MonoBehaviour
 
     public static int TimedShopCount { get { return smartTimedShopIds.Count; } }
 
-    // Nothing in this fragment marks timed-shop items as new.
+    // No timed-shop item is marked as new.
     public static int TimedShopNewItemCount { get { return 0; } }
 
     // The menu keeps nothing from one scene to the next.

@@ -10,7 +10,7 @@ public class Component_NGUI_UITransition : MonoBehaviour
         gameObject.SetActive(true);
     }
 
-    /// <summary>The flag is the transition's sound, which nothing here plays.</summary>
+    /// <summary>The flag is the transition's sound.</summary>
     public void Show(bool playSound)
     {
         Show();

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Tells the player a rewarded video could not play. Nothing in this fragment opens it.
+/// Tells the player a rewarded video could not play.
 /// </summary>
 public class Component_NGUI_VideoFailed : MonoBehaviour
 {

@@ -32,7 +32,7 @@ public class Component_ObjectInfoBar : MonoBehaviour
         InfoPanel.SetActive(m_definition != null);
     }
 
-    // The object's action (open, collect, ...) runs on the board, which is not in this fragment.
+    // The object's action (open, collect, ...) runs on the board, not from the bar.
     public void TryTriggerObjectAction()
     {
     }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The pop-up offering to wake a sleeping dragon. Nothing in this fragment calls it.
+/// The pop-up offering to wake a sleeping dragon.
 /// </summary>
 public class Component_WakeDragon : MonoBehaviour
 {

@@ -3,6 +3,6 @@ public static class CriticalMassRemoval
 {
     public static void SceneChangeCleanup()
     {
-        // The merge board is not in this fragment: no critical mass is ever in the air.
+        // No critical mass is ever in the air, so there is nothing to clean up.
     }
 }

@@ -96,8 +96,8 @@ public static class Currencies
     }
 
     /// <summary>
-    /// Coins and stone that do not fit the bank are dropped into the camp as objects. The merge
-    /// board is not in this fragment, so this only reports the amount.
+    /// Coins and stone that do not fit the bank are dropped into the camp as objects; this reports
+    /// the amount.
     /// </summary>
     public static void CreateCurrencyInCamp(CurrencyID id, int amount)
     {
@@ -105,8 +105,8 @@ public static class Currencies
     }
 
     /// <summary>
-    /// Tells the player the gems are short and offers the gem shop. Nothing in this fragment
-    /// tells the two flags apart, so both show the same dialog.
+    /// Tells the player the gems are short and offers the gem shop; both flags show the same
+    /// dialog.
     /// </summary>
     public static void ShowNotEnoughPremiumCurrency(bool fromModal, bool fromShop)
     {

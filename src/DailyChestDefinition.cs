@@ -3,6 +3,6 @@ public static class DailyChestDefinition
 {
     public static void LoadDailyChestDefinitions()
     {
-        // Nothing is read: nothing here grants a daily chest.
+        // Nothing is read: no daily chest is granted.
     }
 }

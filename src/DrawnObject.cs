@@ -19,7 +19,7 @@ public class DrawnObject : MonoBehaviour
     public static event Action<DrawnObject> OnObjectDestroy;
     public static event Action<DrawnObject> OnMergeStart;
     /// <summary>
-    /// Raised when a dead object comes back to life; no object here dies, so it is never raised.
+    /// Raised when a dead object comes back to life; no object dies, so it is never raised.
     /// </summary>
     public static event Action<DrawnObject> OnBecomeAlive;
 
@@ -241,7 +241,7 @@ public class DrawnObject : MonoBehaviour
     }
 
     /// <summary>
-    /// Depth sorting of the board's sprites; nothing here is drawn, so it leaves the object as is.
+    /// Depth sorting of the board's sprites; it leaves the object as is.
     /// </summary>
     public void UpdateZ(bool immediate)
     {
@@ -260,7 +260,7 @@ public class DrawnObject : MonoBehaviour
     /// <summary>
     /// Draws an object of the named kind inside an NGUI icon, replacing what the icon showed. The
     /// object sits two levels under the icon (icon / root / object) and is never registered.
-    /// Drawing options only matter to the renderers, which the icon does not have here.
+    /// Drawing options only matter to the renderers, which the icon does not have.
     /// </summary>
     public static DrawnObject CreateIcon_ForNGUI(string prefabName, Component_NGUI_DrawnObjectIcon icon, bool dressExtras = false,
         bool lockToNGUIParentTransform = false, RenderQueueModifierID renderQueueModifierID = RenderQueueModifierID.NONE,

@@ -3,6 +3,6 @@ public static class EggNestChestMap
 {
     public static void Load()
     {
-        // Nothing is read: nothing here opens a nest chest.
+        // Nothing is read: no nest chest is opened.
     }
 }

@@ -3,6 +3,6 @@ public static class EnemyDefinition
 {
     public static void LoadEnemyDefs()
     {
-        // Nothing is read: nothing here spawns an enemy.
+        // Nothing is read: no enemy is spawned.
     }
 }

@@ -3,6 +3,6 @@ public static class EnemyScenarioDefinition
 {
     public static void LoadEnemyScenarioDefs()
     {
-        // Nothing is read: nothing here runs an enemy scenario.
+        // Nothing is read: no enemy scenario is run.
     }
 }

@@ -1,6 +1,5 @@
 /// <summary>
-/// The fog areas of the board. The board is not in this fragment, so there are no fog areas and
-/// no premium land to unfog.
+/// The fog areas of the board: there are none, and no premium land to unfog.
 /// </summary>
 public class FogMap
 {

@@ -5,8 +5,7 @@ using BrataRen.MergeDragons.Analytics.Constants;
 using UnityEngine;
 
 /// <summary>
-/// The game's analytics events. There is no analytics service here: each event is only logged
-/// (nothing in the game reads them back).
+/// The game's analytics events: each event is logged (nothing in the game reads them back).
 /// </summary>
 public static class GGAnalyticsHelper
 {

@@ -7,7 +7,7 @@ public class GGCinematicController : MonoBehaviour
 {
     public void TryStartCinematic(Vector3 cameraPosition)
     {
-        // The stand-in draws nothing: no letterbox or camera move is shown; the caller goes on.
+        // No letterbox or camera move is shown; the caller goes on.
     }
 
     public void EndCinematic(float delay)

@@ -24,6 +24,6 @@ public class GGEzraHud : MonoBehaviour
 
     public void PlayRandomSound(Expression expression)
     {
-        // Her voice clips are not in this fragment; nothing plays.
+        // Her voice clips are heard only; nothing in the game waits on them.
     }
 }

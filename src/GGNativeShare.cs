@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public static class GGNativeShare
 {
-    /// <summary>Hands the text to the device's share sheet (there is none here; nothing in the game observes it).</summary>
+    /// <summary>Hands the text to the device's share sheet (nothing in the game observes it).</summary>
     public static void Share(string text)
     {
         Debug.Log("[GGNativeShare] Share: " + text);

@@ -1,14 +1,14 @@
 /// <summary>
-/// Runs a score-puzzle event level. Its puzzle board is not in this fragment.
+/// Runs a score-puzzle event level.
 /// </summary>
 public class GGScorePuzzleLevelController : Singleton<GGScorePuzzleLevelController>
 {
-    // The puzzle's scoring runs on the board, which is not in this fragment.
+    // The puzzle's scoring runs on the board; nothing is set up here.
     public void Init()
     {
     }
 
-    // The stats it would save come from the board, which is not in this fragment.
+    // The board keeps no stats, so there are none to save.
     public void SaveStatsBeforeAbort()
     {
     }

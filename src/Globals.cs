@@ -68,8 +68,8 @@ public class Globals : Singleton<Globals>
         return particles;
     }
 
-    // The merge board is not in this fragment: a dropped object stays where it was created, and
-    // joins the level's objects when the caller asks for it to be spawned.
+    // A dropped object stays where it was created, and joins the level's objects when the caller
+    // asks for it to be spawned.
     public static DrawnObject SwoopDropToFreeMetaCell_OrShoveIntoOrb(DrawnObject drawnObject, bool shouldSpawnItIfSwooped)
     {
         if (shouldSpawnItIfSwooped)
@@ -81,12 +81,12 @@ public class Globals : Singleton<Globals>
 
     public static void SwoopDropToMetaCell(DrawnObject drawnObject, MetaCell cell, Vector2 fromPosition)
     {
-        // The merge board is not in this fragment; nothing reads the object's cell.
+        // Nothing reads the object's cell.
     }
 
     public static void SwoopDropToFreeMetaCell(DrawnObject drawnObject)
     {
-        // The merge board is not in this fragment; nothing reads the object's cell.
+        // Nothing reads the object's cell.
     }
 
     public void PlayFireworks(int count)

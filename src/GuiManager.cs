@@ -69,7 +69,7 @@ public class GuiManager : Singleton<GuiManager>
 
     public static void StretchBackdropSpriteAcrossScreen(UISprite backdrop, Transform panel)
     {
-        // The backdrop is sized to the screen; the stand-in draws nothing, so nothing reads the size.
+        // The backdrop is sized to the screen.
         backdrop.width = Screen.width;
         backdrop.height = Screen.height;
     }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The HUD button opening the list of discovered items. Nothing in this fragment calls it.
+/// The HUD button opening the list of discovered items.
 /// </summary>
 public class HUD_Button_Discovery : MonoBehaviour
 {

@@ -5,12 +5,12 @@ public static class InputManager
 
     public static void LateUpdate_PlayingState()
     {
-        // Board drags need pointer input, which the stand-in engine has none of.
+        // The board is not dragged, so there is nothing to update.
     }
 
     public static void LateUpdate_WorldMap()
     {
-        // Map drags need pointer input, which the stand-in engine has none of.
+        // The map is not dragged, so there is nothing to update.
     }
 
     public static void FinalUpdate()

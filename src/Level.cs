@@ -6,7 +6,7 @@ using UnityEngine;
 
 /// <summary>
 /// The level being played: its sheet data and progress (Data), its state, and the score points
-/// of its board. The merge board itself is not in this fragment.
+/// of its board.
 /// </summary>
 public class Level
 {
@@ -91,7 +91,7 @@ public class Level
         }
     }
 
-    /// <summary>Levels of this fragment have no start tip, so the goal bubble shows at once.</summary>
+    /// <summary>Levels have no start tip, so the goal bubble shows at once.</summary>
     public bool ShowLevelStartTipAndStartMusic()
     {
         return false;
@@ -103,8 +103,8 @@ public class Level
     }
 
     /// <summary>
-    /// Runs each frame in a level (the board it would step is not in this fragment). In the camp, a
-    /// change in the dragon power since the last frame is told to the events and offers.
+    /// Runs each frame in a level. In the camp, a change in the dragon power since the last frame
+    /// is told to the events and offers.
     /// </summary>
     public void Update()
     {

@@ -8,7 +8,7 @@ public static class LevelUtils
     /// <summary>Statistics of the current level visit, cleared on each scene change.</summary>
     public class LevelStats
     {
-        // Nothing in this fragment records play statistics, so there is nothing to clear.
+        // No play statistics are recorded, so there is nothing to clear.
         public void Reset()
         {
         }

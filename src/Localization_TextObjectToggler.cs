@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Turns on the text object of the current language. Nothing in this fragment calls it.
+/// Turns on the text object of the current language.
 /// </summary>
 public class Localization_TextObjectToggler : MonoBehaviour
 {

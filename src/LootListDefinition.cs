@@ -3,6 +3,6 @@ public static class LootListDefinition
 {
     public static void LoadPredefinedBundles()
     {
-        // Nothing is read: nothing here opens a predefined bundle.
+        // Nothing is read: no predefined bundle is opened.
     }
 }

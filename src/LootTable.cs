@@ -3,6 +3,6 @@ public static class LootTable
 {
     public static void LoadLootTables()
     {
-        // Nothing is read: level rewards here come from their own data.
+        // Nothing is read: level rewards come from their own data.
     }
 }

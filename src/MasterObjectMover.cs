@@ -3,6 +3,6 @@ public class MasterObjectMover : Singleton<MasterObjectMover>
 {
     public void SceneChangeCleanup()
     {
-        // The merge board is not in this fragment: no object is ever being moved.
+        // No object is ever being moved, so there is nothing to clean up.
     }
 }

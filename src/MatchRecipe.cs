@@ -3,7 +3,7 @@ public static class MatchRecipe
 {
     public static void LoadRecipes()
     {
-        // Nothing is read: the merge board is not in this fragment, so no recipe is ever matched.
+        // Nothing is read: no recipe is ever matched.
     }
 
     public static void CleanUp()

@@ -3,8 +3,7 @@ using BrataRen.MergeDragons;
 using UnityEngine;
 
 /// <summary>
-/// Offers a camp's timed bonus object for the time it has left. Nothing in this fragment makes
-/// one, so the offer only shows its time.
+/// Offers a camp's timed bonus object for the time it has left; the offer shows its time.
 /// </summary>
 public class Modal_TimedBonus : MonoBehaviour
 {

@@ -44,7 +44,7 @@ public class Monster : DrawnObject
     }
 
     /// <summary>
-    /// Takes the dragon out of the home it sleeps or relaxes in; no dragon here is put in one.
+    /// Takes the dragon out of the home it sleeps or relaxes in; no dragon is put in one.
     /// </summary>
     public void TryEjectFromHome()
     {

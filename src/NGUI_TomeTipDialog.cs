@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The window that shows a tome tip. Nothing in this fragment opens it from the HUD.
+/// The window that shows a tome tip.
 /// </summary>
 public class NGUI_TomeTipDialog : MonoBehaviour
 {

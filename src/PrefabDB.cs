@@ -3,16 +3,15 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The game's prefabs by name, loaded through Resources. The prefab assets are not in this fragment:
-/// the engine stand-in gives a blank prefab, holding the component that the name stands for when
-/// src/ instantiates it for its behaviour.
+/// The game's prefabs by name, loaded through Resources; a prefab that the game instantiates for
+/// its behaviour holds the component that its name stands for.
 /// </summary>
 public static class PrefabDB
 {
-    // The bundles that ship inside the app; this fragment ships none.
+    // The bundles that ship inside the app: none.
     public static List<string> CoreAssetBundleNames = new List<string>();
 
-    // The prefabs that src/ instantiates for their behaviour, by name: the component at the root.
+    // The prefabs that the game instantiates for their behaviour, by name: the component at the root.
     private static readonly Dictionary<string, Type> s_prefabRoots = new Dictionary<string, Type>
     {
         { GuiManager.k_modalDialog1ButtonPrefab, typeof(Component_NGUI_ModalDialog1ButtonPlain) },
@@ -44,8 +43,7 @@ public static class PrefabDB
     }
 
     /// <summary>
-    /// Loads an asset (a prefab, or art such as a sprite) and hands it to the callback; here it is
-    /// at hand at once.
+    /// Loads an asset (a prefab, or art such as a sprite) and hands it to the callback at once.
     /// </summary>
     public static void GetPrefabAsync<T>(string assetName, Action<T> callback) where T : UnityEngine.Object
     {

@@ -3,6 +3,6 @@ public static class ProjectileDefinition
 {
     public static void LoadProjectileDefinitions()
     {
-        // Nothing is read: nothing here fires a projectile.
+        // Nothing is read: no projectile is fired.
     }
 }

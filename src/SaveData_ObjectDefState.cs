@@ -8,6 +8,6 @@ public class SaveData_ObjectDefState
 
     public void InitObjectDefStateFromSaveData()
     {
-        // Nothing here reads per-definition state; discoveries are kept by the dragon book's own save.
+        // No per-definition state is read; discoveries are kept by the dragon book's own save.
     }
 }

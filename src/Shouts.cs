@@ -3,6 +3,6 @@ public static class Shouts
 {
     public static void LoadShouts()
     {
-        // Nothing is read: nothing here shows a shout.
+        // Nothing is read: no shout is shown.
     }
 }

@@ -3,6 +3,6 @@ public static class SleepingTimeData
 {
     public static void LoadData()
     {
-        // Nothing is read: nothing here puts a dragon to sleep.
+        // Nothing is read: no dragon is put to sleep.
     }
 }

@@ -3,7 +3,7 @@
 /// </summary>
 public class TimedShopMenu_ItemDefinition
 {
-    // The timed shop's items are not in this fragment's data, and nothing here reads them.
+    // The timed shop has no items in the game's data, so none are read.
     public static void Init_LoadDefinitions()
     {
     }

@@ -8,7 +8,7 @@ public static class TomeTip
 
     public static void LoadTips(out DataLoadStateID loadResult, out float progress)
     {
-        // The tips' texts are shown by the tip dialog from the localization terms; no tip sheet is read here.
+        // The tips' texts are shown by the tip dialog from the localization terms; no tip sheet is read.
         loadResult = DataLoadStateID.AllDataLoaded;
         progress = 1f;
     }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Tracking of notable moments (rating prompt, level loads, settings). There is no tracking
-/// service here: each one is only logged (nothing in the game reads them back).
+/// Tracking of notable moments (rating prompt, level loads, settings): each one is logged
+/// (nothing in the game reads them back).
 /// </summary>
 public static class Track
 {

@@ -1,8 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The game's small one-shot animations. This fragment has no tweening or camera shake to run,
-/// so each leaves its object as it is.
+/// The game's small one-shot animations; each leaves its object as it is.
 /// </summary>
 public static class Tween
 {

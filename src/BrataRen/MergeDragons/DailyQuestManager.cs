@@ -60,8 +60,7 @@ namespace BrataRen.MergeDragons
 
         /// <summary>
         /// Entering the camp starts the next quest when the last one ran out. The flag says the
-        /// quest giver's ship is not in the camp yet; placing it is the board's, which is not in
-        /// this fragment.
+        /// quest giver's ship is not in the camp yet; the board places it.
         /// </summary>
         public void OnEnterCamp(bool shipMissing)
         {

@@ -1,7 +1,7 @@
 namespace BrataRen.MergeDragons
 {
     /// <summary>
-    /// A timed bonus object of the camp, offered for a while. Nothing in this fragment makes one.
+    /// A timed bonus object of the camp, offered for a while.
     /// </summary>
     public class GGAlarmClock
     {

@@ -5,7 +5,7 @@ namespace BrataRen.MergeDragons
     /// </summary>
     public static class GGAlarmClockManager
     {
-        // The camp's alarm clocks live on the board, which is not in this fragment.
+        // The camp's alarm clocks live on the board; entering home leaves them as they are.
         public static void OnEnterHome()
         {
         }

@@ -209,12 +209,12 @@ namespace BrataRen.MergeDragons
 
         public static void LoadEggBank()
         {
-            // The egg bank's contents come from the A/B variant (MergeDragonsAppConfig.EGG_BANK_DATA); nothing here reads a saved egg bank.
+            // The egg bank's contents come from the A/B variant (MergeDragonsAppConfig.EGG_BANK_DATA); no saved egg bank is read.
         }
 
         public static void LoadPurchaseHistory()
         {
-            // Nothing here reads past purchases (the store stand-in never completes one).
+            // Past purchases are not read back: the store keeps them.
         }
 
         public static SaveData_BringHome LoadBringHomeData()

@@ -4,7 +4,7 @@ namespace BrataRen.MergeDragons
 {
     /// <summary>
     /// A pool of copies of a prefab under one parent, such as the heal-progress meters over the
-    /// board. Nothing in this fragment takes objects from it, so it only keeps its setup.
+    /// board. It keeps its setup; no copy is taken from it.
     /// </summary>
     public class ObjectPool
     {

@@ -5,7 +5,7 @@ namespace BrataRen.MergeDragons.Characters
     {
         public static void Enemy_SceneChangeCleanup()
         {
-            // No level here spawns enemies (no enemy definitions are loaded), so no list is kept.
+            // No level spawns enemies (no enemy definitions are loaded), so no list is kept.
         }
     }
 }

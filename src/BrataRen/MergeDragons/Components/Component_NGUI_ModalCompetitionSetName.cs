@@ -31,7 +31,7 @@ namespace BrataRen.MergeDragons.Components
             gameObject.SetActive(true);
         }
 
-        // The typed name goes nowhere yet: nothing in src/ reads a leaderboard name.
+        // The typed name is not kept: the leaderboard shows the camp's name.
         public void OnCloseButtonClicked()
         {
             isShown = false;

@@ -3,8 +3,7 @@ using UnityEngine;
 namespace BrataRen.MergeDragons.GGCompetition
 {
     /// <summary>
-    /// The competition's rewards modal (InLevel_UIEventHandler.CompetitionRewards). Nothing in src/
-    /// calls it yet.
+    /// The competition's rewards modal (InLevel_UIEventHandler.CompetitionRewards).
     /// </summary>
     public class Component_NGUI_ModalStickyRewards : MonoBehaviour
     {

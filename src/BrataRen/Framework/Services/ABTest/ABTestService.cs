@@ -57,7 +57,7 @@ namespace BrataRen.Framework.Services.ABTest
             return m_registeredTest;
         }
 
-        /// <summary>Leaves the current test: the registration is dropped (nothing here reads it again after this).</summary>
+        /// <summary>Leaves the current test: the registration is dropped.</summary>
         public void ForceToExitCurrentTest()
         {
             m_registeredTest = null;
