@@ -31,7 +31,7 @@ namespace BrataRen.MergeDragons.Components
             gameObject.SetActive(true);
         }
 
-        // The typed name is not kept: the leaderboard shows the camp's name.
+        // The typed name is not kept; closing only hides the modal.
         public void OnCloseButtonClicked()
         {
             isShown = false;
