@@ -96,8 +96,8 @@ public static class Currencies
     }
 
     /// <summary>
-    /// Coins and stone that do not fit the bank are dropped into the camp as objects; this reports
-    /// the amount.
+    /// Coins and stone that do not fit the bank go to the camp: the amount is logged, and no
+    /// object is placed for it.
     /// </summary>
     public static void CreateCurrencyInCamp(CurrencyID id, int amount)
     {
