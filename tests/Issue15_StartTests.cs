@@ -56,7 +56,7 @@ public class Issue15_StartTests
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
-    public void Start_NoEventOrOffline_ReachesMap_ThenResumeFetchesTheEvent(bool offline)
+    public void Start_NoEventOrOffline_ReachesMap_ThenTheCampFetchesTheEvent(bool offline)
     {
         try
         {
@@ -64,13 +64,11 @@ public class Issue15_StartTests
             Assert.Equal(GameStateID.WorldMap, Game.GameState);
             Assert.True(Events.IsEventLoadedWithError());
 
-            // The server has the event again: coming back to the game fetches it.
+            // The server has the event again: entering the camp fetches it.
             GameBackendServer.Online = true;
             File.WriteAllText(GameBackendServer.DataPath, DefaultData().ToString());
             GameBackendServer.Reload();
-            Host.Run("pause");
-            Host.Run("resume");
-            EngineLoop.RunFrames(60);
+            Host.Run("tap Game LoadLevel Level_Home");
             Assert.True(Events.IsEventLoaded());
             Assert.Equal("fairy_event", Events.GetCurrentEvent().GetEventName());
         }

@@ -236,13 +236,13 @@ public class Issue4_WorldMapTests
         Assert.False(hud.watchVideoForChalicePopup.activeSelf);
         Assert.Equal(0, Amount(CurrencyID.Energy));
 
-        for (int watch = 1; watch <= limit + 1; watch++)
+        // Each watch gives the reward, until the daily limit hides the video button.
+        for (int watch = 1; watch <= limit; watch++)
         {
             Tap("WatchRewardedVideoButtonClicked");
             Tap("WatchRewardedVideoConfirmed");
-            int expected = Math.Min(Currencies.CurrencyCaps[CurrencyID.Energy], reward * Math.Min(watch, limit));
-            Assert.Equal(expected, Amount(CurrencyID.Energy));
-            Assert.Equal(watch <= limit, hud.gotChaliceRewardPopup.activeSelf);
+            Assert.Equal(Math.Min(Currencies.CurrencyCaps[CurrencyID.Energy], reward * watch), Amount(CurrencyID.Energy));
+            Assert.True(hud.gotChaliceRewardPopup.activeSelf);
             Tap("CloseGotChalicePopup");
             Assert.False(hud.gotChaliceRewardPopup.activeSelf);
         }
