@@ -8,16 +8,11 @@ namespace I2.Loc
 {
     public static class LocalizationManager
     {
-        // The language names that the header row may use, with their codes (I2 keeps such a table).
+        // The languages of the terms file, with their codes (I2 keeps such a table).
         private static readonly Dictionary<string, string> s_languageCodes = new Dictionary<string, string>
         {
-            { "English", "en" }, { "French", "fr" }, { "German", "de" }, { "Spanish", "es" },
-            { "Italian", "it" }, { "Japanese", "ja" }, { "Korean", "ko" }, { "Russian", "ru" },
-            { "Portuguese (Brazil)", "pt-BR" }, { "Chinese (Simplified)", "zh-CN" }, { "Dutch", "nl" },
-            { "Turkish", "tr" }, { "Arabic", "ar" }, { "Hebrew", "he" }
+            { "English", "en" }, { "French", "fr" }
         };
-
-        private static readonly HashSet<string> s_rightToLeftCodes = new HashSet<string> { "ar", "he", "fa", "ur" };
 
         // I2 keeps the chosen language under this PlayerPrefs key.
         private const string k_languagePrefKey = "I2 Language";
@@ -62,9 +57,10 @@ namespace I2.Loc
             }
         }
 
+        // Neither language of the terms file reads right to left.
         public static bool IsRight2Left
         {
-            get { return s_rightToLeftCodes.Contains(CurrentLanguageCode ?? ""); }
+            get { return false; }
         }
 
         public static List<string> GetAllLanguages()

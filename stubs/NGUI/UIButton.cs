@@ -1,14 +1,8 @@
-// Stand-in for NGUI's UIButton: keeps its enabled state and sprite, and runs its On Click list
-// when clicked (NGUI's UICamera sends it the OnClick message).
-using System.Collections.Generic;
+// Stand-in for NGUI's UIButton: keeps its enabled state and sprite.
 using UnityEngine;
 
 public class UIButton : MonoBehaviour
 {
-    public static UIButton current;
-
-    public List<EventDelegate> onClick = new List<EventDelegate>();
-
     public string normalSprite;
 
     private bool m_isEnabled = true;
@@ -18,15 +12,5 @@ public class UIButton : MonoBehaviour
     {
         get { return enabled && m_isEnabled; }
         set { m_isEnabled = value; }
-    }
-
-    protected virtual void OnClick()
-    {
-        if (current == null && isEnabled)
-        {
-            current = this;
-            EventDelegate.Execute(onClick);
-            current = null;
-        }
     }
 }

@@ -16,7 +16,6 @@ public class UICamera : MonoBehaviour
             {
                 uiCamera = new GameObject("UI Camera").AddComponent<UICamera>();
                 Camera cam = uiCamera.GetComponent<Camera>();
-                cam.orthographic = true;
                 cam.orthographicSize = Screen.height / 2f;
             }
             return uiCamera.GetComponent<Camera>();

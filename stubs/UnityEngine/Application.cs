@@ -39,30 +39,17 @@ namespace UnityEngine
         {
             Console.Error.WriteLine("[Application] OpenURL " + url);
         }
-
-        public static void Quit()
-        {
-            // The host decides when the run ends; a quit asked by the game is logged.
-            Console.Error.WriteLine("[Application] Quit");
-        }
     }
 
     public enum RuntimePlatform
     {
-        OSXEditor = 0,
-        OSXPlayer = 1,
-        WindowsPlayer = 2,
-        WindowsEditor = 7,
         IPhonePlayer = 8,
         Android = 11,
-        LinuxPlayer = 13,
-        LinuxEditor = 16,
     }
 
     public enum NetworkReachability
     {
         NotReachable = 0,
-        ReachableViaCarrierDataNetwork = 1,
         ReachableViaLocalAreaNetwork = 2,
     }
 

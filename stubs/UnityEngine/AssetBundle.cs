@@ -90,16 +90,6 @@ namespace UnityEngine
                 || string.Equals(Path.GetFileName(k), assetName, StringComparison.OrdinalIgnoreCase));
         }
 
-        public bool Contains(string name)
-        {
-            return Key(name) != null;
-        }
-
-        public string[] GetAllAssetNames()
-        {
-            return m_assets.Keys.ToArray();
-        }
-
         public T LoadAsset<T>(string name) where T : Object
         {
             return (T)LoadAsset(name, typeof(T));
@@ -118,14 +108,6 @@ namespace UnityEngine
                 return new TextAsset(m_assets[key]) { name = assetName };
             }
             return Placeholders.Asset(type, assetName);
-        }
-
-        /// <summary>Loads at once; the request is already done.</summary>
-        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
-        {
-            var request = new AssetBundleRequest { m_asset = LoadAsset(name, typeof(T)) };
-            request.MarkDone();
-            return request;
         }
 
         public void Unload(bool unloadAllLoadedObjects)

@@ -85,11 +85,4 @@ namespace UnityEngine
 
         public Object asset => m_asset;
     }
-
-    public class AssetBundleRequest : AsyncOperation
-    {
-        internal Object m_asset;
-
-        public Object asset => m_asset;
-    }
 }

@@ -9,11 +9,7 @@ namespace UnityEngine
 
         public Transform transform => m_gameObject?.transform;
 
-        public string tag
-        {
-            get { return m_gameObject.tag; }
-            set { m_gameObject.tag = value; }
-        }
+        public string tag => m_gameObject.tag;
 
         internal override string GetObjectName()
         {
@@ -47,34 +43,14 @@ namespace UnityEngine
             return m_gameObject.GetComponentInChildren<T>();
         }
 
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            return m_gameObject.GetComponentInChildren<T>(includeInactive);
-        }
-
-        public T[] GetComponentsInChildren<T>()
-        {
-            return m_gameObject.GetComponentsInChildren<T>();
-        }
-
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             return m_gameObject.GetComponentsInChildren<T>(includeInactive);
         }
 
-        public T GetComponentInParent<T>()
-        {
-            return m_gameObject.GetComponentInParent<T>();
-        }
-
         public void SendMessage(string methodName)
         {
             m_gameObject.SendMessage(methodName);
-        }
-
-        public void SendMessage(string methodName, object value)
-        {
-            m_gameObject.SendMessage(methodName, value);
         }
     }
 }

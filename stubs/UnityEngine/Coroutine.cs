@@ -34,8 +34,6 @@ namespace UnityEngine
             m_stack.Push(routine);
         }
 
-        internal bool IsDone => m_done;
-
         internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
         {
             if (routine == null)
@@ -76,16 +74,16 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Resumes every coroutine whose wait is over (the end-of-frame ones in the second pass).</summary>
-        internal static void RunFrame(bool endOfFrame)
+        /// <summary>Resumes every coroutine whose wait is over.</summary>
+        internal static void RunFrame()
         {
             foreach (Coroutine c in s_running.ToList())
             {
-                if (c.m_done || (c.m_wait is WaitForEndOfFrame) != endOfFrame)
+                if (c.m_done)
                 {
                     continue;
                 }
-                if (!endOfFrame && c.m_lastStepFrame == Time.frameCount)
+                if (c.m_lastStepFrame == Time.frameCount)
                 {
                     continue;
                 }
@@ -108,10 +106,6 @@ namespace UnityEngine
             if (m_wait is WaitForSeconds)
             {
                 return m_timedLoop;
-            }
-            if (m_stack.Count > 0 && m_stack.Peek() is WaitForSecondsRealtime)
-            {
-                return false;
             }
             return m_wait == null && m_samePointFrames >= FramePollFramesBeforeIdle;
         }

@@ -33,21 +33,5 @@ namespace UnityEngine
             string where = exception.StackTrace == null ? "" : " " + exception.StackTrace.Split('\n')[0].Trim();
             Write("[Exception]", exception.GetType().Name + ": " + exception.Message + where);
         }
-
-        public static void Assert(bool condition)
-        {
-            if (!condition)
-            {
-                Write("[Assert]", "Assertion failed");
-            }
-        }
-
-        public static void Assert(bool condition, object message)
-        {
-            if (!condition)
-            {
-                Write("[Assert]", message);
-            }
-        }
     }
 }

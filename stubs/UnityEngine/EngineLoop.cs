@@ -71,7 +71,7 @@ namespace UnityEngine
                 }
             }
             MainThreadContext.Instance.RunPending();
-            Coroutine.RunFrame(false);
+            Coroutine.RunFrame();
             foreach (MonoBehaviour mb in running)
             {
                 if (mb.m_started && mb.m_onEnableSent && !mb.m_destroyed)
@@ -79,7 +79,6 @@ namespace UnityEngine
                     Messages.CallFrameMessage(mb, true);
                 }
             }
-            Coroutine.RunFrame(true);
             RunDestroyQueue();
         }
 
@@ -94,7 +93,7 @@ namespace UnityEngine
 
         /// <summary>
         /// Runs frames (at least one) until two frames in a row end with nothing waiting: no scene
-        /// load pending, no coroutine waiting on time, a condition or an operation (a coroutine that
+        /// load pending, no coroutine waiting on time or an operation (a coroutine that
         /// keeps coming back to the same wait, a polling loop, does not count once it has looped:
         /// after one round for a timed wait, after 30 frames for a frame wait), no object waiting
         /// to be destroyed, no queued main-thread work, no web request and no async operation of the game in flight.
@@ -484,11 +483,6 @@ namespace UnityEngine
         internal static int SceneIndex(string name)
         {
             return SceneContents.Keys.ToList().IndexOf(name);
-        }
-
-        internal static string SceneName(int index)
-        {
-            return index >= 0 && index < SceneContents.Count ? SceneContents.Keys.ElementAt(index) : "";
         }
 
         internal static string CurrentSceneName => ActiveSceneName ?? SceneContents.Keys.FirstOrDefault() ?? "";

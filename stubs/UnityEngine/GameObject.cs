@@ -107,40 +107,13 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>()
         {
-            return GetComponentInChildren<T>(false);
-        }
-
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            T found = InHierarchy(typeof(T), includeInactive).Cast<T>().FirstOrDefault();
+            T found = InHierarchy(typeof(T), false).Cast<T>().FirstOrDefault();
             return found == null && m_isPlaceholder ? GetComponent<T>() : found;
-        }
-
-        public T[] GetComponentsInChildren<T>()
-        {
-            return GetComponentsInChildren<T>(false);
         }
 
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             return InHierarchy(typeof(T), includeInactive).Cast<T>().ToArray();
-        }
-
-        /// <summary>The first one on this object or a parent, active ones only, as in Unity.</summary>
-        public T GetComponentInParent<T>()
-        {
-            for (Transform t = m_transform; t != null; t = t.m_parent)
-            {
-                if (t.m_gameObject.activeInHierarchy)
-                {
-                    T c = t.m_gameObject.GetComponent<T>();
-                    if (c != null)
-                    {
-                        return c;
-                    }
-                }
-            }
-            return default(T);
         }
 
         private IEnumerable<Component> InHierarchy(Type type, bool includeInactive)
@@ -170,37 +143,15 @@ namespace UnityEngine
         /// <summary>Calls the method of that name on every behaviour of the object; logs an error when none has it.</summary>
         public void SendMessage(string methodName)
         {
-            SendMessage(methodName, null);
-        }
-
-        public void SendMessage(string methodName, object value)
-        {
             bool received = false;
             foreach (MonoBehaviour mb in m_components.OfType<MonoBehaviour>().ToList())
             {
-                received |= Messages.SendWithValue(mb, methodName, value);
+                received |= Messages.SendWithValue(mb, methodName, null);
             }
             if (!received)
             {
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
             }
-        }
-
-        // ---- finding ----
-
-        /// <summary>The first active object of that name (or path of names separated by '/').</summary>
-        public static GameObject Find(string name)
-        {
-            string[] parts = name.Split('/');
-            foreach (GameObject go in EngineLoop.AllGameObjects.Where(g => g.name == parts[0] && g.activeInHierarchy))
-            {
-                Transform found = parts.Length == 1 ? go.transform : go.transform.Find(string.Join("/", parts.Skip(1)));
-                if (found != null && found.gameObject.activeInHierarchy)
-                {
-                    return found.gameObject;
-                }
-            }
-            return null;
         }
     }
 }

@@ -29,16 +29,6 @@ namespace UnityEngine
             s_up = new HashSet<KeyCode>();
         }
 
-        public static bool GetKey(KeyCode key)
-        {
-            return s_down.Contains(key);
-        }
-
-        public static bool GetKeyDown(KeyCode key)
-        {
-            return s_down.Contains(key);
-        }
-
         public static bool GetKeyUp(KeyCode key)
         {
             return s_up.Contains(key);

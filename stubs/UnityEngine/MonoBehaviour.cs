@@ -20,17 +20,6 @@ namespace UnityEngine
             return Coroutine.Start(this, routine);
         }
 
-        public Coroutine StartCoroutine(string methodName)
-        {
-            IEnumerator routine = Messages.Call(this, methodName) as IEnumerator;
-            return routine == null ? null : Coroutine.Start(this, routine);
-        }
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            routine?.Stop();
-        }
-
         public void StopCoroutine(IEnumerator routine)
         {
             Coroutine.StopWhere(c => c.m_owner == this && c.m_root == routine);

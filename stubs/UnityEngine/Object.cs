@@ -76,11 +76,6 @@ namespace UnityEngine
             return !(x == y);
         }
 
-        public static implicit operator bool(Object o)
-        {
-            return !IsNull(o);
-        }
-
         // ---- destruction ----
 
         /// <summary>Destroys the object at the end of the frame.</summary>

@@ -34,11 +34,6 @@ namespace UnityEngine
             return Prefs[key] is JValue v && v.Type == JTokenType.Integer ? (int)v : defaultValue;
         }
 
-        public static float GetFloat(string key, float defaultValue = 0f)
-        {
-            return Prefs[key] is JValue v && v.Type == JTokenType.Float ? (float)v : defaultValue;
-        }
-
         public static string GetString(string key, string defaultValue = "")
         {
             return Prefs[key] is JValue v && v.Type == JTokenType.String ? (string)v : defaultValue;
@@ -47,12 +42,6 @@ namespace UnityEngine
         public static void SetInt(string key, int value)
         {
             Prefs[key] = new JValue(value);
-            Save();
-        }
-
-        public static void SetFloat(string key, float value)
-        {
-            Prefs[key] = new JValue((double)value);
             Save();
         }
 
@@ -70,12 +59,6 @@ namespace UnityEngine
         public static void DeleteKey(string key)
         {
             Prefs.Remove(key);
-            Save();
-        }
-
-        public static void DeleteAll()
-        {
-            Prefs.RemoveAll();
             Save();
         }
 

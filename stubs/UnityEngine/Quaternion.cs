@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: UnityEngine.Quaternion (rotations, Unity's Z-X-Y Euler order).
+// Plain stand-in for the Unity engine: UnityEngine.Quaternion (rotations).
 using System;
 using System.Globalization;
 
@@ -32,45 +32,6 @@ namespace UnityEngine
         }
 
         internal static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
-
-        public static Quaternion Euler(Vector3 euler)
-        {
-            return Multiply(Multiply(Axis(euler.y, 0f, 1f, 0f), Axis(euler.x, 1f, 0f, 0f)), Axis(euler.z, 0f, 0f, 1f));
-        }
-
-        private static Quaternion Axis(float degrees, float ax, float ay, float az)
-        {
-            double half = degrees * Math.PI / 360.0;
-            float s = (float)Math.Sin(half);
-            return new Quaternion(ax * s, ay * s, az * s, (float)Math.Cos(half));
-        }
-
-        public Vector3 eulerAngles
-        {
-            get
-            {
-                double sinX = Math.Max(-1.0, Math.Min(1.0, 2.0 * (w * x - y * z)));
-                double ex = Math.Asin(sinX);
-                double ey, ez;
-                if (Math.Abs(sinX) < 0.9999)
-                {
-                    ey = Math.Atan2(2.0 * (w * y + x * z), 1.0 - 2.0 * (x * x + y * y));
-                    ez = Math.Atan2(2.0 * (w * z + x * y), 1.0 - 2.0 * (x * x + z * z));
-                }
-                else
-                {
-                    ey = Math.Atan2(-2.0 * (x * z - w * y), 1.0 - 2.0 * (y * y + z * z));
-                    ez = 0.0;
-                }
-                return new Vector3(Degrees(ex), Degrees(ey), Degrees(ez));
-            }
-        }
-
-        private static float Degrees(double radians)
-        {
-            double d = radians * 180.0 / Math.PI % 360.0;
-            return (float)(d < 0 ? d + 360.0 : d);
-        }
 
         public override string ToString()
         {

@@ -19,8 +19,6 @@ namespace UnityEngine
             }
         }
 
-        public bool orthographic { get; set; } = true;
-
         public float orthographicSize { get; set; } = 5f;
 
         public float aspect => Screen.width / (float)Screen.height;

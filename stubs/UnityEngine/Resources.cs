@@ -22,11 +22,6 @@ namespace UnityEngine
             return Extensions.Select(ext => basePath + ext).FirstOrDefault(File.Exists);
         }
 
-        public static Object Load(string path)
-        {
-            return Load(path, typeof(Object));
-        }
-
         public static T Load<T>(string path) where T : Object
         {
             return (T)Load(path, typeof(T));

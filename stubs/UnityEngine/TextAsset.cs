@@ -17,8 +17,6 @@ namespace UnityEngine
             m_bytes = bytes;
         }
 
-        public byte[] bytes => m_bytes;
-
         public string text
         {
             get

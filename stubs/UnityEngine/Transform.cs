@@ -1,10 +1,9 @@
 // Plain stand-in for the Unity engine: UnityEngine.Transform (hierarchy and plain stored placement).
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal Transform m_parent;
         internal readonly List<Transform> m_children = new List<Transform>();
@@ -20,12 +19,6 @@ namespace UnityEngine
         {
             get { return m_parent == null ? localRotation : Quaternion.Multiply(m_parent.rotation, localRotation); }
             set { localRotation = m_parent == null ? value : Quaternion.Multiply(Quaternion.Inverse(m_parent.rotation), value); }
-        }
-
-        public Vector3 eulerAngles
-        {
-            get { return rotation.eulerAngles; }
-            set { rotation = Quaternion.Euler(value); }
         }
 
         public Transform parent
@@ -63,12 +56,8 @@ namespace UnityEngine
             return new Vector3(s.x == 0f ? 0f : v.x / s.x, s.y == 0f ? 0f : v.y / s.y, s.z == 0f ? 0f : v.z / s.z);
         }
 
+        /// <summary>Moves the transform under p, keeping its world position and scale.</summary>
         public void SetParent(Transform p)
-        {
-            SetParent(p, true);
-        }
-
-        public void SetParent(Transform p, bool worldPositionStays)
         {
             if (p == m_parent)
             {
@@ -85,54 +74,14 @@ namespace UnityEngine
             {
                 p.m_children.Add(this);
             }
-            if (worldPositionStays)
-            {
-                position = worldPosition;
-                localScale = m_parent == null ? worldScale : Divide(worldScale, m_parent.LossyScale);
-            }
+            position = worldPosition;
+            localScale = m_parent == null ? worldScale : Divide(worldScale, m_parent.LossyScale);
             EngineLoop.RefreshActivation(m_gameObject);
         }
 
         public Transform GetChild(int index)
         {
             return m_children[index];
-        }
-
-        /// <summary>A descendant by name, or by a path of names separated by '/'.</summary>
-        public Transform Find(string n)
-        {
-            Transform current = this;
-            foreach (string part in n.Split('/'))
-            {
-                current = current.m_children.Find(child => child.name == part);
-                if (current == null)
-                {
-                    return null;
-                }
-            }
-            return current;
-        }
-
-        public void DetachChildren()
-        {
-            foreach (Transform child in m_children.ToArray())
-            {
-                child.SetParent(null);
-            }
-        }
-
-        public void SetAsLastSibling()
-        {
-            if (m_parent != null)
-            {
-                m_parent.m_children.Remove(this);
-                m_parent.m_children.Add(this);
-            }
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return m_children.ToArray().GetEnumerator();
         }
     }
 }

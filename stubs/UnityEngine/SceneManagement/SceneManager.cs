@@ -11,11 +11,6 @@ namespace UnityEngine.SceneManagement
             EngineLoop.QueueSceneLoad(sceneName);
         }
 
-        public static void LoadScene(int sceneBuildIndex)
-        {
-            EngineLoop.QueueSceneLoad(EngineLoop.SceneName(sceneBuildIndex));
-        }
-
         public static Scene GetActiveScene()
         {
             return new Scene(EngineLoop.CurrentSceneName);
@@ -30,8 +25,5 @@ namespace UnityEngine.SceneManagement
         }
 
         public string name { get; }
-
-        /// <summary>The scene's position in EngineLoop.SceneContents (-1 when it is not listed).</summary>
-        public int buildIndex => EngineLoop.SceneIndex(name);
     }
 }

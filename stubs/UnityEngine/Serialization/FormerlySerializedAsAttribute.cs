@@ -1,16 +1,8 @@
-// Plain stand-in for the Unity engine: UnityEngine.Serialization.FormerlySerializedAs (an old field name; no effect here).
-using System;
-
+// Plain stand-in for the Unity engine: UnityEngine.Serialization (a game file's using names the
+// namespace; its FormerlySerializedAs attribute marks an old field name and has no effect here).
 namespace UnityEngine.Serialization
 {
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
-    public class FormerlySerializedAsAttribute : Attribute
+    public class FormerlySerializedAsAttribute : System.Attribute
     {
-        public FormerlySerializedAsAttribute(string oldName)
-        {
-            this.oldName = oldName;
-        }
-
-        public string oldName { get; }
     }
 }
