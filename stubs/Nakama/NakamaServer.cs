@@ -38,9 +38,6 @@ namespace StandIn
         private static readonly Dictionary<string, Dictionary<string, Edge>> s_edges = new Dictionary<string, Dictionary<string, Edge>>();
         private static readonly Dictionary<string, List<JObject>> s_notifications = new Dictionary<string, List<JObject>>();
 
-        /// <summary>Writes each request and its answer to stderr.</summary>
-        public static bool LogRequests;
-
         public class User
         {
             public string Id;
@@ -171,10 +168,6 @@ namespace StandIn
                 answer = new JObject { ["error"] = e.Message, ["code"] = 13, ["message"] = e.Message };
             }
             string text = answer.ToString(Formatting.None);
-            if (LogRequests)
-            {
-                Console.Error.WriteLine("[NakamaServer] " + request.HttpMethod + " " + request.Url.PathAndQuery + " " + body + " -> " + status + " " + text);
-            }
             byte[] bytes = Encoding.UTF8.GetBytes(text);
             try
             {

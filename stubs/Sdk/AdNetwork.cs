@@ -1,6 +1,6 @@
 // Stand-in for the rewarded-video ad network SDK under GGAds: a video loads on request (on the
 // next frame), and a shown video plays to the end (its finished callback comes on the next
-// frame). A test may set Fill false (loads fail) or CompleteViews false (viewers skip the video).
+// frame).
 using System;
 using UnityEngine;
 
@@ -8,17 +8,11 @@ namespace StandIn
 {
     public static class AdNetwork
     {
-        public static bool Fill = true;
-        public static bool CompleteViews = true;
-
         public static bool IsInitialized { get; private set; }
         public static bool IsRewardedVideoReady { get; private set; }
         public static bool IsLoading { get; private set; }
-        public static int VideosShown { get; private set; }
 
         public static event Action RewardedVideoLoaded;
-        public static event Action RewardedVideoLoadFailed;
-        public static event Action RewardedVideoShown;
         /// <summary>The video closed: true when it was watched to the end.</summary>
         public static event Action<bool> RewardedVideoFinished;
 
@@ -38,16 +32,9 @@ namespace StandIn
             NextFrame.Run(() =>
             {
                 IsLoading = false;
-                IsRewardedVideoReady = Fill;
-                Debug.Log("[AdNetwork] Rewarded video " + (Fill ? "loaded" : "failed to load (no fill)"));
-                if (Fill)
-                {
-                    RewardedVideoLoaded?.Invoke();
-                }
-                else
-                {
-                    RewardedVideoLoadFailed?.Invoke();
-                }
+                IsRewardedVideoReady = true;
+                Debug.Log("[AdNetwork] Rewarded video loaded");
+                RewardedVideoLoaded?.Invoke();
             });
         }
 
@@ -59,11 +46,8 @@ namespace StandIn
                 return false;
             }
             IsRewardedVideoReady = false;
-            VideosShown++;
             Debug.Log("[AdNetwork] Rewarded video shown");
-            RewardedVideoShown?.Invoke();
-            bool completed = CompleteViews;
-            NextFrame.Run(() => RewardedVideoFinished?.Invoke(completed));
+            NextFrame.Run(() => RewardedVideoFinished?.Invoke(true));
             return true;
         }
     }

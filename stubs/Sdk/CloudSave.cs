@@ -1,7 +1,6 @@
 // Stand-in for the platform's cloud-save service (saved games of the signed-in account) that
 // GGCloudSaveManager uses: one snapshot per account, kept as a JSON file in the working folder
-// (Application.persistentDataPath/CloudSave). Answers at once. `SignedIn` says whether an account
-// is signed in (true by default; a test may sign out).
+// (Application.persistentDataPath/CloudSave). An account is signed in; answers come at once.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,8 +21,6 @@ namespace CloudSave
 
     public static class CloudSaveService
     {
-        public static bool SignedIn = true;
-
         public static string SnapshotPath
         {
             get { return Path.Combine(Application.persistentDataPath, "CloudSave", "snapshot.json"); }
@@ -31,18 +28,13 @@ namespace CloudSave
 
         public static void SignIn(Action<bool> callback)
         {
-            Debug.Log("[CloudSave] SignIn -> " + SignedIn);
-            callback(SignedIn);
+            Debug.Log("[CloudSave] SignIn -> True");
+            callback(true);
         }
 
-        // Calls back (false, null) when signed out; (true, null) when the account has no snapshot.
+        // Calls back (true, null) when the account has no snapshot.
         public static void Load(Action<bool, CloudSaveSnapshot> callback)
         {
-            if (!SignedIn)
-            {
-                callback(false, null);
-                return;
-            }
             CloudSaveSnapshot snapshot = File.Exists(SnapshotPath) ? JsonConvert.DeserializeObject<CloudSaveSnapshot>(File.ReadAllText(SnapshotPath)) : null;
             Debug.Log("[CloudSave] Load -> " + (snapshot != null ? snapshot.SaveId : "none"));
             callback(true, snapshot);
@@ -50,11 +42,6 @@ namespace CloudSave
 
         public static void Save(CloudSaveSnapshot snapshot, Action<bool> callback)
         {
-            if (!SignedIn)
-            {
-                callback(false);
-                return;
-            }
             Directory.CreateDirectory(Path.GetDirectoryName(SnapshotPath));
             File.WriteAllText(SnapshotPath, JsonConvert.SerializeObject(snapshot, Formatting.Indented));
             Debug.Log("[CloudSave] Save " + snapshot.SaveId);

@@ -22,8 +22,8 @@ namespace Facebook.Unity
 
     public class AccessToken
     {
-        public string TokenString { get; private set; }
-        public string UserId { get; private set; }
+        public string TokenString { get; }
+        public string UserId { get; }
 
         /// <summary>Signed out: always null.</summary>
         public static AccessToken CurrentAccessToken

@@ -1,5 +1,5 @@
 // Stand-in for the Helpshift SDK: the in-app help desk. Calls are logged; the screen last shown
-// and the config it was given are kept so that a test can read them.
+// is kept so that a test can read it.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -9,13 +9,8 @@ namespace Helpshift
     {
         private static HelpshiftSdk s_instance;
 
-        public bool IsInstalled { get; set; }
-
         // The help screen last shown ("conversation"), null before any; a test may clear it.
         public string LastShown { get; set; }
-
-        // The config map given to the screen last shown.
-        public Dictionary<string, object> LastShownConfig { get; set; }
 
         public static HelpshiftSdk getInstance()
         {
@@ -28,14 +23,12 @@ namespace Helpshift
 
         public void install()
         {
-            IsInstalled = true;
             Debug.Log("[Helpshift] install");
         }
 
         public void showConversation(Dictionary<string, object> configMap)
         {
             LastShown = "conversation";
-            LastShownConfig = configMap;
             Debug.Log("[Helpshift] showConversation");
         }
     }

@@ -9,8 +9,6 @@ public class LTDescr
     private readonly Action<Transform> m_applyEnd;
     private Action m_onComplete;
 
-    public LeanTweenType tweenType = LeanTweenType.linear;
-
     public LTDescr(GameObject gameObject, Action<Transform> applyEnd)
     {
         this.gameObject = gameObject;
@@ -20,7 +18,6 @@ public class LTDescr
     // The ease shapes only the frames between start and end, which the stand-in does not show.
     public LTDescr setEase(LeanTweenType easeType)
     {
-        tweenType = easeType;
         return this;
     }
 

@@ -1,7 +1,6 @@
 // Stand-in for LeanTween's LeanTweenType: the easing curves.
 public enum LeanTweenType
 {
-    linear,
     easeInOutQuad,
     easeOutBack
 }

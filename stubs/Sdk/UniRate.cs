@@ -1,6 +1,6 @@
 // Stand-in for the UniRate plugin: decides when to ask for an app-store rating and keeps, as
 // UniRate does, its state in PlayerPrefs (rated / declined version, reminder, launch count).
-// A test may set any of these properties, and networkAvailable.
+// A test may set any of these properties. The store can always be reached.
 using UnityEngine;
 
 public class UniRate : MonoBehaviour
@@ -27,9 +27,6 @@ public class UniRate : MonoBehaviour
 
     // Launches before the first prompt (UniRate's default).
     public int usesUntilPrompt = 10;
-
-    // Whether the store can be reached when the prompt is asked for.
-    public bool networkAvailable = true;
 
     private static UniRate s_instance;
 
@@ -98,15 +95,6 @@ public class UniRate : MonoBehaviour
 
     public void PromptIfNetworkAvailable()
     {
-        if (!networkAvailable)
-        {
-            Debug.Log("[UniRate] network not available");
-            if (OnUniRateFaild != null)
-            {
-                OnUniRateFaild(Error.NetworkError);
-            }
-            return;
-        }
         // The game shows its own prompt through the delegate; without one UniRate's native alert
         // would show.
         Debug.Log("[UniRate] prompt for rating");
