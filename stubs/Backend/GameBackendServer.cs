@@ -2,10 +2,6 @@
 // its clients): it answers each route from the data file stubs/Backend/backend.json, copied beside
 // the binaries. Answers and errors reach the caller on a later frame, as a network reply would.
 // With Online false every request fails as a network error (code 0).
-//
-// Adding a route: in a partial file of your own (GameBackendServer.<Area>.cs), write one static
-// method `[Route("name")] static JToken Name(JToken request)` that reads Section("yourSection")
-// and returns the answer; throw `new Fault(code, message)` for an error answer.
 using System;
 using System.Collections.Generic;
 using System.IO;
