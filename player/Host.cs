@@ -92,11 +92,7 @@ public static class Host
 
             // The friend hub and its tabs open from the hub button, which carries the request pip
             // and reads Offline while it is disabled; the camp profile opens from the hub.
-            level.EditCampProfile.gameObject.SetActive(false);
-            level.FriendHub.gameObject.SetActive(false);
-            level.FriendHub.FriendsTab.gameObject.SetActive(false);
-            level.FriendHub.InboxTab.gameObject.SetActive(false);
-            level.FriendHub.FindFriendsTab.gameObject.SetActive(false);
+            Close(level.EditCampProfile, level.FriendHub, level.FriendHub.FriendsTab, level.FriendHub.InboxTab, level.FriendHub.FindFriendsTab);
             Component_NGUI_FriendHubButton hubButton = level.FriendHubButton.AddComponent<Component_NGUI_FriendHubButton>();
             hubButton.FriendHubDisabledIcon.AddComponent<UILabel>().text = I2.Loc.ScriptLocalization.Script.Event_Camp_Side_Button_Offline;
             Component_NGUI_FriendRequestCountPip pip = level.FriendHubButton.AddComponent<Component_NGUI_FriendRequestCountPip>();
@@ -114,15 +110,18 @@ public static class Host
             GameObject cloudLock = level.CloudDungeon_LockInfoPanel_Transitioner.gameObject;
             cloudLock.AddComponent<Modal_MysticCloudLock>();
             cloudLock.SetActive(false);
+            // The event, competition and offer screens open when the game shows them.
+            Close(level.LiveEventModal, level.CompetitionSetNameModal, level.CompetitionOverModal, level.crmOfferButton);
             ComposeDialogs(level);
         }
 
         WorldMap_UIEventHandler map = Live<WorldMap_UIEventHandler>().FirstOrDefault();
         if (name.StartsWith("Scene_WorldMap") && map != null)
         {
-            // The camp profile opens from its button. The settings dialog holds the language list and
-            // the no-purchase entry with its gate.
-            map.ModalEditCamp.gameObject.SetActive(false);
+            // The camp profile, the event, competition and offer screens and the code popup open when
+            // the game shows them. The settings dialog holds the language list and the no-purchase
+            // entry with its gate.
+            Close(map.ModalEditCamp, map.LiveEventModal, map.CompetitionSetNameModal, map.CompetitionOverModal, map.CRMCodeRedeemPopup, map.crmOfferButton);
             GameObject settings = map.SettingsDialogTransitioner.gameObject;
             settings.SetActive(false);
             Modal_Settings settingsModal = settings.AddComponent<Modal_Settings>();
@@ -190,6 +189,14 @@ public static class Host
     private static void Nest(Component owner, string label, string container)
     {
         Field<UILabel>(owner, label).transform.SetParent(Field<GameObject>(owner, container).transform);
+    }
+
+    private static void Close(params Component[] dialogs)
+    {
+        foreach (Component dialog in dialogs)
+        {
+            dialog.gameObject.SetActive(false);
+        }
     }
 
     /// <summary>Puts an object of the scene in a field in place of its blank placeholder.</summary>

@@ -13,15 +13,6 @@ public class Component_NGUI_CRMOfferButton : MonoBehaviour
 
     private MDCRMOffer offer;
 
-    // A button with no offer stays hidden (the scene holds it hidden until Show).
-    void Start()
-    {
-        if (offer == null)
-        {
-            gameObject.SetActive(false);
-        }
-    }
-
     public void Show(MDCRMOffer i_offer)
     {
         offer = i_offer;

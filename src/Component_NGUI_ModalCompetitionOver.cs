@@ -17,21 +17,10 @@ public class Component_NGUI_ModalCompetitionOver : MonoBehaviour
     public UILabel placeLabel;
     public UILabel resultsLabel;
 
-    private bool isShown;
     private Action onCollect;
-
-    // The modal stays hidden until shown (the scene holds it hidden).
-    void Start()
-    {
-        if (!isShown)
-        {
-            gameObject.SetActive(false);
-        }
-    }
 
     public async void Show(string leaderboardId, Action onSuccess)
     {
-        isShown = true;
         onCollect = onSuccess;
         titleLabel.text = ScriptLocalization.Script.Competition_Dec_2017_End_Event_Title;
         placeLabel.text = ScriptLocalization.Dialogs.Competition_Dec_2017_End_Event_Desc;
@@ -67,7 +56,6 @@ public class Component_NGUI_ModalCompetitionOver : MonoBehaviour
 
     public void OnCollectButtonClicked()
     {
-        isShown = false;
         gameObject.SetActive(false);
         if (onCollect != null)
         {

@@ -21,16 +21,6 @@ public class Component_NGUI_ModalLiveEvent : MonoBehaviour
     private GGEventDefinition eventDefinition;
     private Action enterCallback;
     private Action cancelCallback;
-    private bool isShown;
-
-    // The modal stays hidden until shown (the scene holds it hidden).
-    void Start()
-    {
-        if (!isShown)
-        {
-            gameObject.SetActive(false);
-        }
-    }
 
     public void Init(GGEventDefinition i_eventDefinition)
     {
@@ -62,13 +52,11 @@ public class Component_NGUI_ModalLiveEvent : MonoBehaviour
         enterCallback = i_enterCallback;
         cancelCallback = i_cancelCallback;
         playButton.SetActive(canEnter);
-        isShown = true;
         gameObject.SetActive(true);
     }
 
     public void Hide()
     {
-        isShown = false;
         gameObject.SetActive(false);
     }
 

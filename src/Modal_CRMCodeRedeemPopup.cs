@@ -12,20 +12,8 @@ public class Modal_CRMCodeRedeemPopup : MonoBehaviour
     public UIInput codeInput;
     public UILabel messageLabel;
 
-    private bool isShown;
-
-    // The popup stays hidden until shown (the scene holds it hidden).
-    void Start()
-    {
-        if (!isShown)
-        {
-            gameObject.SetActive(false);
-        }
-    }
-
     public void Show()
     {
-        isShown = true;
         codeInput.value = string.Empty;
         messageLabel.text = string.Empty;
         gameObject.SetActive(true);
@@ -33,7 +21,6 @@ public class Modal_CRMCodeRedeemPopup : MonoBehaviour
 
     public void Hide()
     {
-        isShown = false;
         gameObject.SetActive(false);
     }
 

@@ -12,20 +12,8 @@ namespace BrataRen.MergeDragons.Components
         public UILabel descriptionLabel;
         public UIInput nameInput;
 
-        private bool isShown;
-
-        // The modal stays hidden until shown (the scene holds it hidden).
-        void Start()
-        {
-            if (!isShown)
-            {
-                gameObject.SetActive(false);
-            }
-        }
-
         public void Show()
         {
-            isShown = true;
             titleLabel.text = ScriptLocalization.Script.Competition_Dec_2017_Player_Name_Title;
             descriptionLabel.text = ScriptLocalization.Dialogs.Competition_Dec_2017_Player_Name_Desc;
             gameObject.SetActive(true);
@@ -34,7 +22,6 @@ namespace BrataRen.MergeDragons.Components
         // The typed name is not kept; closing only hides the modal.
         public void OnCloseButtonClicked()
         {
-            isShown = false;
             gameObject.SetActive(false);
         }
     }
