@@ -7,7 +7,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Threading;
 using UnityEngine;
 
 namespace StandIn
@@ -22,12 +21,7 @@ namespace StandIn
         public static void Start(string endpointUrl)
         {
             Stop();
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + new Uri(endpointUrl).Port + "/");
-            listener.Start();
-            s_listener = listener;
-            // A thread of its own, so the waiting listener holds none of the thread pool's.
-            new Thread(() => Listen(listener)) { IsBackground = true }.Start();
+            s_listener = LocalListener.Start(new Uri(endpointUrl).Port, Answer);
         }
 
         public static void Stop()
@@ -37,27 +31,15 @@ namespace StandIn
             listener?.Close();
         }
 
-        private static void Listen(HttpListener listener)
+        private static void Answer(HttpListenerContext context)
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                string path = Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/');
-                string file = Path.Combine(Root, path);
-                byte[] body = File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
-                context.Response.StatusCode = File.Exists(file) ? 200 : 404;
-                Debug.Log("[AssetServer] " + path + " -> " + context.Response.StatusCode);
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
-            }
+            string path = Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/');
+            string file = Path.Combine(Root, path);
+            byte[] body = File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
+            context.Response.StatusCode = File.Exists(file) ? 200 : 404;
+            Debug.Log("[AssetServer] " + path + " -> " + context.Response.StatusCode);
+            context.Response.OutputStream.Write(body, 0, body.Length);
+            context.Response.Close();
         }
     }
 }

@@ -13,7 +13,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
-using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -85,26 +84,7 @@ namespace StandIn
                 s_random = new Random(1);
                 s_idCounter = 0;
             }
-            HttpListener listener;
-            while (true)
-            {
-                listener = new HttpListener();
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-                try
-                {
-                    listener.Start();
-                    break;
-                }
-                catch (ArgumentNullException)
-                {
-                    // .NET's listener fails when a client connects while it starts, and keeps its
-                    // half-made socket bound until collected: collect it, then start again.
-                    GC.Collect();
-                    GC.WaitForPendingFinalizers();
-                }
-            }
-            s_listener = listener;
-            Task.Run(() => Listen(listener));
+            s_listener = LocalListener.Start(port, context => ThreadPool.QueueUserWorkItem(_ => Answer(context)));
         }
 
         public static void Stop()
@@ -121,23 +101,6 @@ namespace StandIn
         public static List<User> Users
         {
             get { lock (s_lock) { return s_users.ToList(); } }
-        }
-
-        private static void Listen(HttpListener listener)
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                ThreadPool.QueueUserWorkItem(_ => Answer(context));
-            }
         }
 
         private static void Answer(HttpListenerContext context)
