@@ -205,6 +205,7 @@ public class Issue5_LevelTests
         BootInto("Level_Home");
         DailyQuestManager quests = Game.Instance.DailyQuestManager;
         Modal_DailyQuest modal = Hud.DailyQuestModal;
+        string timeBefore = quests.GetTimeRemainingFormatted();
         Host.Run("tap Modal_DailyQuest Show");
         int count = quests.GetRequestItemCount();
         Assert.Equal("x" + count, modal.requestedItemCountLabel.text);
@@ -212,7 +213,8 @@ public class Issue5_LevelTests
         Assert.Equal(quests.GetRequestedItemName(), modal.requestedItemNameLabel.text);
         Assert.Equal(quests.GetRewardItemName(), modal.rewardItemNameLabel.text);
         Assert.Equal(quests.GetBonusChance() + "%", modal.bonusChanceLabel.text);
-        Assert.Contains(quests.GetTimeRemainingFormatted(), modal.timeRemainingLabel.text);
+        // The time left is of the real clock, so the label holds it as of the tap, a second either way.
+        Assert.True(modal.timeRemainingLabel.text.Contains(timeBefore) || modal.timeRemainingLabel.text.Contains(quests.GetTimeRemainingFormatted()), modal.timeRemainingLabel.text);
         Assert.False(modal.giveNowButton.gameObject.activeSelf);
 
         for (int i = 0; i <= count; i++) Board.SpawnObject(quests.GetRequestItemPrefab());
