@@ -1,10 +1,13 @@
+using System.Collections.Generic;
 using System.Linq;
 using BrataRen.MergeDragons;
+using I2.Loc;
 using UnityEngine;
 
 /// <summary>
-/// The gem-pack menu: the packs of _Data_PremiumCurrencyPacks with their store prices. A pack is
-/// bought through the store; the gems come when the store confirms the payment.
+/// The gem-pack menu: the packs and the daily-gems subscription of _Data_PremiumCurrencyPacks with
+/// their store prices. A pack is bought through the store; the gems come when the store confirms
+/// the payment. The subscription is confirmed first in the daily-pass dialog of the scene's HUD.
 /// </summary>
 public class Component_NGUI_PremiumCurrencyMenu : MonoBehaviour
 {
@@ -33,14 +36,36 @@ public class Component_NGUI_PremiumCurrencyMenu : MonoBehaviour
     private void Refresh()
     {
         GemBalanceLabel.text = Currencies.CurrencyAmounts[CurrencyID.Premium].ToString();
-        PackListLabel.text = string.Join("\n", PremiumCurrencyPackDefinition.GetGemPacks().Select((def, i) =>
-            (i + 1) + ". " + def.NumberOfGems + " - " + def.LocalizedCost));
+        PackListLabel.text = string.Join("\n", MenuPacks().Select((def, i) => (i + 1) + ". " + (def.SubscriptionDays > 0
+            ? string.Format(ScriptLocalization.Script.Dialog_DailyGems_Confirm_Body, def.NumberOfGems, def.SubscriptionDays)
+            : def.NumberOfGems.ToString()) + " - " + def.LocalizedCost));
     }
 
-    /// <summary>Buys the gem pack at that place of the list (0 first) through the store.</summary>
+    // The plain packs, then the subscription.
+    private static List<PremiumCurrencyPackDefinition> MenuPacks()
+    {
+        return PremiumCurrencyPackDefinition.GetGemPacks().Concat(PremiumCurrencyPackDefinition.Definitions.Where(def => def.PackType == "Subscription")).ToList();
+    }
+
+    /// <summary>
+    /// Buys the gem pack at that place of the list (0 first) through the store; the subscription
+    /// opens its confirmation on the map's or the level's HUD.
+    /// </summary>
     public void Event_BuyPack(int index)
     {
-        Billing.Instance.TryMakePurchase(PremiumCurrencyPackDefinition.GetGemPacks()[index]);
+        PremiumCurrencyPackDefinition def = MenuPacks()[index];
+        if (def.PackType != "Subscription")
+        {
+            Billing.Instance.TryMakePurchase(def);
+        }
+        else if (Singleton<WorldMap_UIEventHandler>.Exists)
+        {
+            Singleton<WorldMap_UIEventHandler>.Instance.ShowForPremiumCurrencySubscription(def);
+        }
+        else if (Singleton<InLevel_UIEventHandler>.Exists)
+        {
+            Singleton<InLevel_UIEventHandler>.Instance.ShowDailyPassConfirmation(def);
+        }
     }
 
     public void Event_CloseClicked()

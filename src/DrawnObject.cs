@@ -169,7 +169,7 @@ public class DrawnObject : MonoBehaviour
     }
 
     /// <summary>
-    /// Destroys this object and spawns one of the given kind in its place.
+    /// Destroys this object and spawns one of the given kind in its place; "have" goals count it at once.
     /// </summary>
     public DrawnObject DestroyAndReplaceWith(MatchObjectDefinition def)
     {
@@ -177,6 +177,7 @@ public class DrawnObject : MonoBehaviour
         replacement.transform.position = transform.position;
         DestroyDrawnObject();
         replacement.Spawn();
+        GoalManager.RefreshActiveGoals();
         return replacement;
     }
 
@@ -188,6 +189,7 @@ public class DrawnObject : MonoBehaviour
     /// <summary>
     /// Merges this object with its match partners of the same kind: 5 make two of the next object
     /// of the chain, 3 (or 4) make one. Fewer than 3, or an object at its chain's end, do nothing.
+    /// The "have" goals count the result at once.
     /// </summary>
     public bool TryActivateMatch()
     {
@@ -221,6 +223,7 @@ public class DrawnObject : MonoBehaviour
             obj.Spawn();
             if (first == null) first = obj;
         }
+        GoalManager.RefreshActiveGoals();
 
         GGEggBankManager.OnMergeCompleted();
         if (newDiscovery)

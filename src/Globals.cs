@@ -68,13 +68,14 @@ public class Globals : Singleton<Globals>
         return particles;
     }
 
-    // A dropped object stays where it was created, and joins the level's objects when the caller
-    // asks for it to be spawned.
+    // A dropped object stays where it was created, and joins the level's objects (the "Have" goals
+    // count it) when the caller asks for it to be spawned.
     public static DrawnObject SwoopDropToFreeMetaCell_OrShoveIntoOrb(DrawnObject drawnObject, bool shouldSpawnItIfSwooped)
     {
         if (shouldSpawnItIfSwooped)
         {
             drawnObject.Spawn();
+            GoalManager.RefreshActiveGoals();
         }
         return drawnObject;
     }

@@ -264,8 +264,10 @@ public class Issue4_WorldMapTests
         Assert.False(hud.ModalTimedBundle.gameObject.activeSelf);
         Assert.Contains("\"" + ScriptLocalization.Script.Dialog_Purchase_Fail_Title + "\"", Host.Screen());
 
-        var daily = PremiumCurrencyPackDefinition.Definitions.First(d => d.SubscriptionDays > 0);
-        hud.ShowForPremiumCurrencySubscription(daily);
+        // The gem menu lists the subscription; choosing it opens the map's daily-pass dialog.
+        Component_NGUI_PremiumCurrencyMenu.ShowMenu();
+        Assert.Contains("3. Get 10 gems every day for 30 days! - $4.99", Host.Screen());
+        Host.Run("tap Component_NGUI_PremiumCurrencyMenu Event_BuyPack 2");
         Assert.Matches("10.*30", hud.Modal_DailyPassConfirm.BodyText.text);
         hud.Modal_DailyPassConfirm.Event_OkayClicked();
         EngineLoop.RunUntilIdle();

@@ -176,6 +176,13 @@ public class Issue5_LevelTests
         Host.Run("tap Component_NGUI_PremiumCurrencyMenu Event_BuyPack 0");
         Assert.Single(StoreSdk.PurchaseAttempts);
         Assert.Equal(15, Gems);
+
+        // The subscription, last on the list, asks first in the level's daily-pass dialog.
+        Host.Run("tap Component_NGUI_PremiumCurrencyMenu Event_BuyPack 2");
+        Assert.Single(StoreSdk.PurchaseAttempts);
+        Assert.Contains("BodyText \"Get 10 gems every day for 30 days!\"", Host.Screen());
+        Host.Run("tap Component_NGUI_ModalDailyPassConfirm Event_CancelClicked");
+        Assert.DoesNotContain("Modal_DailyPassConfirm", Host.Screen());
     }
 
     [Fact]

@@ -91,6 +91,10 @@ public class Issue6_DragonsTests
         var grass1 = MatchObjectDefinition.Definitions["Dragon_Grass_1_Root"];
         Assert.Equal(leftAfter, DrawnObject.DrawnObjectLists[grass1].Count(o => o.Verify()));
         Assert.Equal(count == 5 ? 2 : 1, DrawnObject.DrawnObjectLists[grass1.NextInChain].Count(o => o.Verify()));
+        // The merge's result completes "Create a Level 2 Dragon" at once and drops its reward egg.
+        Host.Run("tap InLevel_UIEventHandler ShowGoalInfoPanel 1");
+        Assert.Contains("Universal_Goals_ObjectiveCount \"Complete!\"", Host.Screen());
+        Assert.Contains("\nDragon_Grass_0\n", Host.Screen());
     }
 
     [Theory]
