@@ -36,7 +36,8 @@ public class Component_NGUI_PremiumCurrencyMenu : MonoBehaviour
     private void Refresh()
     {
         GemBalanceLabel.text = Currencies.CurrencyAmounts[CurrencyID.Premium].ToString();
-        PackListLabel.text = string.Join("\n", MenuPacks().Select((def, i) => (i + 1) + ". " + (def.SubscriptionDays > 0
+        PremiumCurrencyPackDefinition subscription = PremiumCurrencyPackDefinition.GetSubscription();
+        PackListLabel.text = string.Join("\n", MenuPacks().Select((def, i) => (i + 1) + ". " + (def == subscription
             ? string.Format(ScriptLocalization.Script.Dialog_DailyGems_Confirm_Body, def.NumberOfGems, def.SubscriptionDays)
             : def.NumberOfGems.ToString()) + " - " + def.LocalizedCost));
     }
@@ -44,7 +45,9 @@ public class Component_NGUI_PremiumCurrencyMenu : MonoBehaviour
     // The plain packs, then the subscription.
     private static List<PremiumCurrencyPackDefinition> MenuPacks()
     {
-        return PremiumCurrencyPackDefinition.GetGemPacks().Concat(PremiumCurrencyPackDefinition.Definitions.Where(def => def.PackType == "Subscription")).ToList();
+        List<PremiumCurrencyPackDefinition> packs = PremiumCurrencyPackDefinition.GetGemPacks();
+        packs.Add(PremiumCurrencyPackDefinition.GetSubscription());
+        return packs;
     }
 
     /// <summary>
@@ -54,7 +57,7 @@ public class Component_NGUI_PremiumCurrencyMenu : MonoBehaviour
     public void Event_BuyPack(int index)
     {
         PremiumCurrencyPackDefinition def = MenuPacks()[index];
-        if (def.PackType != "Subscription")
+        if (def != PremiumCurrencyPackDefinition.GetSubscription())
         {
             Billing.Instance.TryMakePurchase(def);
         }

@@ -15,7 +15,7 @@ public static class DailyPass
     /// </summary>
     public static void CRM_CreditDailyGemPack()
     {
-        PremiumCurrencyPackDefinition pack = PremiumCurrencyPackDefinition.Definitions.Find(def => def.PackType == "Subscription");
+        PremiumCurrencyPackDefinition pack = PremiumCurrencyPackDefinition.GetSubscription();
         if (pack == null)
         {
             return;

@@ -45,6 +45,12 @@ public class PremiumCurrencyPackDefinition
         return Definitions.FindAll(def => def.PackType == "Pack");
     }
 
+    /// <summary>The daily-gems subscription of the daily pass.</summary>
+    public static PremiumCurrencyPackDefinition GetSubscription()
+    {
+        return Definitions.Find(def => def.PackType == "Subscription");
+    }
+
     public static PremiumCurrencyPackDefinition GetTimedEventOffer()
     {
         return Definitions.Find(def => def.PackType == "TimedEventOffer");
