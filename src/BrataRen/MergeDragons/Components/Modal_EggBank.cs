@@ -37,7 +37,7 @@ namespace BrataRen.MergeDragons.Components
                 MysteryEggFx = Globals.CreateParticlesOverUI("EggBankMysteryActive_InBankFX", mysteryEggContainer, mountParticlesHere: mysteryEggContainer.gameObject);
             }
 
-            if (Kala == null)
+            if (Kala == null && !KalaAnimatedIcon.HasDrawnObject)
             {
                 DrawnObject.CreateIcon_ForNGUI("Kala_Idle", KalaAnimatedIcon, dressExtras: true, lockToNGUIParentTransform: true, renderQueueModifierID: RenderQueueModifierID.FRONT, treatAsGameObject: true, sortOrderTransferType: SortOrderTransferTypeID.RemapTo1AsMinimum);
             }
