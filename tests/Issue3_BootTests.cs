@@ -95,7 +95,9 @@ public class Issue3_BootTests
     public void ABTest_VariantPersistedUnderSttgIsReadBackOnNextStart()
     {
         string dir = TestWorld.NewFolder();
-        Boot();
+        // The challenge version comes first, as a number: the keys after it are still read.
+        WithBackend(dir, data => ((JObject)data["abtest"]["values"]).AddFirst(new JProperty("challenge_version_2", 2)), () => Boot());
+        Assert.Equal(2, Context.GetInstance().GetData(GGServices.SettingsContext, "sttg/challengeversion2"));
         Assert.Equal(12, GGServices.GetDB().GetInt("sttg/kalarefreshtime", 24));
         Assert.True(GGServices.GetDB().GetBool("sttg/rewardedenabled"));
 

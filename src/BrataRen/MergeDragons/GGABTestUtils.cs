@@ -149,15 +149,12 @@ namespace BrataRen.MergeDragons {
 
                                 // Challenge Version Test
                                 case "challenge_version_2":
-                                    // This key persists an int but puts bool.Parse of the raw text
-                                    // into the Context. A value such as "1" stores 1 and then
-                                    // throws, while "true" stores 0 and puts true; the startup
-                                    // read path puts the stored int, so the Context type differs
-                                    // between the two paths.
+                                    // This key persists an int and puts the same int into the
+                                    // Context, matching what the startup read path puts.
                                     int challengeVersion = 0;
                                     _ = int.TryParse(pair.Value.ToString(), out challengeVersion);
                                     persistencyService.SetInt("sttg/challengeversion2", challengeVersion, true);
-                                    Context.GetInstance().PutData("mdsettingsctx", "sttg/challengeversion2", bool.Parse(pair.Value.ToString()), true);
+                                    Context.GetInstance().PutData("mdsettingsctx", "sttg/challengeversion2", challengeVersion, true);
                                     break;
 
                                 // LOCKED CHEST MERGE
