@@ -61,6 +61,11 @@ public class Issue7_EventTests
         Assert.Same(save, Events.GetEventSaveDataForCurrentEvent());
         Assert.Equal(new[] { 10, 30, 60, 100, 150 }, save.m_rewardProgressThresholds);
         Assert.Equal("Dragon_Fairy_1_Root", save.m_rewardIds[0]);
+
+        // An event naming a dragon the game does not know fails its load, and the start goes on.
+        BootWith(data => FirstEvent(data)["customData"]["offer_dragon_id"] = "Dragon_Unknown_1");
+        Assert.True(Events.IsEventLoadedWithError());
+        Assert.Equal(GameStateID.WorldMap, Game.GameState);
     }
 
     [Fact]

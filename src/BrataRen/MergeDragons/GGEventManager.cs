@@ -161,17 +161,24 @@ namespace BrataRen.MergeDragons
         {
             eventDefinition = new GGEventDefinition(i_liveEventRO);
             // Definitions[...] throws if the event's resource or dragon id is unknown. In that
-            // case the status below never becomes Success and stays InProgress, which blocks
-            // LoadEvent from ever retrying.
-            timedEventOffer = new GGTimedEventOffer
+            // case the status is set to Error, so a later LoadEvent can try again.
+            try
             {
-                EventCurrencySprite = eventDefinition.GetEventResourceIconSpriteName(),
-                ResourceDefinition = MatchObjectDefinition.Definitions[eventDefinition.GetEventResourceId()],
-                ResourceAmount = eventDefinition.GetEventCurrency(),
-                DragonDefinition = MatchObjectDefinition.Definitions[eventDefinition.GetDragonId()],
-                GoldAmount = eventDefinition.GetSoftCurrency(),
-                SoftCurrencyRewards = eventDefinition.GetSoftCurrencyRewards()
-            };
+                timedEventOffer = new GGTimedEventOffer
+                {
+                    EventCurrencySprite = eventDefinition.GetEventResourceIconSpriteName(),
+                    ResourceDefinition = MatchObjectDefinition.Definitions[eventDefinition.GetEventResourceId()],
+                    ResourceAmount = eventDefinition.GetEventCurrency(),
+                    DragonDefinition = MatchObjectDefinition.Definitions[eventDefinition.GetDragonId()],
+                    GoldAmount = eventDefinition.GetSoftCurrency(),
+                    SoftCurrencyRewards = eventDefinition.GetSoftCurrencyRewards()
+                };
+            }
+            catch
+            {
+                SetEventFetchStatus(EventFetchStatus.Error);
+                throw;
+            }
 
             imageDownloader = new CRMImageDownloader(GGServices.GetDB());
             if (!string.IsNullOrEmpty(eventDefinition.GetEventTeaserPath()))
