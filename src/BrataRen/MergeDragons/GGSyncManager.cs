@@ -465,12 +465,16 @@ public abstract class GGSyncManager
                 _errorStatus = error;
             });
             
-            // If sync type is synchronous, the command must already have succeeded
+            // If sync type is synchronous, the command must succeed before the error timeout
             if (syncType == SyncType.Synchronous)
             {
-                // The callback has only set _returnCode before this check if ExecuteSyncCommand
-                // completed inline. A reply that arrives later still reads as WaitingForResponse,
-                // which is not Success, so the update status becomes Error.
+                // Waits for the reply up to the error timeout. A reply that has not arrived by
+                // then still reads as WaitingForResponse, which is not Success, so the update
+                // status becomes Error.
+                while (_returnCode == ReturnCode.WaitingForResponse && (Time.time - pushTime) <= CONNECTION_TIMEOUT_ERROR)
+                {
+                    yield return null;
+                }
                 if (_returnCode != ReturnCode.Success)
                 {
                     _updateStatus = UpdateStatus.Error;
