@@ -21,6 +21,17 @@ public class Component_NGUI_FriendHub : MonoBehaviour
     public GameObject LowerPanelContainer;
 
     private int _tabIndex = -1;
+    private int _pendingInvites;
+
+    private void OnDisable()
+    {
+        // Invites still waiting when the hub closes are counted right away.
+        while (_pendingInvites > 0)
+        {
+            _pendingInvites--;
+            CountSocialInviteSent();
+        }
+    }
 
     public void Refresh()
     {
@@ -52,13 +63,20 @@ public class Component_NGUI_FriendHub : MonoBehaviour
 
         GGNativeShare.Share(emailBody);
         // The share sheet gives no result back, so the invite is counted after a fixed five-second
-        // wait whether or not anything was sent.
+        // wait, or when the hub closes first, whether or not anything was sent.
+        _pendingInvites++;
         StartCoroutine(IncrementSocialInviteSentAfterDelay());
     }
 
     private IEnumerator IncrementSocialInviteSentAfterDelay()
     {
         yield return new WaitForSeconds(5f);
+        _pendingInvites--;
+        CountSocialInviteSent();
+    }
+
+    private void CountSocialInviteSent()
+    {
         GGAnalyticsHelper.SendFriendInviteEvent("native_message", null);
         // The progress UI is updated once right away and again when the service reports success.
         // The second update picks up the new count.

@@ -271,7 +271,13 @@ public class Issue8_FriendsTests
         MakeOther("other-device-2");
         Assert.Equal(new[] { a.Id }, Wait<List<GGUserModel>>(cb => svc.GetFindFriendsList(10, cb, () => cb(null))).Select(u => u.Id));
 
-        for (int i = 1; i <= 4; i++)
+        // An invite shared from the camp's hub counts even when the hub is closed at once.
+        Host.Run("tap Game LoadLevel Level_Home");
+        Host.Run("tap InLevel_UIEventHandler ShowFriendHubPanel");
+        Host.Tap("Component_NGUI_FriendHub", "OnSendInviteClicked");
+        Host.Run("tap Component_NGUI_FriendHub OnCloseClicked");
+        Until(() => svc.GetSocialInvitesSent() == 1);
+        for (int i = 2; i <= 4; i++)
         {
             Assert.True(Wait<bool>(cb => svc.SocialInviteSent(cb)));
             Assert.Equal(i, svc.GetSocialInvitesSent());
