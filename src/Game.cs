@@ -1572,6 +1572,7 @@ public class Game : MonoBehaviour
         bool success = false;
         do
         {
+            didLoad = false;
             GameLoader.Instance.SetLoadingTextOverride(string.Empty);
             GameLoader.Instance.SetLoadProgressTo(0);
 
