@@ -31,11 +31,11 @@ public class Modal_LanguageSelector : MonoBehaviour
 
     private void SetCurrentLanguage()
     {
-        foreach (LanguageSelectorItem x in GridChildren)
+        foreach (LanguageSelectorItem item in GridChildren)
         {
-            if (x.LanguageCode == LanguageManager.CurrentLangaugeCode)
+            if (item.LanguageCode == LanguageManager.CurrentLangaugeCode)
             {
-                m_currentSelection = x;
+                m_currentSelection = item;
                 break;
             }
         }
@@ -51,12 +51,12 @@ public class Modal_LanguageSelector : MonoBehaviour
 
         List<string> langs = new List<string>(LanguageManager.LocalizedLanguageNameToCode.Keys);
 
-        foreach (string x in langs)
+        foreach (string languageName in langs)
         {
-            GameObject o = NGUITools.AddChild(m_grid.gameObject, PrefabDB.GetPrefab("LanguageSelectorItem"));
-            LanguageSelectorItem item = o.GetComponent<LanguageSelectorItem>();
+            GameObject itemObject = NGUITools.AddChild(m_grid.gameObject, PrefabDB.GetPrefab("LanguageSelectorItem"));
+            LanguageSelectorItem item = itemObject.GetComponent<LanguageSelectorItem>();
 
-            item.SetInfo(x);
+            item.SetInfo(languageName);
             GridChildren.Add(item);
         }
 
@@ -77,15 +77,15 @@ public class Modal_LanguageSelector : MonoBehaviour
     
     private void HighlightCurrentLanguage()
     {
-        foreach (LanguageSelectorItem x in GridChildren)
+        foreach (LanguageSelectorItem item in GridChildren)
         {
-            if (x == m_currentSelection)
+            if (item == m_currentSelection)
             {
-                x.ShowSelectionHighlight();
+                item.ShowSelectionHighlight();
             }
             else
             {
-                x.HideSelectionHighlight();
+                item.HideSelectionHighlight();
             }
         }
     }

@@ -486,14 +486,14 @@ public class WorldMap_UIEventHandler : Singleton<WorldMap_UIEventHandler>
 
                 // The count is incremented after the credit, so UpdateRewardedVideoButton sees the
                 // new watch total and can hide the button at the daily limit.
-                int amountReally = Currencies.Credit(CurrencyID.Energy, MergeDragonsAppConfig.RV_CHALICE_REWARD);
+                int amountNotCredited = Currencies.Credit(CurrencyID.Energy, MergeDragonsAppConfig.RV_CHALICE_REWARD);
 
                 Game.Instance.player.IncrementRvChaliceCount();
 
                 UpdateRewardedVideoButton();
 
                 GGAnalyticsHelper.SendRewardedFunnelEvent("chalice", "success");
-                GGAnalyticsHelper.SendEconEarnEvent(CurrencyID.Energy, EnumEconEarnType.REWARDED, Game.Instance.CurrentLevel != null ? Game.Instance.CurrentLevel.ID : string.Empty, null, -1, MergeDragonsAppConfig.RV_CHALICE_REWARD - amountReally, null, null, null);
+                GGAnalyticsHelper.SendEconEarnEvent(CurrencyID.Energy, EnumEconEarnType.REWARDED, Game.Instance.CurrentLevel != null ? Game.Instance.CurrentLevel.ID : string.Empty, null, -1, MergeDragonsAppConfig.RV_CHALICE_REWARD - amountNotCredited, null, null, null);
             }
         });
     }
