@@ -47,10 +47,9 @@ public class Modal_EventEntry : MonoBehaviour
 
         TeaserImage.mainTexture = teaserTexture;
 
-        bool isActive = isTeaser;
-        timeContainer.SetActive(isActive);
+        timeContainer.SetActive(isTeaser);
 
-        if (isActive)
+        if (isTeaser)
         {
             timeLabel.text = timeRemaining;
             buttonLabel.text = ScriptLocalization.Script.Button_Okay;

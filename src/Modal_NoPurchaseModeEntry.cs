@@ -22,10 +22,9 @@ public class Modal_NoPurchaseModeEntry : MonoBehaviour
     private void SetInfo()
     {
         string colorState = Game.NoPurchaseModeOn ? "- " + ScriptLocalization.Script.On + " -" : "- " + ScriptLocalization.Script.Off + " -";
-        string tmpLocText = ScriptLocalization.Script.NoPurchaseMode_CurrentSetting;
         // Replace is used instead of string.Format, so other braces in the localized text are left
         // alone.
-        m_currentSettingLabel.text = tmpLocText.Replace("{0}", colorState);
+        m_currentSettingLabel.text = ScriptLocalization.Script.NoPurchaseMode_CurrentSetting.Replace("{0}", colorState);
         m_toggleButtonText.text = Game.NoPurchaseModeOn ? ScriptLocalization.Script.Button_Disable : ScriptLocalization.Script.Button_Enable;
     }
 

@@ -63,9 +63,7 @@ public class TilesetManager
         get
         {
             // Get the Tile from the GID provided
-            TiledTile theTile = GetTile(globalTileID);
-
-            return theTile;
+            return GetTile(globalTileID);
         }
     }
 
