@@ -312,12 +312,12 @@ public class Component_NGUI_FriendScrollItem : MonoBehaviour
         var fx = Instantiate(GiftFX, GiftSentContainer.transform.position, Quaternion.identity, transform);
         fx.transform.localScale = Vector3.one;
 
-        var gameObject = FloatingText.CreateGameObject(InfoTextColorID.Green);
+        var textObject = FloatingText.CreateGameObject(InfoTextColorID.Green);
                         
-        var strKey = ScriptLocalization.Dialogs.Friend_Sent_Button;
+        var sentText = ScriptLocalization.Dialogs.Friend_Sent_Button;
                 
-        FloatingText.InitTextToggler(gameObject, strKey);
-        FloatingText.FinishCreation(gameObject, strKey, TextTypeID.Text, TextEffectContainer.transform.position, 0.2f, 0.0f, 0.0f, 1.0f, false)
+        FloatingText.InitTextToggler(textObject, sentText);
+        FloatingText.FinishCreation(textObject, sentText, TextTypeID.Text, TextEffectContainer.transform.position, 0.2f, 0.0f, 0.0f, 1.0f, false)
             .OverUI(GiftingIcon).Reparent(TextEffectContainer);
         
         // The effect is destroyed after 2 seconds. If the row is disabled first, the coroutine

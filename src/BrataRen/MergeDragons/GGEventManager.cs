@@ -329,19 +329,19 @@ namespace BrataRen.MergeDragons
                     // the popup is skipped. With thresholds {10,20,30,40,50} and progress 45, the
                     // first threshold above progress is at index 4, so this becomes 4 and the
                     // popup shows.
-                    int rewardTier4Parts = 0;
+                    int tiersReached = 0;
                     for (int i = 0; i < oldEventData.m_rewardProgressThresholds.Length; i++)
                     {
                         if (oldEventData.m_eventProgress < oldEventData.m_rewardProgressThresholds[i])
                         {
-                            rewardTier4Parts = i;
+                            tiersReached = i;
                             break;
                         }
                     }
                     // The popup is only returned when more than three tiers were cleared. Any
                     // other finished event is marked as seen and saved here, so it is never
                     // offered again.
-                    if (rewardTier4Parts > 3)
+                    if (tiersReached > 3)
                     {
                         return oldEventData;
                     }
@@ -376,19 +376,19 @@ namespace BrataRen.MergeDragons
                     // Starts at the tier count, so progress that meets or passes every threshold
                     // counts as all tiers reached. With four thresholds and progress above the
                     // last one, the count stays 4.
-                    int rewardTier4Parts = oldEventData.m_rewardProgressThresholds.Length;
+                    int tiersReached = oldEventData.m_rewardProgressThresholds.Length;
                     for (int i = 0; i < oldEventData.m_rewardProgressThresholds.Length; i++)
                     {
                         if (oldEventData.m_eventProgress < oldEventData.m_rewardProgressThresholds[i])
                         {
-                            rewardTier4Parts = i;
+                            tiersReached = i;
                             break;
                         }
                     }
                     // Same rule as the upsell popup: more than three tiers cleared returns the
                     // event, otherwise the double offer is marked seen and saved so it is skipped
                     // from then on.
-                    if (rewardTier4Parts > 3)
+                    if (tiersReached > 3)
                     {
                         return oldEventData;
                     }

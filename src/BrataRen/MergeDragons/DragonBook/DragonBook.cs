@@ -213,9 +213,9 @@ namespace BrataRen.MergeDragons.DragonBook
 	        // Counts the items of this prefab that have a match recipe; the Definitions indexer
 	        // throws if the prefab is missing.
 	        var sameItems = itemsByGuid.Values.ToList().FindAll(i => i.prefab == prefabName && MatchObjectDefinition.Definitions[i.prefab].MatchRecipe != null);
-	        var min = sameItems.Count;
+	        var sameItemCount = sameItems.Count;
 	        // 5 or more items gives Merge5, 3 or 4 gives Merge3, and fewer gives None.
-	        var info = min >= 5 ? DragonBookItem.MergeInfo.Merge5 : (min >= 3 ? DragonBookItem.MergeInfo.Merge3 : DragonBookItem.MergeInfo.None);
+	        var info = sameItemCount >= 5 ? DragonBookItem.MergeInfo.Merge5 : (sameItemCount >= 3 ? DragonBookItem.MergeInfo.Merge3 : DragonBookItem.MergeInfo.None);
 	        MERGE_INFO_CACHE[prefabName] = info;
 	        return info;
 	    }

@@ -242,8 +242,8 @@ namespace BrataRen.MergeDragons.DragonBook
                 // the name changed.
                 if (!string.IsNullOrEmpty(name))
                 {
-                    var msaveItem = book.GetItem(obj.id);
-                    msaveItem.name = name;
+                    var item = book.GetItem(obj.id);
+                    item.name = name;
                     obj.SetName(name);
                 }
 
@@ -266,10 +266,7 @@ namespace BrataRen.MergeDragons.DragonBook
             string body = ScriptLocalization.Script.Dialog_ConfirmMerge_Body;
             body = body.Replace("{N}", data.merge == DragonBookItem.MergeInfo.Merge5 ? "5" : "3");
             body = body.Replace("{PLURAL}", MatchObjectDefinition.Definitions[data.prefab].NamePlural);
-            string button1 = ScriptLocalization.Script.Button_Merge;
-
-
-            GuiManager.ShowModal_2Button(title, body, button1,
+            GuiManager.ShowModal_2Button(title, body, ScriptLocalization.Script.Button_Merge,
                 ScriptLocalization.Script.Button_Cancel,
                 () => MergeConfirmed(data),
                 view.Show,
@@ -329,12 +326,12 @@ namespace BrataRen.MergeDragons.DragonBook
             bool isReopen = view.gameObject.activeSelf;
             if (isReopen)
             {
-                var tab2 = view.GetActiveTab();
-                if (tab2 != null)
+                var activeTab = view.GetActiveTab();
+                if (activeTab != null)
                 {
-                    var items2 = book.GetItems(tab2.id);
-                    var itemViews2 = view.RefreshItems(items2.Count);
-                    UpdateItemViews(items2, itemViews2);
+                    var items = book.GetItems(activeTab.id);
+                    var itemViews = view.RefreshItems(items.Count);
+                    UpdateItemViews(items, itemViews);
                 }
             }
 

@@ -52,9 +52,9 @@ namespace BrataRen.MergeDragons.DragonBook
         {
             // Icons scrolled outside the horizontal screen edges are deactivated and reactivated
             // as the list scrolls.
-            var shouldLoadIcon = _iconLoaded && IsInViewport();
-            if (icon.gameObject.activeSelf != shouldLoadIcon)
-                icon.gameObject.SetActive(shouldLoadIcon);
+            var shouldShowIcon = _iconLoaded && IsInViewport();
+            if (icon.gameObject.activeSelf != shouldShowIcon)
+                icon.gameObject.SetActive(shouldShowIcon);
         }
 
         private bool _iconLoaded;

@@ -34,7 +34,7 @@ namespace BrataRen.Framework.Services.AssetBundles
                                                                 AssetBundleProgressEvent progressCallback,
                                                                 AssetBundlesLoadedEvent responseCallback)
         {
-            int COUNT_REQUEST_FRAMES = 0;
+            int requestFrameCount = 0;
 
             bool didAnyFail = false;
             ulong currentBytes = 0;
@@ -100,7 +100,7 @@ namespace BrataRen.Framework.Services.AssetBundles
 
                 while (!downloader.isDone)
                 {
-                    COUNT_REQUEST_FRAMES++;
+                    requestFrameCount++;
                     yield return null;
                 }
             }

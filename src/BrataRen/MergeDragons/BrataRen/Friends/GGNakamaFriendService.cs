@@ -38,9 +38,9 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
             if (friends == null) {
                 return categories;
             }
-            foreach (Nakama.IApiFriend ghost in friends) {
-                GGUserModel.Friend friend = GGUserModel.FromApiUser<GGUserModel.Friend>(ghost.User);
-                switch (ghost.State) {
+            foreach (Nakama.IApiFriend apiFriend in friends) {
+                GGUserModel.Friend friend = GGUserModel.FromApiUser<GGUserModel.Friend>(apiFriend.User);
+                switch (apiFriend.State) {
                     case (int)GGNakamaFriends.RequestState.ACCEPTED: // accepted
                         categories.friends.Add(friend);
                         break;
