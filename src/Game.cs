@@ -906,8 +906,7 @@ public class Game : MonoBehaviour
 		}
         else if (scene == SceneID.Scene_Level)
         {
-            string levelID = _nextLevelID;
-            LevelData nextLevelData = LevelDataManager.LevelData[levelID];
+            LevelData nextLevelData = LevelDataManager.LevelData[_nextLevelID];
 
             
             UnityEngine.SceneManagement.SceneManager.LoadScene(sceneName);
@@ -2067,8 +2066,7 @@ public class Game : MonoBehaviour
         else if (scriptCount == 37)
         {
             GameLoader.Instance.TryShowDebugLoadText("Breeds");
-            DragonBreed[] breeds = DragonBreedLoader.Load(new string[]{"_Data_Breeds", "_Data_Breeds_Event"});
-            GameData.breeds = breeds;
+            GameData.breeds = DragonBreedLoader.Load(new string[]{"_Data_Breeds", "_Data_Breeds_Event"});
             LoadScript.IncLoadProgress(LoadScriptID.LoadBreeds, 1f);
         }
         else if (scriptCount == 38)

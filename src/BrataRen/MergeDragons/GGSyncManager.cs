@@ -419,12 +419,10 @@ public abstract class GGSyncManager
             // Only one snapshot is fetched when syncing synchronously, even if there
             //   are other pending snapshots -- this is to ensure some kind of
             //   order of operations is held when executing important game actions
-            var snapshot = _pendingSnapshots.Dequeue();
-            listSnapshots.Add(snapshot);
+            listSnapshots.Add(_pendingSnapshots.Dequeue());
 
         }
-        List<ISyncCommand> listServerActions = null;
-        listServerActions = GeneratePackedServerActionListFromSnapshotList(listSnapshots);
+        List<ISyncCommand> listServerActions = GeneratePackedServerActionListFromSnapshotList(listSnapshots);
         
 
         if (listServerActions == null || listServerActions.Count == 0) {

@@ -22,8 +22,7 @@ namespace BrataRen.MergeDragons.DebugTools
 
             try {
 
-                var obj = JsonConvert.DeserializeObject<GameMetadata>(metadata);
-                return obj;
+                return JsonConvert.DeserializeObject<GameMetadata>(metadata);
             } catch {
                 return new GameMetadata();
             }
