@@ -189,7 +189,7 @@ public class Component_NGUI_InboxTab : MonoBehaviour
         }
 
         // Response code 1 is the accept path here, and 2 is used for declining.
-        GGServices.GetFriendService().RespondGiftRequest(gift.GiftRequestKey, 1, keys =>
+        GGServices.GetFriendService().RespondGiftRequest(gift.GiftRequestKey, (int)BaseRequestState.Accept, keys =>
         {
             // An empty key list means nothing was accepted, so no reward drops and the row stays.
             if (keys.Count == 0)
@@ -216,7 +216,7 @@ public class Component_NGUI_InboxTab : MonoBehaviour
 
     private void OnGiftDeclined(GGGiftModel gift, Component_NGUI_FriendScrollItem scrollItem)
     {
-        GGServices.GetFriendService().RespondGiftRequest(gift.GiftRequestKey, 2, 
+        GGServices.GetFriendService().RespondGiftRequest(gift.GiftRequestKey, (int)BaseRequestState.Reject, 
             keys =>
             {
                 GGAnalyticsHelper.SendFriendsEvent("reject_gift", scrollItem.User?.ServogramId, scrollItem.User?.Tag);
@@ -328,7 +328,7 @@ public class Component_NGUI_InboxTab : MonoBehaviour
             }
         }
         
-        GGServices.GetFriendService().RespondGiftRequestBulk(giftKeys, 1, 
+        GGServices.GetFriendService().RespondGiftRequestBulk(giftKeys, (int)BaseRequestState.Accept, 
             keys =>
             {
                 // An empty key list means nothing was accepted, so no reward drops and no rows are

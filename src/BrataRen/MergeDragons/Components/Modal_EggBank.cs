@@ -58,7 +58,7 @@ namespace BrataRen.MergeDragons.Components
             List<object> progress = new List<object>();
             // The six fixed slots. Slot i shows as filled when more than i eggs are collected,
             // e.g. 2 collected fills slots 0 and 1.
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < GGEggBankManager.k_SLOT_COUNT; i++)
             {
                 eggs.Add(GGEggBankManager.GetEggAt(i));
                 progress.Add(colledted > i);
@@ -121,13 +121,13 @@ namespace BrataRen.MergeDragons.Components
             Currencies.Charge(CurrencyID.Premium, cost);
             GGRoyalEggBankContents contents = GGEggBankManager.OpenBank();
 
-            DrawnObject gddo = DrawnObject.Create("EggBank");
+            DrawnObject eggBank = DrawnObject.Create("EggBank");
             // The bundle's default loot is replaced by exactly what this bank opening holds.
-            gddo.CustomLootBundle.Clear();
+            eggBank.CustomLootBundle.Clear();
 
             for (int i = 0; i < contents.prefabs.Length; i++)
             {
-                gddo.CustomLootBundle.AddLoot(DrawnObject.Create_SaveData(MatchObjectDefinition.Definitions[contents.prefabs[i]]));
+                eggBank.CustomLootBundle.AddLoot(DrawnObject.Create_SaveData(MatchObjectDefinition.Definitions[contents.prefabs[i]]));
             }
 
             // The mystery egg's own contents are prefilled with egg.count copies of one prefab. It
@@ -142,10 +142,10 @@ namespace BrataRen.MergeDragons.Components
                 {
                     delayedEgg.m_customLootData.m_lootPrefabNames.Add(egg.prefabId);
                 }
-                gddo.CustomLootBundle.AddLoot(delayedEgg);
+                eggBank.CustomLootBundle.AddLoot(delayedEgg);
             }
 
-            DrawnObject orbOrEggBank = Globals.SwoopDropToFreeMetaCell_OrShoveIntoOrb(gddo, shouldSpawnItIfSwooped: true);
+            DrawnObject orbOrEggBank = Globals.SwoopDropToFreeMetaCell_OrShoveIntoOrb(eggBank, shouldSpawnItIfSwooped: true);
             CameraManager.Instance.SetFollowTarget(orbOrEggBank, true);
 
             Singleton<InLevel_UIEventHandler>.Instance.GGCinematicController.TryStartCinematic(Camera.main.transform.position);
