@@ -427,8 +427,8 @@ public class InLevel_UIEventHandler : Singleton<InLevel_UIEventHandler> {
           backgroundRenderer.sprite = spriteAsset;
           backgroundRenderer.transform.localScale = scale;
           Component_MaintainScale maintainScale = backgroundRenderer.GetComponent<Component_MaintainScale> ();
-          // Component_MaintainScale is given the new scale so it keeps it. The shown code does not
-          // guard this component against being absent from the renderer.
+          // Component_MaintainScale is given the new scale so it keeps it. Nothing here guards
+          // against the renderer lacking this component.
           maintainScale.SetNewScale (scale);
         }
       });

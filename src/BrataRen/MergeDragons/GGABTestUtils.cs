@@ -82,9 +82,9 @@ namespace BrataRen.MergeDragons {
 
                                 // Alarm Bonus Test
                                 case "abonus_enabled":
-                                    bool AMCBOOL = false;
-                                    bool.TryParse(pair.Value.ToString(), out AMCBOOL);
-                                    persistencyService.SetBool("sttg/alarmbonusenabled", AMCBOOL, true);
+                                    bool alarmBonusEnabled = false;
+                                    bool.TryParse(pair.Value.ToString(), out alarmBonusEnabled);
+                                    persistencyService.SetBool("sttg/alarmbonusenabled", alarmBonusEnabled, true);
                                     Context.GetInstance().PutData("mdsettingsctx", "sttg/alarmbonusenabled", bool.Parse(pair.Value.ToString()), true);
                                     break;
 
@@ -266,7 +266,7 @@ namespace BrataRen.MergeDragons {
                                     Context.GetInstance().PutData("mdsettingsctx", "sttg/peppeenabled", bool.Parse(pair.Value.ToString()), true);
                                     break;
 
-                                // EDEN-4566 Add Manual Dragon Wake-Up Sleep manager if enabled to Context
+                                // Add Manual Dragon Wake-Up Sleep manager if enabled to Context
                                 case "dragon_sleep_manual_control_enabled":
                                     bool dragonSleepManual = false;
                                     bool.TryParse(pair.Value.ToString(), out dragonSleepManual);
@@ -382,7 +382,7 @@ namespace BrataRen.MergeDragons {
             bool peppe = persistencyService.GetBool("sttg/peppeenabled", false);
             Context.GetInstance().PutData("mdsettingsctx", "sttg/peppeenabled", peppe, true);
 
-            // EDEN-4566 Add Manual Dragon Wake-Up Sleep manager if enabled to Context
+            // Add Manual Dragon Wake-Up Sleep manager if enabled to Context
             bool dragonSleepManualEnabled = persistencyService.GetBool("sttg/manualwakesleepenabled", false);
             Context.GetInstance().PutData("mdsettingsctx", "sttg/manualwakesleepenabled", dragonSleepManualEnabled, true);
 
