@@ -223,6 +223,9 @@ public class Issue7_EventTests
         PostScore(SystemInfo.deviceUniqueIdentifier, 900);
         PostScore("other-device-2", 700);
         Host.Run("tap Game LoadLevel Level_Home");
+        // The camp's load can use up the frames of one tap before the leaderboard answers.
+        var watch = System.Diagnostics.Stopwatch.StartNew();
+        while (!Host.Screen().Contains("placeLabel \"You placed") && watch.ElapsedMilliseconds < 10000) EngineLoop.Step();
         string screen = Host.Screen();
         Assert.Contains("titleLabel \"Competition Over\"", screen);
         Assert.Contains("placeLabel \"You placed 2nd!\"", screen);
