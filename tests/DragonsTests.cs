@@ -1,4 +1,4 @@
-// Issue 6: dragon book, dragon names and eggs, reached from the home camp through InLevel_UIEventHandler.
+// Dragon book, dragon names and eggs, reached from the home camp through InLevel_UIEventHandler.
 using System;
 using System.IO;
 using System.Linq;
@@ -9,7 +9,7 @@ using BrataRen.MergeDragons.BrataRen.Game.EggBank;
 using UnityEngine;
 using Xunit;
 
-public class Issue6_DragonsTests
+public class DragonsTests
 {
     private static T Field<T>(object o, string name) =>
         (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
@@ -159,7 +159,7 @@ public class Issue6_DragonsTests
         if (bought) Assert.Single(DrawnObject.DrawnObjectLists[MatchObjectDefinition.Definitions["ProgressionDupe_Container_1x1"]]);
     }
 
-    // Job 5: the egg bank shows six slots and the mystery egg's progress; buying spends the gems and
+    // The egg bank shows six slots and the mystery egg's progress; buying spends the gems and
     // drops the egg bank holding the eggs; without enough gems it is refused; HideEggBank closes.
     [Theory]
     [InlineData(100, true)]
@@ -204,7 +204,7 @@ public class Issue6_DragonsTests
         Assert.False(Open(bank.Transition));
     }
 
-    // Job 6: the decision egg pop-up lists the choices; a pick shows the confirm button, and
+    // The decision egg pop-up lists the choices; a pick shows the confirm button, and
     // confirming turns the decision egg on the board into the pick and goes back to the egg bank.
     [Fact]
     public void DecisionEgg_ShowsChoicesSubmitsPickAndReturnsToBank()
@@ -230,7 +230,7 @@ public class Issue6_DragonsTests
         Assert.True(Open(ui.Modal_EggBank.Transition));
     }
 
-    // Job 7: the offer's timer runs on the clock of the timer service (the server's time, from the
+    // The offer's timer runs on the clock of the timer service (the server's time, from the
     // device's real clock, not frame time); once its end has passed, the glass case is gone.
     [Fact]
     public void DupeOffer_GlassCaseGoneAfterTimer()

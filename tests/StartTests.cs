@@ -1,4 +1,4 @@
-// Issue 15: a start with no live event or no backend; the event level's bar; the paid event offer;
+// A start with no live event or no backend; the event level's bar; the paid event offer;
 // the forced update; the screens' words; the event's asset bundles; an unknown tier reward. Each
 // test boots as the player does (Host.Boot) in a fresh folder with its own copy of the backend data.
 using System;
@@ -13,7 +13,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue15_StartTests
+public class StartTests
 {
     private static GGEventManager Events { get { return Singleton<GGEventManager>.Instance; } }
 

@@ -1,4 +1,5 @@
-// Issue 2: the first files in the build, run through the game's own classes.
+// Framework pieces (context data, enum parsing, the asset map and bundles, tilesets, breeds,
+// localization, saved-game metadata, random gifts), run through the game's own classes.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -18,13 +19,13 @@ using Newtonsoft.Json;
 using UnityEngine;
 using Xunit;
 
-public class Issue2_FrameworkTests : IDisposable
+public class FrameworkTests : IDisposable
 {
     private readonly string _dir;
     private HttpListener _server;
     private readonly ConcurrentQueue<string> _requests = new ConcurrentQueue<string>();
 
-    public Issue2_FrameworkTests()
+    public FrameworkTests()
     {
         _dir = TestWorld.NewFolder();
         Context.Destroy();
@@ -97,7 +98,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job1_ContextBuilderPutsRemovesAndKeepsDataOnRebuild()
+    public void ContextBuilderPutsRemovesAndKeepsDataOnRebuild()
     {
         ContextBuilder.Create().BeginContext("game").PutData("coins", 5).PutData("gems", 2).RemoveData("gems").EndContext();
         ContextBuilder.Create().BeginContext("game").EndContext();
@@ -109,7 +110,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job2_ParseEnumIgnoresCaseRejectsUnknownAndEnumToString()
+    public void ParseEnumIgnoresCaseRejectsUnknownAndEnumToString()
     {
         Assert.Equal(RarityID.Premium, CommonUtils.ParseEnum<RarityID>("pREMIUM"));
         Assert.Throws<ArgumentException>(() => CommonUtils.ParseEnum<RarityID>("Legendary"));
@@ -118,7 +119,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job3_BuiltInAssetMapGivesBundlesAndAssetLookups()
+    public void BuiltInAssetMapGivesBundlesAndAssetLookups()
     {
         AssetMap.Load();
 
@@ -129,7 +130,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job3_RemoteAssetMapNewerThanBuiltInIsKept()
+    public void RemoteAssetMapNewerThanBuiltInIsKept()
     {
         string www = Serve(true);
         File.WriteAllText(Path.Combine(www, "assetmap_a.json"), Map(2, "remote_pack"));
@@ -142,7 +143,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job4_ServiceLoadsDependencyFirstReportsProgressAndGivesAsset()
+    public void ServiceLoadsDependencyFirstReportsProgressAndGivesAsset()
     {
         string www = Serve(false);
         File.WriteAllText(Path.Combine(www, "event_common"), "{\"name\":\"event_common\",\"assets\":{\"Event_Common_Atlas\":\"atlas\"}}");
@@ -162,7 +163,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job5_LandTilesetGivesTilesByGidWithXmlAndSheetProperties()
+    public void LandTilesetGivesTilesByGidWithXmlAndSheetProperties()
     {
         TiledTileset land = TilesetManager.Instance.GetTileset("Land");
         TilesetManager.Instance.CalibrateGIDsForCurrentLevel(new UberDictionary<TiledTileset, int>("t", "t") { { land, 101 } });
@@ -175,7 +176,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job6_BreedsComeFromBothSheetsInRowOrder()
+    public void BreedsComeFromBothSheetsInRowOrder()
     {
         DragonBreed[] breeds = DragonBreedLoader.Load(DragonBreedLoader.FILE_MAIN, DragonBreedLoader.FILE_EVENT);
 
@@ -188,7 +189,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job7_ScriptLocalizationFollowsTheLanguage()
+    public void ScriptLocalizationFollowsTheLanguage()
     {
         Assert.Equal("English", I2.Loc.LocalizationManager.CurrentLanguage);
         Assert.Equal("Entering Camp...", I2.Loc.ScriptLocalization.Script.Load_EnteringCamp);
@@ -199,7 +200,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job8_GameDataParsesTheSavedGamesMetadata()
+    public void GameDataParsesTheSavedGamesMetadata()
     {
         string saved = "{\"save_data\":\"{}\",\"save_metadata\":\"{\\\"device_id\\\":\\\"dev-1\\\",\\\"app_version\\\":\\\"2.1\\\",\\\"timestamp\\\":1700000000,\\\"levels_won\\\":7}\"}";
 
@@ -212,7 +213,7 @@ public class Issue2_FrameworkTests : IDisposable
     }
 
     [Fact]
-    public void Job9_RandomGiftIsPickedByWeight()
+    public void RandomGiftIsPickedByWeight()
     {
         var counts = new Dictionary<string, int>();
         for (int i = 0; i < 20000; i++)

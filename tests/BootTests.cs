@@ -1,4 +1,4 @@
-// Issue 3: the start. Each test boots as the player does (Host.Boot) in a fresh folder and drives
+// The start. Each test boots as the player does (Host.Boot) in a fresh folder and drives
 // typed commands; a second start is EngineLoop.Reset() in the same folder, then Host.Boot() again.
 using System;
 using System.IO;
@@ -13,7 +13,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue3_BootTests
+public class BootTests
 {
     private static StringWriter Boot()
     {

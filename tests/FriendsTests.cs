@@ -1,4 +1,4 @@
-// Issue 8: friends, gifts and camp visits over Nakama. Each test boots as the player does, waits for
+// Friends, gifts and camp visits over Nakama. Each test boots as the player does, waits for
 // the fire-and-forget sign-in, drives other users through the real Nakama client against the
 // stand-in server, and checks the game's state and the server's.
 using System;
@@ -16,7 +16,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue8_FriendsTests
+public class FriendsTests
 {
     private sealed class Other
     {
@@ -107,7 +107,7 @@ public class Issue8_FriendsTests
         Sync(() => other.Client.ListFriendsAsync(other.Session, null, 100, null)).Friends.Where(f => f.User.Id == userId).Select(f => f.State).DefaultIfEmpty(-1).First();
 
     [Fact]
-    public void Job1_SignIn_LoadsOwnAccount_AndServerDownReportsOffline()
+    public void SignIn_LoadsOwnAccount_AndServerDownReportsOffline()
     {
         GGNakamaFriendService svc = Boot(withProfile: false);
         NakamaServer.User me = NakamaServer.Users.Single(u => u.DeviceIds.Contains(SystemInfo.deviceUniqueIdentifier));
@@ -145,7 +145,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job2_Profile_CreateStatsAndEditScreen_StoreOnServer()
+    public void Profile_CreateStatsAndEditScreen_StoreOnServer()
     {
         GGNakamaFriendService svc = Boot();
         NakamaServer.User me = OnServer(MyId);
@@ -167,7 +167,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job3_FriendsList_PlayerThenNpcAndFriendsByPower_AndFindByTag()
+    public void FriendsList_PlayerThenNpcAndFriendsByPower_AndFindByTag()
     {
         GGNakamaFriendService svc = Boot();
         Other weak = MakeOther("other-device", 100), strong = MakeOther("other-device-2", 900);
@@ -185,7 +185,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job4_Requests_InviteReachesInbox_AndEachAnswerActsOnServer()
+    public void Requests_InviteReachesInbox_AndEachAnswerActsOnServer()
     {
         GGNakamaFriendService svc = Boot();
         Other a = MakeOther("other-device"), b = MakeOther("other-device-2"), c = MakeOther("other-device-3");
@@ -216,7 +216,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job5_Gifts_SendReachesInbox_ClaimAndDeclineConsume_LimitFiveThenCooldown()
+    public void Gifts_SendReachesInbox_ClaimAndDeclineConsume_LimitFiveThenCooldown()
     {
         GGNakamaFriendService svc = Boot();
         var others = Enumerable.Range(1, 6).Select(i => MakeOther("other-device-" + i)).ToList();
@@ -261,7 +261,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job6_Suggestions_FetchedAndCached_InvitesCountTowardSocialDragon()
+    public void Suggestions_FetchedAndCached_InvitesCountTowardSocialDragon()
     {
         GGNakamaFriendService svc = Boot();
         Other a = MakeOther();
@@ -290,7 +290,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job7_VisitCamp_LoadsFriendCampFromBackend_AndBack()
+    public void VisitCamp_LoadsFriendCampFromBackend_AndBack()
     {
         GGNakamaFriendService svc = Boot();
         Other a = MakeOther();
@@ -307,7 +307,7 @@ public class Issue8_FriendsTests
     }
 
     [Fact]
-    public void Job8_LinkFacebook_SignedOut_FailsAndLeavesAccountUnlinked()
+    public void LinkFacebook_SignedOut_FailsAndLeavesAccountUnlinked()
     {
         GGNakamaFriendService svc = Boot();
         Assert.False(Wait<bool>(cb => svc.LinkFacebook(cb)));

@@ -1,4 +1,4 @@
-// Issue 4: the world map's buttons and their screens, booted and tapped as the player does.
+// The world map's buttons and their screens, booted and tapped as the player does.
 using System;
 using System.IO;
 using System.Linq;
@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 using UnityEngine;
 using Xunit;
 
-public class Issue4_WorldMapTests
+public class WorldMapTests
 {
     private static WorldMap_UIEventHandler Boot()
     {

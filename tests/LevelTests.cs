@@ -1,4 +1,4 @@
-// Issue 5: levels and the camp. Each test boots as the player does (Host.Boot) in a fresh folder,
+// Levels and the camp. Each test boots as the player does (Host.Boot) in a fresh folder,
 // enters a level through Game.LoadLevel (a map location's tap) and drives the HUD by taps.
 using System.Collections.Generic;
 using System.IO;
@@ -9,7 +9,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue5_LevelTests
+public class LevelTests
 {
     private static InLevel_UIEventHandler Hud { get { return Singleton<InLevel_UIEventHandler>.Instance; } }
 

@@ -1,4 +1,4 @@
-// Issue 13: the player reaches every screen, row and field a user reaches: dialogs composed closed
+// The player reaches every screen, row and field a user reaches: dialogs composed closed
 // on their own transitions, objects tapped by the name the screen prints, text typed into fields.
 using System.IO;
 using System.Linq;
@@ -8,7 +8,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue13_PlayerTests
+public class PlayerTests
 {
     private static StringWriter Boot()
     {

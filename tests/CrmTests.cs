@@ -1,4 +1,4 @@
-// Issue 9: redeem codes, gifts at boot and CRM offers. Each test boots as the player does in a
+// Redeem codes, gifts at boot and CRM offers. Each test boots as the player does in a
 // fresh folder with the backend stand-in's data freshly loaded, and drives typed commands.
 using System;
 using System.IO;
@@ -10,7 +10,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue9_CrmTests : IDisposable
+public class CrmTests : IDisposable
 {
     private static readonly string DefaultData = GameBackendServer.DataPath;
 
@@ -56,7 +56,7 @@ public class Issue9_CrmTests : IDisposable
     private static JArray Offers(JObject data) => (JArray)data["crm"]["offers"];
 
     [Fact]
-    public void Job1_RedeemCode_CreditsEachCurrency_SaysWhat_AndIsSaved()
+    public void RedeemCode_CreditsEachCurrency_SaysWhat_AndIsSaved()
     {
         Boot();
         int gems = Held(CurrencyID.Premium), stone = Held(CurrencyID.Stone), emblems = Held(CurrencyID.Emblems);
@@ -78,7 +78,7 @@ public class Issue9_CrmTests : IDisposable
     }
 
     [Fact]
-    public void Job2_GiftsAtBoot_AreCreditedOnce_AcrossTwoBoots()
+    public void GiftsAtBoot_AreCreditedOnce_AcrossTwoBoots()
     {
         Boot();
         // Start 50 + the 25-gem gift + the 30-day pack's first day (10).
@@ -96,7 +96,7 @@ public class Issue9_CrmTests : IDisposable
     }
 
     [Fact]
-    public void Job3_CrmOffer_ShowsItemsPriceTime_BuyWithGems_ThenNextOffer()
+    public void CrmOffer_ShowsItemsPriceTime_BuyWithGems_ThenNextOffer()
     {
         Boot();
         int gems = Held(CurrencyID.Premium), stone = Held(CurrencyID.Stone);

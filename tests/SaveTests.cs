@@ -1,4 +1,4 @@
-// Issue 14: what the player wins and builds is kept. Each test boots as the player does (Host.Boot)
+// What the player wins and builds is kept. Each test boots as the player does (Host.Boot)
 // in a fresh folder and drives typed commands; a second start quits, then boots again in the same
 // folder as a new process (TestWorld.NewProcess).
 using System.IO;
@@ -8,7 +8,7 @@ using I2.Loc;
 using UnityEngine;
 using Xunit;
 
-public class Issue14_SaveTests
+public class SaveTests
 {
     private static InLevel_UIEventHandler Hud { get { return Singleton<InLevel_UIEventHandler>.Instance; } }
 
@@ -46,7 +46,7 @@ public class Issue14_SaveTests
     }
 
     [Fact]
-    public void Job1_LevelWinStarsAndSkippedGoal_KeptOverRestart()
+    public void LevelWinStarsAndSkippedGoal_KeptOverRestart()
     {
         TestWorld.NewFolder();
         Boot();
@@ -68,7 +68,7 @@ public class Issue14_SaveTests
     }
 
     [Fact]
-    public void Job2_CampAndLevelObjects_AndOwnedDragonsPower_KeptOverRestart()
+    public void CampAndLevelObjects_AndOwnedDragonsPower_KeptOverRestart()
     {
         TestWorld.NewFolder();
         Boot();
@@ -91,7 +91,7 @@ public class Issue14_SaveTests
     }
 
     [Fact]
-    public void Job3_ChallengeReward_ReachesTheCampOnce()
+    public void ChallengeReward_ReachesTheCampOnce()
     {
         TestWorld.NewFolder();
         Boot();
@@ -109,7 +109,7 @@ public class Issue14_SaveTests
     }
 
     [Fact]
-    public void Job4_CampDragonPowerRise_ShowsTheOffer_LoadingTheSavedCampDoesNot()
+    public void CampDragonPowerRise_ShowsTheOffer_LoadingTheSavedCampDoesNot()
     {
         TestWorld.NewFolder();
         Boot();
@@ -127,12 +127,12 @@ public class Issue14_SaveTests
     }
 
     [Fact]
-    public void Job5_BackFromAWonLevel_TheMapAsksRatingOrElseNotifications()
+    public void BackFromAWonLevel_TheMapAsksRatingOrElseNotifications()
     {
         TestWorld.NewFolder();
         Boot();
         // The prompts' thresholds need more levels than the sheet has: won ones are added.
-        Issue3_BootTests.WinLevels(24);
+        BootTests.WinLevels(24);
         UniRate.Instance.usesCount = 0;
         Host.Run("tap Game LoadLevel Level_Start_1");
         Host.Run("tap InLevel_UIEventHandler Event_WorldMapButtonClicked");

@@ -1,4 +1,4 @@
-// Issue 7: live events. Each test boots as the player does (Host.Boot) in a fresh folder, with its
+// Live events. Each test boots as the player does (Host.Boot) in a fresh folder, with its
 // own copy of the backend data file holding the event it needs (teaser / running / over / none /
 // challenge_level); offline is the backend stand-in's Online flag.
 using System;
@@ -10,7 +10,7 @@ using StandIn;
 using UnityEngine;
 using Xunit;
 
-public class Issue7_EventTests
+public class EventTests
 {
     private const string LevelId = "Level_Event_1";
 
