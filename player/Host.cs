@@ -12,7 +12,7 @@ using UnityEngine;
 
 public static class Host
 {
-    public const int MaxFramesPerCommand = 3000;
+    public const int MaxBootFrames = 3000;
 
     public static TextWriter Out = Console.Out;
 
@@ -38,7 +38,7 @@ public static class Host
             new GameObject(type.Name).AddComponent(type);
         }
 
-        for (int frame = 0; frame < MaxFramesPerCommand && !(Game.GameState == GameStateID.WorldMap && Game.Instance.m_currentScene == SceneID.Scene_WorldMap); frame++)
+        for (int frame = 0; frame < MaxBootFrames && !(Game.GameState == GameStateID.WorldMap && Game.Instance.m_currentScene == SceneID.Scene_WorldMap); frame++)
         {
             EngineLoop.Step();
         }
