@@ -434,7 +434,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
                 bool success = await Authenticate();
                 if (!success)
                 {
-                    i_errorCallback(-1);
+                    i_errorCallback?.Invoke(-1);
                     return;
                 }
             }
@@ -452,7 +452,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
                 }
                 else
                 {
-                    i_errorCallback(response.status_code);
+                    i_errorCallback?.Invoke(response.status_code);
                 }
             });
         }
@@ -1027,8 +1027,8 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
         #region Managing multiple devices per user
         /// <summary>
         /// A tag and/or Facebook token are sent to the server. "Unverified" links Facebook to this
-        /// account and never invokes the callback. "OK" resets all local state and signs in again
-        /// as the primary account.
+        /// account and answers false, as the device is not yet set up. "OK" resets all local state
+        /// and signs in again as the primary account.
         /// </summary>
         public async void SetAsSecondaryDevice(string tag, Action<bool> callback) {
             if (!_isAuthenticated) {
@@ -1057,6 +1057,7 @@ namespace BrataRen.MergeDragons.BrataRen.Friends {
                 switch (json.status_code) {
                     case (int)SecondaryDeviceSetupResult.Unverified:
                         await _LinkFacebook();
+                        callback?.Invoke(false);
                         break;
                     case (int)SecondaryDeviceSetupResult.OK:
                         // Logout clears every cache before Authenticate runs, so nothing from the
