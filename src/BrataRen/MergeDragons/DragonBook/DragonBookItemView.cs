@@ -106,8 +106,8 @@ namespace BrataRen.MergeDragons.DragonBook
 
         public void SetIcon(string name)
         {
-            // An unchanged name does nothing. A name change does not reload the icon when one is
-            // already drawn, because ShouldLoadIcon checks HasDrawnObject.
+            // An unchanged name does nothing. A name change loads the new icon, which replaces one
+            // already drawn.
             if (iconName != name)
             {
                 iconName = name;
@@ -157,7 +157,7 @@ namespace BrataRen.MergeDragons.DragonBook
 
         private bool ShouldLoadIcon()
         {
-            return !string.IsNullOrEmpty(iconName) && !icon.HasDrawnObject;
+            return !string.IsNullOrEmpty(iconName);
         }
 
         private void LoadIcon(string prefabName)
